@@ -91,9 +91,9 @@ public class ServiceActivityTemplateManager : OpenWorld.Adapter.Boi.BusinessObje
 		// The input request comes first, then the response and Result message as outputs; the
 		// single-element scope list at call time must line up with the one input.
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_UnpublishChanges_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "UnpublishChangesRequest", "UnpublishChangesRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "UnpublishChangesResponse", "UnpublishChangesResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		// The spec has no parameters until this call, so any use of it before this line would see
 		// none.
@@ -101,33 +101,33 @@ public class ServiceActivityTemplateManager : OpenWorld.Adapter.Boi.BusinessObje
 
 		s_bdc_List = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallSpec ("ServiceActivityTemplate", "List", null, null, System.Type.GetType("ListReturn"));
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_List_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "ListRequest", "ListRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "ListResponse", "ListResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		s_bdc_List.setParameters(s_bdc_List_parameters);
 
 		s_bdc_PublishChanges = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallSpec ("ServiceActivityTemplate", "PublishChanges", null, null, System.Type.GetType("PublishChangesReturn"));
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_PublishChanges_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "PublishChangesRequest", "PublishChangesRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "PublishChangesResponse", "PublishChangesResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		s_bdc_PublishChanges.setParameters(s_bdc_PublishChanges_parameters);
 
 		s_bdc_Show = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallSpec ("ServiceActivityTemplate", "Show", null, null, System.Type.GetType("ShowReturn"));
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_Show_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "ShowRequest", "ShowRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "ShowResponse", "ShowResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		s_bdc_Show.setParameters(s_bdc_Show_parameters);
 
 		s_bdc_PublishList = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallSpec ("ServiceActivityTemplate", "PublishList", null, null, System.Type.GetType("PublishListReturn"));
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_PublishList_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "PublishListRequest", "PublishListRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "PublishListResponse", "PublishListResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		s_bdc_PublishList.setParameters(s_bdc_PublishList_parameters);
 	}

@@ -27,6 +27,24 @@ using OpenWorld.Adapter.Boi;
     /// Slot 0 in s_typeElements, linking the ServiceOrder tag to its wrapper type.
     /// </summary>
     private static int     c_ChangeRequestServiceOrder; /* Complex, Element type */
+    private static string TAG_ChangeRequestAddress;
+    private static int m_ChangeRequestAddress; /* Complex, Element type */
+    private static int     c_ChangeRequestAddress; /* Complex, Element type */
+    private static string TAG_ChangeRequestBusinessPartner;
+    private static int m_ChangeRequestBusinessPartner; /* Complex, Element type */
+    private static int     c_ChangeRequestBusinessPartner; /* Complex, Element type */
+    private static string TAG_ChangeRequestContact;
+    private static int m_ChangeRequestContact; /* Complex, Element type */
+    private static int     c_ChangeRequestContact; /* Complex, Element type */
+    private static string TAG_ChangeRequestEmployee;
+    private static int m_ChangeRequestEmployee; /* Complex, Element type */
+    private static int     c_ChangeRequestEmployee; /* Complex, Element type */
+    private static string TAG_ChangeRequestSkill;
+    private static int m_ChangeRequestSkill; /* Complex, Element type */
+    private static int     c_ChangeRequestSkill; /* Complex, Element type */
+    private static string TAG_ChangeRequestItem;
+    private static int m_ChangeRequestItem; /* Complex, Element type */
+    private static int     c_ChangeRequestItem; /* Complex, Element type */
     private static int s_memberCount;
     private static int s_vectorCount; /* New elements (vectors) declared by this class */
     private static int     s_typeCount; /* Element objects types declared by this class */
@@ -71,6 +89,120 @@ using OpenWorld.Adapter.Boi;
       				p_ChangeRequestServiceOrder);
  	}
 
+    public ChangeRequestAddress getChangeRequestAddress()
+    { 
+    	BusinessObject bo =
+      				getMemberElement(m_ChangeRequestAddress);
+   	if (bo != null)
+    		return new ChangeRequestAddress(bo);
+   	return null;
+    }
+    
+    public bool hasChangeRequestAddress()
+    { return hasMember(m_ChangeRequestAddress); }
+    	
+    public void setChangeRequestAddress(
+   ChangeRequestAddress p_ChangeRequestAddress)
+  	{
+   	 setMemberBusinessElement(m_ChangeRequestAddress,
+      				p_ChangeRequestAddress);
+ 	}
+
+    public ChangeRequestBusinessPartner getChangeRequestBusinessPartner()
+    { 
+    	BusinessObject bo =
+      				getMemberElement(m_ChangeRequestBusinessPartner);
+   	if (bo != null)
+    		return new ChangeRequestBusinessPartner(bo);
+   	return null;
+    }
+    
+    public bool hasChangeRequestBusinessPartner()
+    { return hasMember(m_ChangeRequestBusinessPartner); }
+    	
+    public void setChangeRequestBusinessPartner(
+   ChangeRequestBusinessPartner p_ChangeRequestBusinessPartner)
+  	{
+   	 setMemberBusinessElement(m_ChangeRequestBusinessPartner,
+      				p_ChangeRequestBusinessPartner);
+ 	}
+
+    public ChangeRequestContact getChangeRequestContact()
+    { 
+    	BusinessObject bo =
+      				getMemberElement(m_ChangeRequestContact);
+   	if (bo != null)
+    		return new ChangeRequestContact(bo);
+   	return null;
+    }
+    
+    public bool hasChangeRequestContact()
+    { return hasMember(m_ChangeRequestContact); }
+    	
+    public void setChangeRequestContact(
+   ChangeRequestContact p_ChangeRequestContact)
+  	{
+   	 setMemberBusinessElement(m_ChangeRequestContact,
+      				p_ChangeRequestContact);
+ 	}
+
+    public ChangeRequestEmployee getChangeRequestEmployee()
+    { 
+    	BusinessObject bo =
+      				getMemberElement(m_ChangeRequestEmployee);
+   	if (bo != null)
+    		return new ChangeRequestEmployee(bo);
+   	return null;
+    }
+    
+    public bool hasChangeRequestEmployee()
+    { return hasMember(m_ChangeRequestEmployee); }
+    	
+    public void setChangeRequestEmployee(
+   ChangeRequestEmployee p_ChangeRequestEmployee)
+  	{
+   	 setMemberBusinessElement(m_ChangeRequestEmployee,
+      				p_ChangeRequestEmployee);
+ 	}
+
+    public ChangeRequestSkill getChangeRequestSkill()
+    { 
+    	BusinessObject bo =
+      				getMemberElement(m_ChangeRequestSkill);
+   	if (bo != null)
+    		return new ChangeRequestSkill(bo);
+   	return null;
+    }
+    
+    public bool hasChangeRequestSkill()
+    { return hasMember(m_ChangeRequestSkill); }
+    	
+    public void setChangeRequestSkill(
+   ChangeRequestSkill p_ChangeRequestSkill)
+  	{
+   	 setMemberBusinessElement(m_ChangeRequestSkill,
+      				p_ChangeRequestSkill);
+ 	}
+
+    public ChangeRequestItem getChangeRequestItem()
+    { 
+    	BusinessObject bo =
+      				getMemberElement(m_ChangeRequestItem);
+   	if (bo != null)
+    		return new ChangeRequestItem(bo);
+   	return null;
+    }
+    
+    public bool hasChangeRequestItem()
+    { return hasMember(m_ChangeRequestItem); }
+    	
+    public void setChangeRequestItem(
+   ChangeRequestItem p_ChangeRequestItem)
+  	{
+   	 setMemberBusinessElement(m_ChangeRequestItem,
+      				p_ChangeRequestItem);
+ 	}
+
     /// <summary>
     /// Returns this type and forces its static initialization for a parent that lists it.
     /// </summary>
@@ -80,8 +212,8 @@ using OpenWorld.Adapter.Boi;
     }
     
     /// <summary>
-    /// Initializes ChangeRequestServiceOrder first through initializeClass, then registers its one
-    /// member.
+    /// Initializes the element types first through initializeClass, then registers one member
+    /// for each.
     /// </summary>
     static ChangeRequestDataArea()
     {
@@ -100,18 +232,66 @@ using OpenWorld.Adapter.Boi;
    0;
       c_ChangeRequestServiceOrder                                                            = 
    0;
-      // The single member at index 0, so the count is 1.
-      s_memberCount                                                                          = 
+      TAG_ChangeRequestAddress                                                               = 
+   "Address";
+      m_ChangeRequestAddress                                                                 = 
    1;
+      c_ChangeRequestAddress                                                                 = 
+   1;
+      TAG_ChangeRequestBusinessPartner                                                       = 
+   "BusinessPartner";
+      m_ChangeRequestBusinessPartner                                                         = 
+   2;
+      c_ChangeRequestBusinessPartner                                                         = 
+   2;
+      TAG_ChangeRequestContact                                                               = 
+   "Contact";
+      m_ChangeRequestContact                                                                 = 
+   3;
+      c_ChangeRequestContact                                                                 = 
+   3;
+      TAG_ChangeRequestEmployee                                                              = 
+   "Employee";
+      m_ChangeRequestEmployee                                                                = 
+   4;
+      c_ChangeRequestEmployee                                                                = 
+   4;
+      TAG_ChangeRequestSkill                                                                 = 
+   "Skill";
+      m_ChangeRequestSkill                                                                   = 
+   5;
+      c_ChangeRequestSkill                                                                   = 
+   5;
+      TAG_ChangeRequestItem                                                                  = 
+   "Item";
+      m_ChangeRequestItem                                                                    = 
+   6;
+      c_ChangeRequestItem                                                                    = 
+   6;
+      // One member per element, at indexes 0 to 6.
+      s_memberCount                                                                          = 
+   7;
       s_vectorCount                                                                          = 
    0;
       s_typeCount                                                                            = 
-   1;
+   7;
       s_typeElements                                                                         = 
       new Type[s_typeCount];
       // Filled before setDependencies, which reads the child types from this array.
       s_typeElements[0]
           = ChangeRequestServiceOrder.initializeClass();
+      s_typeElements[1]
+          = ChangeRequestAddress.initializeClass();
+      s_typeElements[2]
+          = ChangeRequestBusinessPartner.initializeClass();
+      s_typeElements[3]
+          = ChangeRequestContact.initializeClass();
+      s_typeElements[4]
+          = ChangeRequestEmployee.initializeClass();
+      s_typeElements[5]
+          = ChangeRequestSkill.initializeClass();
+      s_typeElements[6]
+          = ChangeRequestItem.initializeClass();
       
       // Set class name / tag / attribute info in the parent class library object
 
@@ -132,5 +312,23 @@ setNames(Type.GetType(_TYPE_NAME),
       registerTagName(_TYPE_NAME,TAG_ChangeRequestServiceOrder, 
          m_ChangeRequestServiceOrder,
          -1, c_ChangeRequestServiceOrder);
+      registerTagName(_TYPE_NAME,TAG_ChangeRequestAddress, 
+         m_ChangeRequestAddress,
+         -1, c_ChangeRequestAddress);
+      registerTagName(_TYPE_NAME,TAG_ChangeRequestBusinessPartner, 
+         m_ChangeRequestBusinessPartner,
+         -1, c_ChangeRequestBusinessPartner);
+      registerTagName(_TYPE_NAME,TAG_ChangeRequestContact, 
+         m_ChangeRequestContact,
+         -1, c_ChangeRequestContact);
+      registerTagName(_TYPE_NAME,TAG_ChangeRequestEmployee, 
+         m_ChangeRequestEmployee,
+         -1, c_ChangeRequestEmployee);
+      registerTagName(_TYPE_NAME,TAG_ChangeRequestSkill, 
+         m_ChangeRequestSkill,
+         -1, c_ChangeRequestSkill);
+      registerTagName(_TYPE_NAME,TAG_ChangeRequestItem, 
+         m_ChangeRequestItem,
+         -1, c_ChangeRequestItem);
     }
   } /* ChangeRequestDataArea */

@@ -1,6 +1,5 @@
 using System;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Info;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Exception;
 
 
 /// <summary>
@@ -66,6 +65,74 @@ public class CreateRefRequestDataArea : BusinessObject
         setMemberBusinessElement(m_CreateRefRequestItem,p_CreateRefRequestItem);
     }
 
+    public CreateRefRequestAddress getCreateRefRequestAddress() 
+    {
+	BusinessObject bo = getMemberElement(m_CreateRefRequestAddress);
+	if (bo != null) return new CreateRefRequestAddress(bo);
+	else            return null;
+    }
+
+    public bool hasCreateRefRequestAddress()                            
+    {
+        return hasMember(m_CreateRefRequestAddress); 
+    }
+
+    public void setCreateRefRequestAddress(CreateRefRequestAddress p_CreateRefRequestAddress)    
+    {
+        setMemberBusinessElement(m_CreateRefRequestAddress,p_CreateRefRequestAddress);
+    }
+
+    public CreateRefRequestBusinessPartner getCreateRefRequestBusinessPartner() 
+    {
+	BusinessObject bo = getMemberElement(m_CreateRefRequestBusinessPartner);
+	if (bo != null) return new CreateRefRequestBusinessPartner(bo);
+	else            return null;
+    }
+
+    public bool hasCreateRefRequestBusinessPartner()                            
+    {
+        return hasMember(m_CreateRefRequestBusinessPartner); 
+    }
+
+    public void setCreateRefRequestBusinessPartner(CreateRefRequestBusinessPartner p_CreateRefRequestBusinessPartner)    
+    {
+        setMemberBusinessElement(m_CreateRefRequestBusinessPartner,p_CreateRefRequestBusinessPartner);
+    }
+
+    public CreateRefRequestEmployee getCreateRefRequestEmployee() 
+    {
+	BusinessObject bo = getMemberElement(m_CreateRefRequestEmployee);
+	if (bo != null) return new CreateRefRequestEmployee(bo);
+	else            return null;
+    }
+
+    public bool hasCreateRefRequestEmployee()                            
+    {
+        return hasMember(m_CreateRefRequestEmployee); 
+    }
+
+    public void setCreateRefRequestEmployee(CreateRefRequestEmployee p_CreateRefRequestEmployee)    
+    {
+        setMemberBusinessElement(m_CreateRefRequestEmployee,p_CreateRefRequestEmployee);
+    }
+
+    public CreateRefRequestSkill getCreateRefRequestSkill() 
+    {
+	BusinessObject bo = getMemberElement(m_CreateRefRequestSkill);
+	if (bo != null) return new CreateRefRequestSkill(bo);
+	else            return null;
+    }
+
+    public bool hasCreateRefRequestSkill()                            
+    {
+        return hasMember(m_CreateRefRequestSkill); 
+    }
+
+    public void setCreateRefRequestSkill(CreateRefRequestSkill p_CreateRefRequestSkill)    
+    {
+        setMemberBusinessElement(m_CreateRefRequestSkill,p_CreateRefRequestSkill);
+    }
+
 
 
 
@@ -84,10 +151,10 @@ public class CreateRefRequestDataArea : BusinessObject
         // Stores the assembly-qualified name that later lookups rely on.
         _TYPE_NAME = Type.GetType("CreateRefRequestDataArea").AssemblyQualifiedName;
     
-        // One single-valued child and no lists, so the vector count is zero.
-        s_memberCount = 1;
+        // Single-valued children and no lists, so the vector count is zero.
+        s_memberCount = 5;
         s_vectorCount = 0;
-        s_typeCount = 1;
+        s_typeCount = 5;
     
 
 
@@ -97,6 +164,10 @@ public class CreateRefRequestDataArea : BusinessObject
 
         // Registers CreateRefRequestItem before it is listed as a dependency.
         s_typeElements[0] = CreateRefRequestItem.initializeClass();
+        s_typeElements[1] = CreateRefRequestAddress.initializeClass();
+        s_typeElements[2] = CreateRefRequestBusinessPartner.initializeClass();
+        s_typeElements[3] = CreateRefRequestEmployee.initializeClass();
+        s_typeElements[4] = CreateRefRequestSkill.initializeClass();
 
         // Register Business Object Type
 
@@ -107,6 +178,10 @@ public class CreateRefRequestDataArea : BusinessObject
     	// The vector index of -1 marks a single element rather than a list, and type index 0
     	// points to CreateRefRequestItem.
     	registerTagName(_TYPE_NAME,TAG_CreateRefRequestItem,                m_CreateRefRequestItem,-1,c_CreateRefRequestItem);
+    	registerTagName(_TYPE_NAME,TAG_CreateRefRequestAddress,             m_CreateRefRequestAddress,-1,c_CreateRefRequestAddress);
+    	registerTagName(_TYPE_NAME,TAG_CreateRefRequestBusinessPartner,     m_CreateRefRequestBusinessPartner,-1,c_CreateRefRequestBusinessPartner);
+    	registerTagName(_TYPE_NAME,TAG_CreateRefRequestEmployee,            m_CreateRefRequestEmployee,-1,c_CreateRefRequestEmployee);
+    	registerTagName(_TYPE_NAME,TAG_CreateRefRequestSkill,               m_CreateRefRequestSkill,-1,c_CreateRefRequestSkill);
     }
     
 
@@ -116,13 +191,25 @@ public class CreateRefRequestDataArea : BusinessObject
   public static string _TAG_NAME = "DataArea";
   private static string _TYPE_NAME;
   private static string TAG_CreateRefRequestItem = "Item";
+  private static string TAG_CreateRefRequestAddress = "Address";
+  private static string TAG_CreateRefRequestBusinessPartner = "BusinessPartner";
+  private static string TAG_CreateRefRequestEmployee = "Employee";
+  private static string TAG_CreateRefRequestSkill = "Skill";
 
 
   private static int m_CreateRefRequestItem = 0;
   private static int c_CreateRefRequestItem = 0;
+  private static int m_CreateRefRequestAddress = 1;
+  private static int c_CreateRefRequestAddress = 1;
+  private static int m_CreateRefRequestBusinessPartner = 2;
+  private static int c_CreateRefRequestBusinessPartner = 2;
+  private static int m_CreateRefRequestEmployee = 3;
+  private static int c_CreateRefRequestEmployee = 3;
+  private static int m_CreateRefRequestSkill = 4;
+  private static int c_CreateRefRequestSkill = 4;
 
 
-  private static int s_memberCount = 1; 
+  private static int s_memberCount = 5; 
   private static int s_vectorCount = 0; 
   private static int s_typeCount;
     static Type[] s_typeElements = null;

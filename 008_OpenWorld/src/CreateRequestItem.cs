@@ -1,6 +1,4 @@
-using OpenWorld.Adapter.Addin;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Exception;
 using System;
 
 /// <summary>

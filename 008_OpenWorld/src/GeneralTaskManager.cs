@@ -123,31 +123,31 @@ public class GeneralTaskManager : BusinessObjectManager
         // The names and type names here are strings matched against the backend definition of
         // UnpublishChanges. Renaming them breaks that match.
         BusinessObjectManager.BaanDllCallParameterSpec[] unpublishChangesParameters = new BusinessObjectManager.BaanDllCallParameterSpec[] {
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "Result", "MessageType", null)};
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)};
         // setParameters must run before any call uses the spec. The static constructor guarantees
         // this for every instance.
         s_bdc_UnpublishChanges.setParameters(unpublishChangesParameters);
         BusinessObjectManager.BaanDllCallParameterSpec[] listParameters = new BusinessObjectManager.BaanDllCallParameterSpec[] {
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._IN, "ListRequest", "ListRequestType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "ListResponse", "ListResponseType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "Result", "MessageType", null)};
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)};
         s_bdc_List.setParameters(listParameters);
         BusinessObjectManager.BaanDllCallParameterSpec[] publishChangesParameters = new BusinessObjectManager.BaanDllCallParameterSpec[] {
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._IN, "PublishChangesRequest", "PublishChangesRequestType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "PublishChangesResponse", "PublishChangesResponseType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "Result", "MessageType", null)};
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)};
         s_bdc_PublishChanges.setParameters(publishChangesParameters);
         BusinessObjectManager.BaanDllCallParameterSpec[] showParameters = new BusinessObjectManager.BaanDllCallParameterSpec[] {
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._IN, "ShowRequest", "ShowRequestType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "ShowResponse", "ShowResponseType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "Result", "MessageType", null)};
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)};
         s_bdc_Show.setParameters(showParameters);
         BusinessObjectManager.BaanDllCallParameterSpec[] publishListParameters = new BusinessObjectManager.BaanDllCallParameterSpec[] {
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._IN, "PublishListRequest", "PublishListRequestType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "PublishListResponse", "PublishListResponseType", null),
-                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue._OUT, "Result", "MessageType", null)};
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null),
+                new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)};
         s_bdc_PublishList.setParameters(publishListParameters);
     }
 }

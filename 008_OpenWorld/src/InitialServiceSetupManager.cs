@@ -114,33 +114,33 @@ public class InitialServiceSetupManager : BusinessObjectManager
       // response out, and a Result message out.
       s_bdc_UnpublishChanges = new BaanDllCallSpec("InitialServiceSetup", "UnpublishChanges", null, null, Type.GetType("UnpublishChangesReturn"));
       BaanDllCallParameterSpec[] bfs_UnpublishChanges = new BaanDllCallParameterSpec[3];
-      bfs_UnpublishChanges[0] = new BaanDllCallParameterSpec(true, ScopeValue.In, "UnpublishChangesRequest", "UnpublishChangesRequestType", null);
-      bfs_UnpublishChanges[1] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "UnpublishChangesResponse", "UnpublishChangesResponseType", null);
-      bfs_UnpublishChanges[2] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "Result", "MessageType", null);
+      bfs_UnpublishChanges[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null);
+      bfs_UnpublishChanges[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null);
+      bfs_UnpublishChanges[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
       s_bdc_UnpublishChanges.setParameters(bfs_UnpublishChanges);
       s_bdc_List = new BaanDllCallSpec("InitialServiceSetup", "List", null, null, Type.GetType("ListReturn"));
       BaanDllCallParameterSpec[] bfs_List = new BaanDllCallParameterSpec[3];
-      bfs_List[0] = new BaanDllCallParameterSpec(true, ScopeValue.In, "ListRequest", "ListRequestType", null);
-      bfs_List[1] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "ListResponse", "ListResponseType", null);
-      bfs_List[2] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "Result", "MessageType", null);
+      bfs_List[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null);
+      bfs_List[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null);
+      bfs_List[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
       s_bdc_List.setParameters(bfs_List);
       s_bdc_PublishChanges = new BaanDllCallSpec("InitialServiceSetup", "PublishChanges", null, null, Type.GetType("PublishChangesReturn"));
       BaanDllCallParameterSpec[] bfs_PublishChanges = new BaanDllCallParameterSpec[3];
-      bfs_PublishChanges[0] = new BaanDllCallParameterSpec(true, ScopeValue.In, "PublishChangesRequest", "PublishChangesRequestType", null);
-      bfs_PublishChanges[1] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "PublishChangesResponse", "PublishChangesResponseType", null);
-      bfs_PublishChanges[2] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "Result", "MessageType", null);
+      bfs_PublishChanges[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null);
+      bfs_PublishChanges[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null);
+      bfs_PublishChanges[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
       s_bdc_PublishChanges.setParameters(bfs_PublishChanges);
       s_bdc_Show = new BaanDllCallSpec("InitialServiceSetup", "Show", null, null, Type.GetType("ShowReturn"));
       BaanDllCallParameterSpec[] bfs_Show = new BaanDllCallParameterSpec[3];
-      bfs_Show[0] = new BaanDllCallParameterSpec(true, ScopeValue.In, "ShowRequest", "ShowRequestType", null);
-      bfs_Show[1] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "ShowResponse", "ShowResponseType", null);
-      bfs_Show[2] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "Result", "MessageType", null);
+      bfs_Show[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null);
+      bfs_Show[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null);
+      bfs_Show[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
       s_bdc_Show.setParameters(bfs_Show);
       s_bdc_PublishList = new BaanDllCallSpec("InitialServiceSetup", "PublishList", null, null, Type.GetType("PublishListReturn"));
       BaanDllCallParameterSpec[] bfs_PublishList = new BaanDllCallParameterSpec[3];
-      bfs_PublishList[0] = new BaanDllCallParameterSpec(true, ScopeValue.In, "PublishListRequest", "PublishListRequestType", null);
-      bfs_PublishList[1] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "PublishListResponse", "PublishListResponseType", null);
-      bfs_PublishList[2] = new BaanDllCallParameterSpec(true, ScopeValue.Out, "Result", "MessageType", null);
+      bfs_PublishList[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null);
+      bfs_PublishList[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null);
+      bfs_PublishList[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
       s_bdc_PublishList.setParameters(bfs_PublishList);
    }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Remoting;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.OpenDao.Api;
 
 /// <summary>
 /// This memento is standalone

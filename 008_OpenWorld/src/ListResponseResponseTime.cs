@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Context;
-using OpenWorld.Adapter.Boi.Util;
-using OpenWorld.Adapter.Boi.Extension;
 
 /// <summary>
 /// Record for one response-time entry in a list reply. Each field is stored by slot index in the

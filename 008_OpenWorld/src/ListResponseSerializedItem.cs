@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Context;
-using OpenWorld.Adapter.Boi.Util;
-using OpenWorld.Adapter.Boi.Extension;
 
 /// <summary>
 /// Record for a serialized item in a list reply. It holds four scalar fields and two repeated child

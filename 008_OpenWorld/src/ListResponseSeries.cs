@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Context;
-using OpenWorld.Adapter.Boi.Util;
-using OpenWorld.Adapter.Boi.Extension;
 
 /// <summary>
 /// Record for a number series in a list reply. It holds a series code and a from and to sequence

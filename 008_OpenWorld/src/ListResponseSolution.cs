@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.NetTypes;
 
 /// <summary>
 /// Typed view of one "Solution" record; each accessor reads or writes a slot in the base object by

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.NetTypes;
 
 /// <summary>
 /// Typed view of a "SolutionByInstallationGroup" record, which carries only a solution code.

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.NetTypes;
 
 /// <summary>
 /// Response envelope "ListResponse" holding the control, information and data areas as nested

@@ -181,13 +181,13 @@ public class MaintenancePlanManager : BusinessObjectManager
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "MaintenancePlanForACustomerResponse",
                 "MaintenancePlanForACustomerResponseType",
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "Result",
                 "MessageType",
                 null)
@@ -213,13 +213,13 @@ public class MaintenancePlanManager : BusinessObjectManager
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "UnpublishChangesResponse",
                 "UnpublishChangesResponseType",
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "Result",
                 "MessageType",
                 null)
@@ -243,13 +243,13 @@ public class MaintenancePlanManager : BusinessObjectManager
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "ListResponse",
                 "ListResponseType",
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "Result",
                 "MessageType",
                 null)
@@ -273,13 +273,13 @@ public class MaintenancePlanManager : BusinessObjectManager
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "PublishChangesResponse",
                 "PublishChangesResponseType",
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "Result",
                 "MessageType",
                 null)
@@ -303,13 +303,13 @@ public class MaintenancePlanManager : BusinessObjectManager
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "ShowResponse",
                 "ShowResponseType",
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "Result",
                 "MessageType",
                 null)
@@ -333,13 +333,13 @@ public class MaintenancePlanManager : BusinessObjectManager
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "PublishListResponse",
                 "PublishListResponseType",
                 null)
         ,
             new BaanDllCallParameterSpec( true,
-                ScopeValue.INOUT,
+                ScopeValue.OUT,
                 "Result",
                 "MessageType",
                 null)

@@ -100,9 +100,9 @@ public class PriorityManager
 			// the ERP method exchanges.
 			BaanDllCallParameterSpec[] scale =
 			{
-				new BaanDllCallParameterSpec( true, ScopeValue.input, "UnpublishChangesRequest", "UnpublishChangesRequestType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "UnpublishChangesResponse", "UnpublishChangesResponseType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "Result", "MessageType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
 			s_bdc_UnpublishChanges.setParameters( scale );
 		}	// static UnpublishChanges()
@@ -110,9 +110,9 @@ public class PriorityManager
 		{
 			BaanDllCallParameterSpec[] scale =
 			{
-				new BaanDllCallParameterSpec( true, ScopeValue.input, "ListRequest", "ListRequestType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "ListResponse", "ListResponseType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "Result", "MessageType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.IN, "ListRequest", "ListRequestType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "ListResponse", "ListResponseType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
 			s_bdc_List.setParameters( scale );
 		}	// static List()
@@ -120,9 +120,9 @@ public class PriorityManager
 		{
 			BaanDllCallParameterSpec[] scale =
 			{
-				new BaanDllCallParameterSpec( true, ScopeValue.input, "PublishChangesRequest", "PublishChangesRequestType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "PublishChangesResponse", "PublishChangesResponseType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "Result", "MessageType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
 			s_bdc_PublishChanges.setParameters( scale );
 		}	// static PublishChanges()
@@ -130,9 +130,9 @@ public class PriorityManager
 		{
 			BaanDllCallParameterSpec[] scale =
 			{
-				new BaanDllCallParameterSpec( true, ScopeValue.input, "ShowRequest", "ShowRequestType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "ShowResponse", "ShowResponseType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "Result", "MessageType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
 			s_bdc_Show.setParameters( scale );
 		}	// static Show()
@@ -140,9 +140,9 @@ public class PriorityManager
 		{
 			BaanDllCallParameterSpec[] scale =
 			{
-				new BaanDllCallParameterSpec( true, ScopeValue.input, "PublishListRequest", "PublishListRequestType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "PublishListResponse", "PublishListResponseType", null ),
-				new BaanDllCallParameterSpec( true, ScopeValue.output, "Result", "MessageType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null ),
+				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
 			s_bdc_PublishList.setParameters( scale );
 		}	// static PublishList()

@@ -1,7 +1,6 @@
 using System;
 
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Util;
 
 /// <summary>
 /// Manager that forwards each problem-record operation to the ERP through the adapter; every public
@@ -167,17 +166,17 @@ public class ProblemManager : BusinessObjectManager
 		BaanDllCallParameterSpec[] parameterSpecs = {
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_OUTGOING,
+				ScopeValue.IN,
 				"UnpublishChangesRequest",
 				"UnpublishChangesRequestType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"UnpublishChangesResponse",
 				"UnpublishChangesResponseType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"Result",
 				"MessageType", null)
 		};
@@ -190,17 +189,17 @@ public class ProblemManager : BusinessObjectManager
 		parameterSpecs = new BaanDllCallParameterSpec[] {
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_OUTGOING,
+				ScopeValue.IN,
 				"ListRequest",
 				"ListRequestType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"ListResponse",
 				"ListResponseType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"Result",
 				"MessageType", null)
 		};
@@ -209,17 +208,17 @@ public class ProblemManager : BusinessObjectManager
 		parameterSpecs = new BaanDllCallParameterSpec[] {
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_OUTGOING,
+				ScopeValue.IN,
 				"PublishChangesRequest",
 				"PublishChangesRequestType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"PublishChangesResponse",
 				"PublishChangesResponseType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"Result",
 				"MessageType", null)
 		};
@@ -228,17 +227,17 @@ public class ProblemManager : BusinessObjectManager
 		parameterSpecs = new BaanDllCallParameterSpec[] {
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_OUTGOING,
+				ScopeValue.IN,
 				"ShowRequest",
 				"ShowRequestType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"ShowResponse",
 				"ShowResponseType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"Result",
 				"MessageType", null)
 		};
@@ -247,17 +246,17 @@ public class ProblemManager : BusinessObjectManager
 		parameterSpecs = new BaanDllCallParameterSpec[] {
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_OUTGOING,
+				ScopeValue.IN,
 				"PublishListRequest",
 				"PublishListRequestType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"PublishListResponse",
 				"PublishListResponseType", null),
 			new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.MSG_INCOMING,
+				ScopeValue.OUT,
 				"Result",
 				"MessageType", null)
 		};

@@ -1,7 +1,6 @@
 using System;
 
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Util;
 
 /// <summary>
 /// Control area sent with a PublishChanges request; it holds an optional selection, a destination

@@ -1,7 +1,6 @@
 using System;
 
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Util;
 
 /// <summary>
 /// Top-level PublishChanges request; its single member is the control area.

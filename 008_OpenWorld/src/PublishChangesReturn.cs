@@ -1,7 +1,6 @@
 using System;
 
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Util;
 
 /// <summary>
 /// Wraps what PublishChanges returns: the response element and a Result message, which match the

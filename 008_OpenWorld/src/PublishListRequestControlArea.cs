@@ -1,7 +1,6 @@
 using System;
 
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Util;
 
 /// <summary>
 /// Control area for PublishList; besides selection, destination and languages it adds a filter, an

@@ -90,42 +90,42 @@ public class ServiceAreaManager : OpenWorld.Adapter.Boi.BusinessObjectManager{
 		// Exactly one In parameter followed by two Out ones, the response and a Result of
 		// MessageType; the request passed in fills the In slot.
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_UnpublishChanges_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "UnpublishChangesRequest", "UnpublishChangesRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "UnpublishChangesResponse", "UnpublishChangesResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		// Attaches the parameter list; the spec is not usable until this has run.
 		s_bdc_UnpublishChanges.setParameters(s_bdc_UnpublishChanges_parameters);
 
 		s_bdc_List = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallSpec ("ServiceArea", "List", null, null, System.Type.GetType("ListReturn"));
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_List_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "ListRequest", "ListRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "ListResponse", "ListResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		s_bdc_List.setParameters(s_bdc_List_parameters);
 
 		s_bdc_PublishChanges = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallSpec ("ServiceArea", "PublishChanges", null, null, System.Type.GetType("PublishChangesReturn"));
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_PublishChanges_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "PublishChangesRequest", "PublishChangesRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "PublishChangesResponse", "PublishChangesResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		s_bdc_PublishChanges.setParameters(s_bdc_PublishChanges_parameters);
 
 		s_bdc_Show = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallSpec ("ServiceArea", "Show", null, null, System.Type.GetType("ShowReturn"));
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_Show_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "ShowRequest", "ShowRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "ShowResponse", "ShowResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		s_bdc_Show.setParameters(s_bdc_Show_parameters);
 
 		s_bdc_PublishList = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallSpec ("ServiceArea", "PublishList", null, null, System.Type.GetType("PublishListReturn"));
 		OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[] s_bdc_PublishList_parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec[]{
-			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueIn, "PublishListRequest", "PublishListRequestType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "PublishListResponse", "PublishListResponseType", null)
-			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.ScopeValueOut, "Result", "MessageType", null)
+			  new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null)
+			, new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
 		};
 		s_bdc_PublishList.setParameters(s_bdc_PublishList_parameters);
 	}

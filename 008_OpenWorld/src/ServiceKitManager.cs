@@ -95,29 +95,29 @@ public class ServiceKitManager : BusinessObjectManager
         // Each spec takes exactly one INPUT, matching the one-element array built by its method.
         // It is followed by the response OUTPUT and the MessageType Result OUTPUT.
         s_bdc_UnpublishChanges.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.INPUT, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "Result", "MessageType", null)
         });
         s_bdc_List.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.INPUT, "ListRequest", "ListRequestType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "ListResponse", "ListResponseType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.IN, "ListRequest", "ListRequestType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "ListResponse", "ListResponseType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "Result", "MessageType", null)
         });
         s_bdc_PublishChanges.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.INPUT, "PublishChangesRequest", "PublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "PublishChangesResponse", "PublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "Result", "MessageType", null)
         });
         s_bdc_Show.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.INPUT, "ShowRequest", "ShowRequestType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "ShowResponse", "ShowResponseType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.IN, "ShowRequest", "ShowRequestType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "ShowResponse", "ShowResponseType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "Result", "MessageType", null)
         });
         s_bdc_PublishList.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.INPUT, "PublishListRequest", "PublishListRequestType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "PublishListResponse", "PublishListResponseType", null),
-            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUTPUT, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null),
+            new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "Result", "MessageType", null)
         });    
     }
 } // ServiceKitManager

@@ -55,79 +55,79 @@ public class ServiceOrderManager : BusinessObjectManager
     // compile error.
     s_bdc_GetEngineersOrdersDelta = new BaanDllCallSpec("ServiceOrder", "GetEngineersOrdersDelta", null, null, typeof(GetEngineersOrdersDeltaReturn));
     s_bdc_GetEngineersOrdersDelta.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "GetEngineersOrdersDeltaRequest", "GetEngineersOrdersDeltaRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "GetEngineersOrdersDeltaResponse", "GetEngineersOrdersDeltaResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "GetEngineersOrdersDeltaRequest", "GetEngineersOrdersDeltaRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "GetEngineersOrdersDeltaResponse", "GetEngineersOrdersDeltaResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     // The pattern repeats for Show. Only the method name and the request and response type names
     // change.
     s_bdc_Show = new BaanDllCallSpec("ServiceOrder", "Show", null, null, typeof(ShowReturn));
     s_bdc_Show.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "ShowRequest", "ShowRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "ShowResponse", "ShowResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_GetNumberOfRepairs = new BaanDllCallSpec("ServiceOrder", "GetNumberOfRepairs", null, null, typeof(GetNumberOfRepairsReturn));
     s_bdc_GetNumberOfRepairs.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "GetNumberOfRepairsRequest", "GetNumberOfRepairsRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "GetNumberOfRepairsResponse", "GetNumberOfRepairsResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "GetNumberOfRepairsRequest", "GetNumberOfRepairsRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "GetNumberOfRepairsResponse", "GetNumberOfRepairsResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_PublishList = new BaanDllCallSpec("ServiceOrder", "PublishList", null, null, typeof(PublishListReturn));
     s_bdc_PublishList.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "PublishListRequest", "PublishListRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "PublishListResponse", "PublishListResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_GetQuote = new BaanDllCallSpec("ServiceOrder", "GetQuote", null, null, typeof(GetQuoteReturn));
     s_bdc_GetQuote.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "GetQuoteRequest", "GetQuoteRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "GetQuoteResponse", "GetQuoteResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "GetQuoteRequest", "GetQuoteRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "GetQuoteResponse", "GetQuoteResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_PublishChanges = new BaanDllCallSpec("ServiceOrder", "PublishChanges", null, null, typeof(PublishChangesReturn));
     s_bdc_PublishChanges.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "PublishChangesRequest", "PublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "PublishChangesResponse", "PublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_Create = new BaanDllCallSpec("ServiceOrder", "Create", null, null, typeof(CreateReturn));
     s_bdc_Create.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "CreateRequest", "CreateRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "CreateResponse", "CreateResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "CreateRequest", "CreateRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "CreateResponse", "CreateResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_Change = new BaanDllCallSpec("ServiceOrder", "Change", null, null, typeof(ChangeReturn));
     s_bdc_Change.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "ChangeRequest", "ChangeRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "ChangeResponse", "ChangeResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "ChangeRequest", "ChangeRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ChangeResponse", "ChangeResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_UnpublishChanges = new BaanDllCallSpec("ServiceOrder", "UnpublishChanges", null, null, typeof(UnpublishChangesReturn));
     s_bdc_UnpublishChanges.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_CompleteActivity = new BaanDllCallSpec("ServiceOrder", "CompleteActivity", null, null, typeof(CompleteActivityReturn));
     s_bdc_CompleteActivity.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "CompleteActivityRequest", "CompleteActivityRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "CompleteActivityResponse", "CompleteActivityResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "CompleteActivityRequest", "CompleteActivityRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "CompleteActivityResponse", "CompleteActivityResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_CompleteOrder = new BaanDllCallSpec("ServiceOrder", "CompleteOrder", null, null, typeof(CompleteOrderReturn));
     s_bdc_CompleteOrder.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "CompleteOrderRequest", "CompleteOrderRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "CompleteOrderResponse", "CompleteOrderResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "CompleteOrderRequest", "CompleteOrderRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "CompleteOrderResponse", "CompleteOrderResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     // List is set up last, but the request methods only find each spec through its field, so the
     // order of setup does not matter.
     s_bdc_List = new BaanDllCallSpec("ServiceOrder", "List", null, null, typeof(ListReturn));
     s_bdc_List.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "ListRequest", "ListRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "ListResponse", "ListResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
   }
   #endregion setup

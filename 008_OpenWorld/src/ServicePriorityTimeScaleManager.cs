@@ -36,27 +36,27 @@ public class ServicePriorityTimeScaleManager : BusinessObjectManager
     // "Result" message out.
     s_bdc_UnpublishChanges = new BaanDllCallSpec("ServicePriorityTimeScale", "UnpublishChanges", null, null, typeof(UnpublishChangesReturn));
     s_bdc_UnpublishChanges.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_List = new BaanDllCallSpec("ServicePriorityTimeScale", "List", null, null, typeof(ListReturn));
     s_bdc_List.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "ListRequest", "ListRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "ListResponse", "ListResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_PublishChanges = new BaanDllCallSpec("ServicePriorityTimeScale", "PublishChanges", null, null, typeof(PublishChangesReturn));
     s_bdc_PublishChanges.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "PublishChangesRequest", "PublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "PublishChangesResponse", "PublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     s_bdc_PublishList = new BaanDllCallSpec("ServicePriorityTimeScale", "PublishList", null, null, typeof(PublishListReturn));
     s_bdc_PublishList.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.Input, "PublishListRequest", "PublishListRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "PublishListResponse", "PublishListResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Output, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
   }
   #endregion setup

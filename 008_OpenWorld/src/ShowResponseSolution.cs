@@ -1,7 +1,5 @@
 using System;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Mapping.BoiTypeSystem;
-using OpenWorld.Adapter.Ifc.TypeSystem;
 using System.Runtime.InteropServices;
 
 /// <summary>

@@ -56,72 +56,72 @@ public class SkillManager : BusinessObjectManager
         // both sides together.
         s_bdc_Show = new BaanDllCallSpec("Skill", "Show", null, null, System.Type.GetType("ShowReturn"));
         s_bdc_Show.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "ShowRequest", "ShowRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "ShowResponse", "ShowResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_PublishList = new BaanDllCallSpec("Skill", "PublishList", null, null, System.Type.GetType("PublishListReturn"));
         s_bdc_PublishList.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "PublishListRequest", "PublishListRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "PublishListResponse", "PublishListResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_PublishChanges = new BaanDllCallSpec("Skill", "PublishChanges", null, null, System.Type.GetType("PublishChangesReturn"));
         s_bdc_PublishChanges.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "PublishChangesRequest", "PublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "PublishChangesResponse", "PublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_Create = new BaanDllCallSpec("Skill", "Create", null, null, System.Type.GetType("CreateReturn"));
         s_bdc_Create.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "CreateRequest", "CreateRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "CreateResponse", "CreateResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "CreateRequest", "CreateRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "CreateResponse", "CreateResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_DeleteRef = new BaanDllCallSpec("Skill", "DeleteRef", null, null, System.Type.GetType("DeleteRefReturn"));
         s_bdc_DeleteRef.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "DeleteRefRequest", "DeleteRefRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "DeleteRefResponse", "DeleteRefResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "DeleteRefRequest", "DeleteRefRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "DeleteRefResponse", "DeleteRefResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_Change = new BaanDllCallSpec("Skill", "Change", null, null, System.Type.GetType("ChangeReturn"));
         s_bdc_Change.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "ChangeRequest", "ChangeRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "ChangeResponse", "ChangeResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "ChangeRequest", "ChangeRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ChangeResponse", "ChangeResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_UnpublishChanges = new BaanDllCallSpec("Skill", "UnpublishChanges", null, null, System.Type.GetType("UnpublishChangesReturn"));
         s_bdc_UnpublishChanges.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_Delete = new BaanDllCallSpec("Skill", "Delete", null, null, System.Type.GetType("DeleteReturn"));
         s_bdc_Delete.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "DeleteRequest", "DeleteRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "DeleteResponse", "DeleteResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "DeleteRequest", "DeleteRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "DeleteResponse", "DeleteResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_List = new BaanDllCallSpec("Skill", "List", null, null, System.Type.GetType("ListReturn"));
         s_bdc_List.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "ListRequest", "ListRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "ListResponse", "ListResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_CreateRef = new BaanDllCallSpec("Skill", "CreateRef", null, null, System.Type.GetType("CreateRefReturn"));
         s_bdc_CreateRef.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "CreateRefRequest", "CreateRefRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "CreateRefResponse", "CreateRefResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "CreateRefRequest", "CreateRefRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "CreateRefResponse", "CreateRefResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     }
 

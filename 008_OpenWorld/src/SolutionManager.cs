@@ -37,37 +37,37 @@ public class SolutionManager : BusinessObjectManager
         // name: request in, response and Result message out.
         s_bdc_UnpublishChanges = new BaanDllCallSpec("Solution", "UnpublishChanges", null, null, System.Type.GetType("UnpublishChangesReturn"));
         s_bdc_UnpublishChanges.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_List = new BaanDllCallSpec("Solution", "List", null, null, System.Type.GetType("ListReturn"));
         s_bdc_List.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "ListRequest", "ListRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "ListResponse", "ListResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_PublishChanges = new BaanDllCallSpec("Solution", "PublishChanges", null, null, System.Type.GetType("PublishChangesReturn"));
         s_bdc_PublishChanges.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "PublishChangesRequest", "PublishChangesRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "PublishChangesResponse", "PublishChangesResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_Show = new BaanDllCallSpec("Solution", "Show", null, null, System.Type.GetType("ShowReturn"));
         s_bdc_Show.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "ShowRequest", "ShowRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "ShowResponse", "ShowResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
 
         s_bdc_PublishList = new BaanDllCallSpec("Solution", "PublishList", null, null, System.Type.GetType("PublishListReturn"));
         s_bdc_PublishList.setParameters(new BaanDllCallParameterSpec[] {
-            new BaanDllCallParameterSpec(true, ScopeValue.INPUT_ONLY, "PublishListRequest", "PublishListRequestType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "PublishListResponse", "PublishListResponseType", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT_ONLY, "Result", "MessageType", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null)
         });
     }
 

@@ -27,11 +27,11 @@ public class UOM_v1Manager : BusinessObjectManager
         // The slot order is one Input request, then two Outputs: the response and Result. Both
         // output names match the tag names UnpublishChangesReturn registers for its two members.
         BaanDllCallParameterSpec[] spec_UnpublishChanges = new BaanDllCallParameterSpec[3];
-        spec_UnpublishChanges[0]  = new BaanDllCallParameterSpec(true, ScopeValue.Input, 
+        spec_UnpublishChanges[0]  = new BaanDllCallParameterSpec(true, ScopeValue.IN, 
            "UnpublishChangesRequest", "UnpublishChangesRequestType", null);
-        spec_UnpublishChanges[1] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_UnpublishChanges[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "UnpublishChangesResponse", "UnpublishChangesResponseType", null);
-        spec_UnpublishChanges[2] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_UnpublishChanges[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "Result", "MessageType", null);
         s_bdc_UnpublishChanges.setParameters(spec_UnpublishChanges);
         
@@ -40,44 +40,44 @@ public class UOM_v1Manager : BusinessObjectManager
         s_bdc_List    = new BaanDllCallSpec("UOM_v1", 
            "List", null, null, Type.GetType("ListReturn"));
         BaanDllCallParameterSpec[] spec_List = new BaanDllCallParameterSpec[3];
-        spec_List[0]  = new BaanDllCallParameterSpec(true, ScopeValue.Input, 
+        spec_List[0]  = new BaanDllCallParameterSpec(true, ScopeValue.IN, 
            "ListRequest", "ListRequestType", null);
-        spec_List[1] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_List[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "ListResponse", "ListResponseType", null);
-        spec_List[2] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_List[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "Result", "MessageType", null);
         s_bdc_List.setParameters(spec_List);
         
         s_bdc_PublishChanges    = new BaanDllCallSpec("UOM_v1", 
            "PublishChanges", null, null, Type.GetType("PublishChangesReturn"));
         BaanDllCallParameterSpec[] spec_PublishChanges = new BaanDllCallParameterSpec[3];
-        spec_PublishChanges[0]  = new BaanDllCallParameterSpec(true, ScopeValue.Input, 
+        spec_PublishChanges[0]  = new BaanDllCallParameterSpec(true, ScopeValue.IN, 
            "PublishChangesRequest", "PublishChangesRequestType", null);
-        spec_PublishChanges[1] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_PublishChanges[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "PublishChangesResponse", "PublishChangesResponseType", null);
-        spec_PublishChanges[2] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_PublishChanges[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "Result", "MessageType", null);
         s_bdc_PublishChanges.setParameters(spec_PublishChanges);
         
         s_bdc_Show    = new BaanDllCallSpec("UOM_v1", 
            "Show", null, null, Type.GetType("ShowReturn"));
         BaanDllCallParameterSpec[] spec_Show = new BaanDllCallParameterSpec[3];
-        spec_Show[0]  = new BaanDllCallParameterSpec(true, ScopeValue.Input, 
+        spec_Show[0]  = new BaanDllCallParameterSpec(true, ScopeValue.IN, 
            "ShowRequest", "ShowRequestType", null);
-        spec_Show[1] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_Show[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "ShowResponse", "ShowResponseType", null);
-        spec_Show[2] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_Show[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "Result", "MessageType", null);
         s_bdc_Show.setParameters(spec_Show);
         
         s_bdc_PublishList    = new BaanDllCallSpec("UOM_v1", 
            "PublishList", null, null, Type.GetType("PublishListReturn"));
         BaanDllCallParameterSpec[] spec_PublishList = new BaanDllCallParameterSpec[3];
-        spec_PublishList[0]  = new BaanDllCallParameterSpec(true, ScopeValue.Input, 
+        spec_PublishList[0]  = new BaanDllCallParameterSpec(true, ScopeValue.IN, 
            "PublishListRequest", "PublishListRequestType", null);
-        spec_PublishList[1] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_PublishList[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "PublishListResponse", "PublishListResponseType", null);
-        spec_PublishList[2] = new BaanDllCallParameterSpec(true, ScopeValue.Output, 
+        spec_PublishList[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, 
            "Result", "MessageType", null);
         s_bdc_PublishList.setParameters(spec_PublishList);
         

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
+using OpenWorld.LN.VELRENIApack;
 
 
 //===========================================================================================
@@ -404,6 +405,105 @@ public class ShowRequestDataArea : BusinessObject
     private static string TAG_ShowRequestSerializedItem;
     private static int m_ShowRequestSerializedItem;
     private static int c_ShowRequestSerializedItem;
+    private static string TAG_ShowRequestAvailabilityType;
+    private static int m_ShowRequestAvailabilityType;
+    private static int c_ShowRequestAvailabilityType;
+    private static string TAG_ShowRequestCostComponent;
+    private static int m_ShowRequestCostComponent;
+    private static int c_ShowRequestCostComponent;
+    private static string TAG_ShowRequestCurrency_v1;
+    private static int m_ShowRequestCurrency_v1;
+    private static int c_ShowRequestCurrency_v1;
+    private static string TAG_ShowRequestDepartment;
+    private static int m_ShowRequestDepartment;
+    private static int c_ShowRequestDepartment;
+    private static string TAG_ShowRequestGeneralTask;
+    private static int m_ShowRequestGeneralTask;
+    private static int c_ShowRequestGeneralTask;
+    private static string TAG_ShowRequestInitialServiceSetup;
+    private static int m_ShowRequestInitialServiceSetup;
+    private static int c_ShowRequestInitialServiceSetup;
+    private static string TAG_ShowRequestInstallationCluster;
+    private static int m_ShowRequestInstallationCluster;
+    private static int c_ShowRequestInstallationCluster;
+    private static string TAG_ShowRequestInstallationGroup;
+    private static int m_ShowRequestInstallationGroup;
+    private static int c_ShowRequestInstallationGroup;
+    private static string TAG_ShowRequestMaintenancePlan;
+    private static int m_ShowRequestMaintenancePlan;
+    private static int c_ShowRequestMaintenancePlan;
+    private static string TAG_ShowRequestPriority;
+    private static int m_ShowRequestPriority;
+    private static int c_ShowRequestPriority;
+    private static string TAG_ShowRequestProblem;
+    private static int m_ShowRequestProblem;
+    private static int c_ShowRequestProblem;
+    private static string TAG_ShowRequestReason;
+    private static int m_ShowRequestReason;
+    private static int c_ShowRequestReason;
+    private static string TAG_ShowRequestResponseTime;
+    private static int m_ShowRequestResponseTime;
+    private static int c_ShowRequestResponseTime;
+    private static string TAG_ShowRequestServiceActivityTemplate;
+    private static int m_ShowRequestServiceActivityTemplate;
+    private static int c_ShowRequestServiceActivityTemplate;
+    private static string TAG_ShowRequestServiceArea;
+    private static int m_ShowRequestServiceArea;
+    private static int c_ShowRequestServiceArea;
+    private static string TAG_ShowRequestServiceCar;
+    private static int m_ShowRequestServiceCar;
+    private static int c_ShowRequestServiceCar;
+    private static string TAG_ShowRequestServiceContract;
+    private static int m_ShowRequestServiceContract;
+    private static int c_ShowRequestServiceContract;
+    private static string TAG_ShowRequestServiceKit;
+    private static int m_ShowRequestServiceKit;
+    private static int c_ShowRequestServiceKit;
+    private static string TAG_ShowRequestServiceMeasurementType;
+    private static int m_ShowRequestServiceMeasurementType;
+    private static int c_ShowRequestServiceMeasurementType;
+    private static string TAG_ShowRequestServiceMeasurementUnit;
+    private static int m_ShowRequestServiceMeasurementUnit;
+    private static int c_ShowRequestServiceMeasurementUnit;
+    private static string TAG_ShowRequestServiceTask;
+    private static int m_ShowRequestServiceTask;
+    private static int c_ShowRequestServiceTask;
+    private static string TAG_ShowRequestServiceType;
+    private static int m_ShowRequestServiceType;
+    private static int c_ShowRequestServiceType;
+    private static string TAG_ShowRequestSolution;
+    private static int m_ShowRequestSolution;
+    private static int c_ShowRequestSolution;
+    private static string TAG_ShowRequestUOM_v1;
+    private static int m_ShowRequestUOM_v1;
+    private static int c_ShowRequestUOM_v1;
+    private static string TAG_ShowRequestWageType;
+    private static int m_ShowRequestWageType;
+    private static int c_ShowRequestWageType;
+    private static string TAG_ShowRequestWarehouse;
+    private static int m_ShowRequestWarehouse;
+    private static int c_ShowRequestWarehouse;
+    private static string TAG_ShowRequestAddress;
+    private static int m_ShowRequestAddress;
+    private static int c_ShowRequestAddress;
+    private static string TAG_ShowRequestBusinessPartner;
+    private static int m_ShowRequestBusinessPartner;
+    private static int c_ShowRequestBusinessPartner;
+    private static string TAG_ShowRequestContact;
+    private static int m_ShowRequestContact;
+    private static int c_ShowRequestContact;
+    private static string TAG_ShowRequestEmployee;
+    private static int m_ShowRequestEmployee;
+    private static int c_ShowRequestEmployee;
+    private static string TAG_ShowRequestSkill;
+    private static int m_ShowRequestSkill;
+    private static int c_ShowRequestSkill;
+    private static string TAG_ShowRequestItem;
+    private static int m_ShowRequestItem;
+    private static int c_ShowRequestItem;
+    private static string TAG_ShowRequestServiceOrder;
+    private static int m_ShowRequestServiceOrder;
+    private static int c_ShowRequestServiceOrder;
     private static int s_memberCount;
     private static int s_vectorCount;
     private static int s_typeCount;
@@ -440,13 +540,508 @@ public class ShowRequestDataArea : BusinessObject
     {
         setMemberBusinessElement(m_ShowRequestSerializedItem, p_ShowRequestSerializedItem);
     }
+    public ShowRequestAvailabilityType getShowRequestAvailabilityType()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestAvailabilityType);
+        if (returnedObject != null)
+            return new ShowRequestAvailabilityType(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestAvailabilityType()
+    {
+        return hasMember(m_ShowRequestAvailabilityType);
+    }
+    public void setShowRequestAvailabilityType(ShowRequestAvailabilityType p_ShowRequestAvailabilityType)
+    {
+        setMemberBusinessElement(m_ShowRequestAvailabilityType, p_ShowRequestAvailabilityType);
+    }
+    public ShowRequestCostComponent getShowRequestCostComponent()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestCostComponent);
+        if (returnedObject != null)
+            return new ShowRequestCostComponent(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestCostComponent()
+    {
+        return hasMember(m_ShowRequestCostComponent);
+    }
+    public void setShowRequestCostComponent(ShowRequestCostComponent p_ShowRequestCostComponent)
+    {
+        setMemberBusinessElement(m_ShowRequestCostComponent, p_ShowRequestCostComponent);
+    }
+    public ShowRequestCurrency_v1 getShowRequestCurrency_v1()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestCurrency_v1);
+        if (returnedObject != null)
+            return new ShowRequestCurrency_v1(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestCurrency_v1()
+    {
+        return hasMember(m_ShowRequestCurrency_v1);
+    }
+    public void setShowRequestCurrency_v1(ShowRequestCurrency_v1 p_ShowRequestCurrency_v1)
+    {
+        setMemberBusinessElement(m_ShowRequestCurrency_v1, p_ShowRequestCurrency_v1);
+    }
+    public ShowRequestDepartment getShowRequestDepartment()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestDepartment);
+        if (returnedObject != null)
+            return new ShowRequestDepartment(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestDepartment()
+    {
+        return hasMember(m_ShowRequestDepartment);
+    }
+    public void setShowRequestDepartment(ShowRequestDepartment p_ShowRequestDepartment)
+    {
+        setMemberBusinessElement(m_ShowRequestDepartment, p_ShowRequestDepartment);
+    }
+    public ShowRequestGeneralTask getShowRequestGeneralTask()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestGeneralTask);
+        if (returnedObject != null)
+            return new ShowRequestGeneralTask(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestGeneralTask()
+    {
+        return hasMember(m_ShowRequestGeneralTask);
+    }
+    public void setShowRequestGeneralTask(ShowRequestGeneralTask p_ShowRequestGeneralTask)
+    {
+        setMemberBusinessElement(m_ShowRequestGeneralTask, p_ShowRequestGeneralTask);
+    }
+    public ShowRequestInitialServiceSetup getShowRequestInitialServiceSetup()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestInitialServiceSetup);
+        if (returnedObject != null)
+            return new ShowRequestInitialServiceSetup(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestInitialServiceSetup()
+    {
+        return hasMember(m_ShowRequestInitialServiceSetup);
+    }
+    public void setShowRequestInitialServiceSetup(ShowRequestInitialServiceSetup p_ShowRequestInitialServiceSetup)
+    {
+        setMemberBusinessElement(m_ShowRequestInitialServiceSetup, p_ShowRequestInitialServiceSetup);
+    }
+    public ShowRequestInstallationCluster getShowRequestInstallationCluster()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestInstallationCluster);
+        if (returnedObject != null)
+            return new ShowRequestInstallationCluster(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestInstallationCluster()
+    {
+        return hasMember(m_ShowRequestInstallationCluster);
+    }
+    public void setShowRequestInstallationCluster(ShowRequestInstallationCluster p_ShowRequestInstallationCluster)
+    {
+        setMemberBusinessElement(m_ShowRequestInstallationCluster, p_ShowRequestInstallationCluster);
+    }
+    public ShowRequestInstallationGroup getShowRequestInstallationGroup()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestInstallationGroup);
+        if (returnedObject != null)
+            return new ShowRequestInstallationGroup(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestInstallationGroup()
+    {
+        return hasMember(m_ShowRequestInstallationGroup);
+    }
+    public void setShowRequestInstallationGroup(ShowRequestInstallationGroup p_ShowRequestInstallationGroup)
+    {
+        setMemberBusinessElement(m_ShowRequestInstallationGroup, p_ShowRequestInstallationGroup);
+    }
+    public ShowRequestMaintenancePlan getShowRequestMaintenancePlan()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestMaintenancePlan);
+        if (returnedObject != null)
+            return new ShowRequestMaintenancePlan(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestMaintenancePlan()
+    {
+        return hasMember(m_ShowRequestMaintenancePlan);
+    }
+    public void setShowRequestMaintenancePlan(ShowRequestMaintenancePlan p_ShowRequestMaintenancePlan)
+    {
+        setMemberBusinessElement(m_ShowRequestMaintenancePlan, p_ShowRequestMaintenancePlan);
+    }
+    public ShowRequestPriority getShowRequestPriority()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestPriority);
+        if (returnedObject != null)
+            return new ShowRequestPriority(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestPriority()
+    {
+        return hasMember(m_ShowRequestPriority);
+    }
+    public void setShowRequestPriority(ShowRequestPriority p_ShowRequestPriority)
+    {
+        setMemberBusinessElement(m_ShowRequestPriority, p_ShowRequestPriority);
+    }
+    public ShowRequestProblem getShowRequestProblem()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestProblem);
+        if (returnedObject != null)
+            return new ShowRequestProblem(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestProblem()
+    {
+        return hasMember(m_ShowRequestProblem);
+    }
+    public void setShowRequestProblem(ShowRequestProblem p_ShowRequestProblem)
+    {
+        setMemberBusinessElement(m_ShowRequestProblem, p_ShowRequestProblem);
+    }
+    public ShowRequestReason getShowRequestReason()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestReason);
+        if (returnedObject != null)
+            return new ShowRequestReason(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestReason()
+    {
+        return hasMember(m_ShowRequestReason);
+    }
+    public void setShowRequestReason(ShowRequestReason p_ShowRequestReason)
+    {
+        setMemberBusinessElement(m_ShowRequestReason, p_ShowRequestReason);
+    }
+    public ShowRequestResponseTime getShowRequestResponseTime()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestResponseTime);
+        if (returnedObject != null)
+            return new ShowRequestResponseTime(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestResponseTime()
+    {
+        return hasMember(m_ShowRequestResponseTime);
+    }
+    public void setShowRequestResponseTime(ShowRequestResponseTime p_ShowRequestResponseTime)
+    {
+        setMemberBusinessElement(m_ShowRequestResponseTime, p_ShowRequestResponseTime);
+    }
+    public ShowRequestServiceActivityTemplate getShowRequestServiceActivityTemplate()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceActivityTemplate);
+        if (returnedObject != null)
+            return new ShowRequestServiceActivityTemplate(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceActivityTemplate()
+    {
+        return hasMember(m_ShowRequestServiceActivityTemplate);
+    }
+    public void setShowRequestServiceActivityTemplate(ShowRequestServiceActivityTemplate p_ShowRequestServiceActivityTemplate)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceActivityTemplate, p_ShowRequestServiceActivityTemplate);
+    }
+    public ShowRequestServiceArea getShowRequestServiceArea()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceArea);
+        if (returnedObject != null)
+            return new ShowRequestServiceArea(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceArea()
+    {
+        return hasMember(m_ShowRequestServiceArea);
+    }
+    public void setShowRequestServiceArea(ShowRequestServiceArea p_ShowRequestServiceArea)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceArea, p_ShowRequestServiceArea);
+    }
+    public ShowRequestServiceCar getShowRequestServiceCar()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceCar);
+        if (returnedObject != null)
+            return new ShowRequestServiceCar(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceCar()
+    {
+        return hasMember(m_ShowRequestServiceCar);
+    }
+    public void setShowRequestServiceCar(ShowRequestServiceCar p_ShowRequestServiceCar)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceCar, p_ShowRequestServiceCar);
+    }
+    public ShowRequestServiceContract getShowRequestServiceContract()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceContract);
+        if (returnedObject != null)
+            return new ShowRequestServiceContract(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceContract()
+    {
+        return hasMember(m_ShowRequestServiceContract);
+    }
+    public void setShowRequestServiceContract(ShowRequestServiceContract p_ShowRequestServiceContract)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceContract, p_ShowRequestServiceContract);
+    }
+    public ShowRequestServiceKit getShowRequestServiceKit()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceKit);
+        if (returnedObject != null)
+            return new ShowRequestServiceKit(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceKit()
+    {
+        return hasMember(m_ShowRequestServiceKit);
+    }
+    public void setShowRequestServiceKit(ShowRequestServiceKit p_ShowRequestServiceKit)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceKit, p_ShowRequestServiceKit);
+    }
+    public ShowRequestServiceMeasurementType getShowRequestServiceMeasurementType()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceMeasurementType);
+        if (returnedObject != null)
+            return new ShowRequestServiceMeasurementType(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceMeasurementType()
+    {
+        return hasMember(m_ShowRequestServiceMeasurementType);
+    }
+    public void setShowRequestServiceMeasurementType(ShowRequestServiceMeasurementType p_ShowRequestServiceMeasurementType)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceMeasurementType, p_ShowRequestServiceMeasurementType);
+    }
+    public ShowRequestServiceMeasurementUnit getShowRequestServiceMeasurementUnit()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceMeasurementUnit);
+        if (returnedObject != null)
+            return new ShowRequestServiceMeasurementUnit(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceMeasurementUnit()
+    {
+        return hasMember(m_ShowRequestServiceMeasurementUnit);
+    }
+    public void setShowRequestServiceMeasurementUnit(ShowRequestServiceMeasurementUnit p_ShowRequestServiceMeasurementUnit)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceMeasurementUnit, p_ShowRequestServiceMeasurementUnit);
+    }
+    public ShowRequestServiceTask getShowRequestServiceTask()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceTask);
+        if (returnedObject != null)
+            return new ShowRequestServiceTask(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceTask()
+    {
+        return hasMember(m_ShowRequestServiceTask);
+    }
+    public void setShowRequestServiceTask(ShowRequestServiceTask p_ShowRequestServiceTask)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceTask, p_ShowRequestServiceTask);
+    }
+    public ShowRequestServiceType getShowRequestServiceType()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceType);
+        if (returnedObject != null)
+            return new ShowRequestServiceType(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceType()
+    {
+        return hasMember(m_ShowRequestServiceType);
+    }
+    public void setShowRequestServiceType(ShowRequestServiceType p_ShowRequestServiceType)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceType, p_ShowRequestServiceType);
+    }
+    public ShowRequestSolution getShowRequestSolution()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestSolution);
+        if (returnedObject != null)
+            return new ShowRequestSolution(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestSolution()
+    {
+        return hasMember(m_ShowRequestSolution);
+    }
+    public void setShowRequestSolution(ShowRequestSolution p_ShowRequestSolution)
+    {
+        setMemberBusinessElement(m_ShowRequestSolution, p_ShowRequestSolution);
+    }
+    public ShowRequestUOM_v1 getShowRequestUOM_v1()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestUOM_v1);
+        if (returnedObject != null)
+            return new ShowRequestUOM_v1(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestUOM_v1()
+    {
+        return hasMember(m_ShowRequestUOM_v1);
+    }
+    public void setShowRequestUOM_v1(ShowRequestUOM_v1 p_ShowRequestUOM_v1)
+    {
+        setMemberBusinessElement(m_ShowRequestUOM_v1, p_ShowRequestUOM_v1);
+    }
+    public ShowRequestWageType getShowRequestWageType()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestWageType);
+        if (returnedObject != null)
+            return new ShowRequestWageType(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestWageType()
+    {
+        return hasMember(m_ShowRequestWageType);
+    }
+    public void setShowRequestWageType(ShowRequestWageType p_ShowRequestWageType)
+    {
+        setMemberBusinessElement(m_ShowRequestWageType, p_ShowRequestWageType);
+    }
+    public ShowRequestWarehouse getShowRequestWarehouse()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestWarehouse);
+        if (returnedObject != null)
+            return new ShowRequestWarehouse(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestWarehouse()
+    {
+        return hasMember(m_ShowRequestWarehouse);
+    }
+    public void setShowRequestWarehouse(ShowRequestWarehouse p_ShowRequestWarehouse)
+    {
+        setMemberBusinessElement(m_ShowRequestWarehouse, p_ShowRequestWarehouse);
+    }
+    public ShowRequestAddress getShowRequestAddress()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestAddress);
+        if (returnedObject != null)
+            return new ShowRequestAddress(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestAddress()
+    {
+        return hasMember(m_ShowRequestAddress);
+    }
+    public void setShowRequestAddress(ShowRequestAddress p_ShowRequestAddress)
+    {
+        setMemberBusinessElement(m_ShowRequestAddress, p_ShowRequestAddress);
+    }
+    public ShowRequestBusinessPartner getShowRequestBusinessPartner()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestBusinessPartner);
+        if (returnedObject != null)
+            return new ShowRequestBusinessPartner(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestBusinessPartner()
+    {
+        return hasMember(m_ShowRequestBusinessPartner);
+    }
+    public void setShowRequestBusinessPartner(ShowRequestBusinessPartner p_ShowRequestBusinessPartner)
+    {
+        setMemberBusinessElement(m_ShowRequestBusinessPartner, p_ShowRequestBusinessPartner);
+    }
+    public ShowRequestContact getShowRequestContact()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestContact);
+        if (returnedObject != null)
+            return new ShowRequestContact(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestContact()
+    {
+        return hasMember(m_ShowRequestContact);
+    }
+    public void setShowRequestContact(ShowRequestContact p_ShowRequestContact)
+    {
+        setMemberBusinessElement(m_ShowRequestContact, p_ShowRequestContact);
+    }
+    public ShowRequestEmployee getShowRequestEmployee()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestEmployee);
+        if (returnedObject != null)
+            return new ShowRequestEmployee(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestEmployee()
+    {
+        return hasMember(m_ShowRequestEmployee);
+    }
+    public void setShowRequestEmployee(ShowRequestEmployee p_ShowRequestEmployee)
+    {
+        setMemberBusinessElement(m_ShowRequestEmployee, p_ShowRequestEmployee);
+    }
+    public ShowRequestSkill getShowRequestSkill()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestSkill);
+        if (returnedObject != null)
+            return new ShowRequestSkill(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestSkill()
+    {
+        return hasMember(m_ShowRequestSkill);
+    }
+    public void setShowRequestSkill(ShowRequestSkill p_ShowRequestSkill)
+    {
+        setMemberBusinessElement(m_ShowRequestSkill, p_ShowRequestSkill);
+    }
+    public ShowRequestItem getShowRequestItem()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestItem);
+        if (returnedObject != null)
+            return new ShowRequestItem(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestItem()
+    {
+        return hasMember(m_ShowRequestItem);
+    }
+    public void setShowRequestItem(ShowRequestItem p_ShowRequestItem)
+    {
+        setMemberBusinessElement(m_ShowRequestItem, p_ShowRequestItem);
+    }
+    public ShowRequestServiceOrder getShowRequestServiceOrder()
+    {
+        BusinessObject returnedObject = getMemberElement(m_ShowRequestServiceOrder);
+        if (returnedObject != null)
+            return new ShowRequestServiceOrder(returnedObject);
+        return null;
+    }
+    public bool hasShowRequestServiceOrder()
+    {
+        return hasMember(m_ShowRequestServiceOrder);
+    }
+    public void setShowRequestServiceOrder(ShowRequestServiceOrder p_ShowRequestServiceOrder)
+    {
+        setMemberBusinessElement(m_ShowRequestServiceOrder, p_ShowRequestServiceOrder);
+    }
 
     public static Type initializeClass()
     {
         return System.Type.GetType(_TYPE_NAME);
     }
     /// <summary>
-    /// The only nested type is ShowRequestSerializedItem. Its static constructor runs via
+    /// One nested type per shown business object. Each static constructor runs via
     /// initializeClass before this type registers it as a dependency.
     /// </summary>
     static ShowRequestDataArea()
@@ -456,12 +1051,144 @@ public class ShowRequestDataArea : BusinessObject
         TAG_ShowRequestSerializedItem =		"SerializedItem";
         m_ShowRequestSerializedItem =		0;
         c_ShowRequestSerializedItem =		0;
-        s_memberCount =		1;
+        TAG_ShowRequestAvailabilityType =		"AvailabilityType";
+        m_ShowRequestAvailabilityType =		1;
+        c_ShowRequestAvailabilityType =		1;
+        TAG_ShowRequestCostComponent =		"CostComponent";
+        m_ShowRequestCostComponent =		2;
+        c_ShowRequestCostComponent =		2;
+        TAG_ShowRequestCurrency_v1 =		"Currency_v1";
+        m_ShowRequestCurrency_v1 =		3;
+        c_ShowRequestCurrency_v1 =		3;
+        TAG_ShowRequestDepartment =		"Department";
+        m_ShowRequestDepartment =		4;
+        c_ShowRequestDepartment =		4;
+        TAG_ShowRequestGeneralTask =		"GeneralTask";
+        m_ShowRequestGeneralTask =		5;
+        c_ShowRequestGeneralTask =		5;
+        TAG_ShowRequestInitialServiceSetup =		"InitialServiceSetup";
+        m_ShowRequestInitialServiceSetup =		6;
+        c_ShowRequestInitialServiceSetup =		6;
+        TAG_ShowRequestInstallationCluster =		"InstallationCluster";
+        m_ShowRequestInstallationCluster =		7;
+        c_ShowRequestInstallationCluster =		7;
+        TAG_ShowRequestInstallationGroup =		"InstallationGroup";
+        m_ShowRequestInstallationGroup =		8;
+        c_ShowRequestInstallationGroup =		8;
+        TAG_ShowRequestMaintenancePlan =		"MaintenancePlan";
+        m_ShowRequestMaintenancePlan =		9;
+        c_ShowRequestMaintenancePlan =		9;
+        TAG_ShowRequestPriority =		"Priority";
+        m_ShowRequestPriority =		10;
+        c_ShowRequestPriority =		10;
+        TAG_ShowRequestProblem =		"Problem";
+        m_ShowRequestProblem =		11;
+        c_ShowRequestProblem =		11;
+        TAG_ShowRequestReason =		"Reason";
+        m_ShowRequestReason =		12;
+        c_ShowRequestReason =		12;
+        TAG_ShowRequestResponseTime =		"ResponseTime";
+        m_ShowRequestResponseTime =		13;
+        c_ShowRequestResponseTime =		13;
+        TAG_ShowRequestServiceActivityTemplate =		"ServiceActivityTemplate";
+        m_ShowRequestServiceActivityTemplate =		14;
+        c_ShowRequestServiceActivityTemplate =		14;
+        TAG_ShowRequestServiceArea =		"ServiceArea";
+        m_ShowRequestServiceArea =		15;
+        c_ShowRequestServiceArea =		15;
+        TAG_ShowRequestServiceCar =		"ServiceCar";
+        m_ShowRequestServiceCar =		16;
+        c_ShowRequestServiceCar =		16;
+        TAG_ShowRequestServiceContract =		"ServiceContract";
+        m_ShowRequestServiceContract =		17;
+        c_ShowRequestServiceContract =		17;
+        TAG_ShowRequestServiceKit =		"ServiceKit";
+        m_ShowRequestServiceKit =		18;
+        c_ShowRequestServiceKit =		18;
+        TAG_ShowRequestServiceMeasurementType =		"ServiceMeasurementType";
+        m_ShowRequestServiceMeasurementType =		19;
+        c_ShowRequestServiceMeasurementType =		19;
+        TAG_ShowRequestServiceMeasurementUnit =		"ServiceMeasurementUnit";
+        m_ShowRequestServiceMeasurementUnit =		20;
+        c_ShowRequestServiceMeasurementUnit =		20;
+        TAG_ShowRequestServiceTask =		"ServiceTask";
+        m_ShowRequestServiceTask =		21;
+        c_ShowRequestServiceTask =		21;
+        TAG_ShowRequestServiceType =		"ServiceType";
+        m_ShowRequestServiceType =		22;
+        c_ShowRequestServiceType =		22;
+        TAG_ShowRequestSolution =		"Solution";
+        m_ShowRequestSolution =		23;
+        c_ShowRequestSolution =		23;
+        TAG_ShowRequestUOM_v1 =		"UOM_v1";
+        m_ShowRequestUOM_v1 =		24;
+        c_ShowRequestUOM_v1 =		24;
+        TAG_ShowRequestWageType =		"WageType";
+        m_ShowRequestWageType =		25;
+        c_ShowRequestWageType =		25;
+        TAG_ShowRequestWarehouse =		"Warehouse";
+        m_ShowRequestWarehouse =		26;
+        c_ShowRequestWarehouse =		26;
+        TAG_ShowRequestAddress =		"Address";
+        m_ShowRequestAddress =		27;
+        c_ShowRequestAddress =		27;
+        TAG_ShowRequestBusinessPartner =		"BusinessPartner";
+        m_ShowRequestBusinessPartner =		28;
+        c_ShowRequestBusinessPartner =		28;
+        TAG_ShowRequestContact =		"Contact";
+        m_ShowRequestContact =		29;
+        c_ShowRequestContact =		29;
+        TAG_ShowRequestEmployee =		"Employee";
+        m_ShowRequestEmployee =		30;
+        c_ShowRequestEmployee =		30;
+        TAG_ShowRequestSkill =		"Skill";
+        m_ShowRequestSkill =		31;
+        c_ShowRequestSkill =		31;
+        TAG_ShowRequestItem =		"Item";
+        m_ShowRequestItem =		32;
+        c_ShowRequestItem =		32;
+        TAG_ShowRequestServiceOrder =		"ServiceOrder";
+        m_ShowRequestServiceOrder =		33;
+        c_ShowRequestServiceOrder =		33;
+        s_memberCount =		34;
         s_vectorCount =		0;
-        s_typeCount =		1;
+        s_typeCount =		34;
         s_typeElements = new Type[s_typeCount];
         // Must stay at index 0 to match c_ShowRequestSerializedItem.
         s_typeElements[0] = ShowRequestSerializedItem.initializeClass();
+        s_typeElements[1] = ShowRequestAvailabilityType.initializeClass();
+        s_typeElements[2] = ShowRequestCostComponent.initializeClass();
+        s_typeElements[3] = ShowRequestCurrency_v1.initializeClass();
+        s_typeElements[4] = ShowRequestDepartment.initializeClass();
+        s_typeElements[5] = ShowRequestGeneralTask.initializeClass();
+        s_typeElements[6] = ShowRequestInitialServiceSetup.initializeClass();
+        s_typeElements[7] = ShowRequestInstallationCluster.initializeClass();
+        s_typeElements[8] = ShowRequestInstallationGroup.initializeClass();
+        s_typeElements[9] = ShowRequestMaintenancePlan.initializeClass();
+        s_typeElements[10] = ShowRequestPriority.initializeClass();
+        s_typeElements[11] = ShowRequestProblem.initializeClass();
+        s_typeElements[12] = ShowRequestReason.initializeClass();
+        s_typeElements[13] = ShowRequestResponseTime.initializeClass();
+        s_typeElements[14] = ShowRequestServiceActivityTemplate.initializeClass();
+        s_typeElements[15] = ShowRequestServiceArea.initializeClass();
+        s_typeElements[16] = ShowRequestServiceCar.initializeClass();
+        s_typeElements[17] = ShowRequestServiceContract.initializeClass();
+        s_typeElements[18] = ShowRequestServiceKit.initializeClass();
+        s_typeElements[19] = ShowRequestServiceMeasurementType.initializeClass();
+        s_typeElements[20] = ShowRequestServiceMeasurementUnit.initializeClass();
+        s_typeElements[21] = ShowRequestServiceTask.initializeClass();
+        s_typeElements[22] = ShowRequestServiceType.initializeClass();
+        s_typeElements[23] = ShowRequestSolution.initializeClass();
+        s_typeElements[24] = ShowRequestUOM_v1.initializeClass();
+        s_typeElements[25] = ShowRequestWageType.initializeClass();
+        s_typeElements[26] = ShowRequestWarehouse.initializeClass();
+        s_typeElements[27] = ShowRequestAddress.initializeClass();
+        s_typeElements[28] = ShowRequestBusinessPartner.initializeClass();
+        s_typeElements[29] = ShowRequestContact.initializeClass();
+        s_typeElements[30] = ShowRequestEmployee.initializeClass();
+        s_typeElements[31] = ShowRequestSkill.initializeClass();
+        s_typeElements[32] = ShowRequestItem.initializeClass();
+        s_typeElements[33] = ShowRequestServiceOrder.initializeClass();
 
         BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "ShowRequestDataArea" } );
         BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
@@ -469,6 +1196,39 @@ public class ShowRequestDataArea : BusinessObject
 
         // A single nested element, not a list. Vector is -1 and the type index is 0.
         registerTagName(_TYPE_NAME, TAG_ShowRequestSerializedItem , m_ShowRequestSerializedItem , -1, c_ShowRequestSerializedItem );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestAvailabilityType , m_ShowRequestAvailabilityType , -1, c_ShowRequestAvailabilityType );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestCostComponent , m_ShowRequestCostComponent , -1, c_ShowRequestCostComponent );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestCurrency_v1 , m_ShowRequestCurrency_v1 , -1, c_ShowRequestCurrency_v1 );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestDepartment , m_ShowRequestDepartment , -1, c_ShowRequestDepartment );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestGeneralTask , m_ShowRequestGeneralTask , -1, c_ShowRequestGeneralTask );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestInitialServiceSetup , m_ShowRequestInitialServiceSetup , -1, c_ShowRequestInitialServiceSetup );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestInstallationCluster , m_ShowRequestInstallationCluster , -1, c_ShowRequestInstallationCluster );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestInstallationGroup , m_ShowRequestInstallationGroup , -1, c_ShowRequestInstallationGroup );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestMaintenancePlan , m_ShowRequestMaintenancePlan , -1, c_ShowRequestMaintenancePlan );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestPriority , m_ShowRequestPriority , -1, c_ShowRequestPriority );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestProblem , m_ShowRequestProblem , -1, c_ShowRequestProblem );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestReason , m_ShowRequestReason , -1, c_ShowRequestReason );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestResponseTime , m_ShowRequestResponseTime , -1, c_ShowRequestResponseTime );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceActivityTemplate , m_ShowRequestServiceActivityTemplate , -1, c_ShowRequestServiceActivityTemplate );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceArea , m_ShowRequestServiceArea , -1, c_ShowRequestServiceArea );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceCar , m_ShowRequestServiceCar , -1, c_ShowRequestServiceCar );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceContract , m_ShowRequestServiceContract , -1, c_ShowRequestServiceContract );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceKit , m_ShowRequestServiceKit , -1, c_ShowRequestServiceKit );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceMeasurementType , m_ShowRequestServiceMeasurementType , -1, c_ShowRequestServiceMeasurementType );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceMeasurementUnit , m_ShowRequestServiceMeasurementUnit , -1, c_ShowRequestServiceMeasurementUnit );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceTask , m_ShowRequestServiceTask , -1, c_ShowRequestServiceTask );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceType , m_ShowRequestServiceType , -1, c_ShowRequestServiceType );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestSolution , m_ShowRequestSolution , -1, c_ShowRequestSolution );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestUOM_v1 , m_ShowRequestUOM_v1 , -1, c_ShowRequestUOM_v1 );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestWageType , m_ShowRequestWageType , -1, c_ShowRequestWageType );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestWarehouse , m_ShowRequestWarehouse , -1, c_ShowRequestWarehouse );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestAddress , m_ShowRequestAddress , -1, c_ShowRequestAddress );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestBusinessPartner , m_ShowRequestBusinessPartner , -1, c_ShowRequestBusinessPartner );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestContact , m_ShowRequestContact , -1, c_ShowRequestContact );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestEmployee , m_ShowRequestEmployee , -1, c_ShowRequestEmployee );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestSkill , m_ShowRequestSkill , -1, c_ShowRequestSkill );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestItem , m_ShowRequestItem , -1, c_ShowRequestItem );
+        registerTagName(_TYPE_NAME, TAG_ShowRequestServiceOrder , m_ShowRequestServiceOrder , -1, c_ShowRequestServiceOrder );
     }
 }
 

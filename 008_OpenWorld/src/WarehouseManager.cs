@@ -103,37 +103,37 @@ public class WarehouseManager : BusinessObjectManager
         // then the response and a Result message as outputs. Adding or reordering entries changes
         // what the ERP layer is asked to fill.
         BaanDllCallParameterSpec [] bdc_UnpublishChangesParameterSpecs = new BaanDllCallParameterSpec[3];
-        bdc_UnpublishChangesParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.INPUT, "UnpublishChangesRequest", "UnpublishChangesRequestType", null);
-        bdc_UnpublishChangesParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null);
-        bdc_UnpublishChangesParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "Result", "MessageType", null);
+        bdc_UnpublishChangesParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null);
+        bdc_UnpublishChangesParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null);
+        bdc_UnpublishChangesParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
         s_bdc_UnpublishChanges.setParameters(bdc_UnpublishChangesParameterSpecs);
 
         s_bdc_List = new BaanDllCallSpec("Warehouse", "List", null, null, System.Type.GetType("ListReturn"));
         BaanDllCallParameterSpec [] bdc_ListParameterSpecs = new BaanDllCallParameterSpec[3];
-        bdc_ListParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.INPUT, "ListRequest", "ListRequestType", null);
-        bdc_ListParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "ListResponse", "ListResponseType", null);
-        bdc_ListParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "Result", "MessageType", null);
+        bdc_ListParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null);
+        bdc_ListParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null);
+        bdc_ListParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
         s_bdc_List.setParameters(bdc_ListParameterSpecs);
 
         s_bdc_PublishChanges = new BaanDllCallSpec("Warehouse", "PublishChanges", null, null, System.Type.GetType("PublishChangesReturn"));
         BaanDllCallParameterSpec [] bdc_PublishChangesParameterSpecs = new BaanDllCallParameterSpec[3];
-        bdc_PublishChangesParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.INPUT, "PublishChangesRequest", "PublishChangesRequestType", null);
-        bdc_PublishChangesParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "PublishChangesResponse", "PublishChangesResponseType", null);
-        bdc_PublishChangesParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "Result", "MessageType", null);
+        bdc_PublishChangesParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null);
+        bdc_PublishChangesParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null);
+        bdc_PublishChangesParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
         s_bdc_PublishChanges.setParameters(bdc_PublishChangesParameterSpecs);
 
         s_bdc_Show = new BaanDllCallSpec("Warehouse", "Show", null, null, System.Type.GetType("ShowReturn"));
         BaanDllCallParameterSpec [] bdc_ShowParameterSpecs = new BaanDllCallParameterSpec[3];
-        bdc_ShowParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.INPUT, "ShowRequest", "ShowRequestType", null);
-        bdc_ShowParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "ShowResponse", "ShowResponseType", null);
-        bdc_ShowParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "Result", "MessageType", null);
+        bdc_ShowParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null);
+        bdc_ShowParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null);
+        bdc_ShowParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
         s_bdc_Show.setParameters(bdc_ShowParameterSpecs);
 
         s_bdc_PublishList = new BaanDllCallSpec("Warehouse", "PublishList", null, null, System.Type.GetType("PublishListReturn"));
         BaanDllCallParameterSpec [] bdc_PublishListParameterSpecs = new BaanDllCallParameterSpec[3];
-        bdc_PublishListParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.INPUT, "PublishListRequest", "PublishListRequestType", null);
-        bdc_PublishListParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "PublishListResponse", "PublishListResponseType", null);
-        bdc_PublishListParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUTPUT, "Result", "MessageType", null);
+        bdc_PublishListParameterSpecs[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null);
+        bdc_PublishListParameterSpecs[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null);
+        bdc_PublishListParameterSpecs[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
         s_bdc_PublishList.setParameters(bdc_PublishListParameterSpecs);
     }
 }

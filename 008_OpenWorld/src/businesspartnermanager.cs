@@ -60,81 +60,81 @@ using OpenWorld.Adapter.Boi;
             // response and a "Result" of MessageType as outputs only. Slot 0 is the only input,
             // which is why each public method passes exactly one argument.
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "ShowRequest", "ShowRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "ShowResponse", "ShowResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_Show.setParameters(parameters);
         }
         s_bdc_PublishList = new BaanDllCallSpec("BusinessPartner", "PublishList", null, null, System.Type.GetType("PublishListReturn"));
         {
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "PublishListRequest", "PublishListRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "PublishListResponse", "PublishListResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_PublishList.setParameters(parameters);
         }
         s_bdc_PublishChanges = new BaanDllCallSpec("BusinessPartner", "PublishChanges", null, null, System.Type.GetType("PublishChangesReturn"));
         {
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "PublishChangesRequest", "PublishChangesRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "PublishChangesResponse", "PublishChangesResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_PublishChanges.setParameters(parameters);
         }
         s_bdc_Create = new BaanDllCallSpec("BusinessPartner", "Create", null, null, System.Type.GetType("CreateReturn"));
         {
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "CreateRequest", "CreateRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "CreateResponse", "CreateResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "CreateRequest", "CreateRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "CreateResponse", "CreateResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_Create.setParameters(parameters);
         }
         s_bdc_DeleteRef = new BaanDllCallSpec("BusinessPartner", "DeleteRef", null, null, System.Type.GetType("DeleteRefReturn"));
         {
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "DeleteRefRequest", "DeleteRefRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "DeleteRefResponse", "DeleteRefResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "DeleteRefRequest", "DeleteRefRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "DeleteRefResponse", "DeleteRefResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_DeleteRef.setParameters(parameters);
         }
         s_bdc_Change = new BaanDllCallSpec("BusinessPartner", "Change", null, null, System.Type.GetType("ChangeReturn"));
         {
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "ChangeRequest", "ChangeRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "ChangeResponse", "ChangeResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ChangeRequest", "ChangeRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ChangeResponse", "ChangeResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_Change.setParameters(parameters);
         }
         s_bdc_UnpublishChanges = new BaanDllCallSpec("BusinessPartner", "UnpublishChanges", null, null, System.Type.GetType("UnpublishChangesReturn"));
         {
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "UnpublishChangesRequest", "UnpublishChangesRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "UnpublishChangesResponse", "UnpublishChangesResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_UnpublishChanges.setParameters(parameters);
         }
         s_bdc_Delete = new BaanDllCallSpec("BusinessPartner", "Delete", null, null, System.Type.GetType("DeleteReturn"));
         {
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "DeleteRequest", "DeleteRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "DeleteResponse", "DeleteResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "DeleteRequest", "DeleteRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "DeleteResponse", "DeleteResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_Delete.setParameters(parameters);
         }
         s_bdc_List = new BaanDllCallSpec("BusinessPartner", "List", null, null, System.Type.GetType("ListReturn"));
         {
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "ListRequest", "ListRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "ListResponse", "ListResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", "ListRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", "ListResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_List.setParameters(parameters);
         }
         s_bdc_CreateRef = new BaanDllCallSpec("BusinessPartner", "CreateRef", null, null, System.Type.GetType("CreateRefReturn"));
         {
             BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[3];
-            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BO_INPUT_ONLY, "CreateRefRequest", "CreateRefRequestType", null);
-            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "CreateRefResponse", "CreateRefResponseType", null);
-            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BO_OUTPUT_ONLY, "Result", "MessageType", null);
+            parameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "CreateRefRequest", "CreateRefRequestType", null);
+            parameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "CreateRefResponse", "CreateRefResponseType", null);
+            parameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", "MessageType", null);
             s_bdc_CreateRef.setParameters(parameters);
         }
     }

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using opentrans.open_ww.interfaces;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Iface;
 
 /// <summary>
 /// Data object for the InformationArea element of a change response; it holds only a list of

@@ -145,19 +145,19 @@ public class ServiceMeasurementTypeManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "UnpublishChangesRequest",
         "UnpublishChangesRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "UnpublishChangesResponse",
         "UnpublishChangesResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);
@@ -169,19 +169,19 @@ public class ServiceMeasurementTypeManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "ListRequest",
         "ListRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "ListResponse",
         "ListResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);
@@ -191,19 +191,19 @@ public class ServiceMeasurementTypeManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "PublishChangesRequest",
         "PublishChangesRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "PublishChangesResponse",
         "PublishChangesResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);
@@ -213,19 +213,19 @@ public class ServiceMeasurementTypeManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "ShowRequest",
         "ShowRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "ShowResponse",
         "ShowResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);
@@ -235,19 +235,19 @@ public class ServiceMeasurementTypeManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "PublishListRequest",
         "PublishListRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "PublishListResponse",
         "PublishListResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);
@@ -405,19 +405,19 @@ public class ServiceMeasurementUnitManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "UnpublishChangesRequest",
         "UnpublishChangesRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "UnpublishChangesResponse",
         "UnpublishChangesResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);
@@ -427,19 +427,19 @@ public class ServiceMeasurementUnitManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "ListRequest",
         "ListRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "ListResponse",
         "ListResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);
@@ -449,19 +449,19 @@ public class ServiceMeasurementUnitManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "PublishChangesRequest",
         "PublishChangesRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "PublishChangesResponse",
         "PublishChangesResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);
@@ -471,19 +471,19 @@ public class ServiceMeasurementUnitManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "ShowRequest",
         "ShowRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "ShowResponse",
         "ShowResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);
@@ -493,19 +493,19 @@ public class ServiceMeasurementUnitManager : BusinessObjectManager
       BaanDllCallParameterSpec[] s_parameters = new BaanDllCallParameterSpec[3];
       s_parameters[0] = /* In */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.In,
+        ScopeValue.IN,
         "PublishListRequest",
         "PublishListRequestType",
         null);
       s_parameters[1] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "PublishListResponse",
         "PublishListResponseType",
         null);
       s_parameters[2] = /* Out */ new BaanDllCallParameterSpec(
         true,
-        ScopeValue.Out,
+        ScopeValue.OUT,
         "Result",
         "MessageType",
         null);

@@ -1,7 +1,6 @@
 using System;
 using OpenWorld.Adapter.Bde;
 using OpenWorld.Adapter.BdeImpl;
-using OpenWorld.Adapter.BdeImpl.Command;
 
 /// <summary>
 /// Entity whose field order is fixed by s_metaData: row 0 holds the entity name, and row N

@@ -1,7 +1,6 @@
 using System;
 using OpenWorld.Adapter.Bde;
 using OpenWorld.Adapter.BdeImpl;
-using OpenWorld.Adapter.BdeImpl.Command;
 
 /// <summary>
 /// Typed manager for ServiceMeasurementType_V2 entities; it binds the generic base operations to

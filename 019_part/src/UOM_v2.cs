@@ -1,5 +1,4 @@
 using System;
-using OpenWorld.Adapter.OAGIS;
 using OpenWorld.Adapter.Bde;
 using OpenWorld.Adapter.BdeImpl;
 

@@ -1,4 +1,3 @@
-using OpenWorld.Adapter.OAGIS;
 using OpenWorld.Adapter.Bde;
 using OpenWorld.Adapter.BdeImpl;
 

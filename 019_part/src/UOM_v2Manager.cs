@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using OpenWorld.Adapter.OAGIS;
 using OpenWorld.Adapter.Bde;
 using OpenWorld.Adapter.BdeImpl;
 

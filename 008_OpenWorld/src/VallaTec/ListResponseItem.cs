@@ -1,4 +1,3 @@
-namespace VallaTec {
   
   using System;
   using OpenWorld.Adapter.Boi;
@@ -838,4 +837,3 @@ namespace VallaTec {
         return (string)getPrimalMember(TypeCode.String, m_serviceSalesPriceUOM, null, true);
     }
   }
-}

@@ -1,4 +1,3 @@
-namespace VallaTec {
 using System;
 
 using OpenWorld.Adapter.Boi;
@@ -46,43 +45,43 @@ public class WageTypeManager : BusinessObjectManager {
 		// The parameter order of request, response and result is the same for all five operations.
 		// The request is local scope, while the response and the result message are heap scope.
 		s_bdc_UnpublishChanges.setParameters( new BaanDllCallParameterSpec[] {
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_LOCAL, "UnpublishChangesRequest", 
+			new BaanDllCallParameterSpec( true, ScopeValue.IN, "UnpublishChangesRequest", 
 				"UnpublishChangesRequestType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "UnpublishChangesResponse", 
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "UnpublishChangesResponse", 
 				"UnpublishChangesResponseType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "Result", "MessageType", null )
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null )
 		} );
 		s_bdc_List = new BaanDllCallSpec( "WageType", "List", null, null, Type.GetType( "ListReturn" ) );
 		s_bdc_List.setParameters( new BaanDllCallParameterSpec[] {
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_LOCAL, "ListRequest", 
+			new BaanDllCallParameterSpec( true, ScopeValue.IN, "ListRequest", 
 				"ListRequestType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "ListResponse", 
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "ListResponse", 
 				"ListResponseType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "Result", "MessageType", null )
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null )
 		} );
 		s_bdc_PublishChanges = new BaanDllCallSpec( "WageType", "PublishChanges", null, null, Type.GetType( "PublishChangesReturn" ) );
 		s_bdc_PublishChanges.setParameters( new BaanDllCallParameterSpec[] {
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_LOCAL, "PublishChangesRequest", 
+			new BaanDllCallParameterSpec( true, ScopeValue.IN, "PublishChangesRequest", 
 				"PublishChangesRequestType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "PublishChangesResponse", 
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "PublishChangesResponse", 
 				"PublishChangesResponseType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "Result", "MessageType", null )
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null )
 		} );
 		s_bdc_Show = new BaanDllCallSpec( "WageType", "Show", null, null, Type.GetType( "ShowReturn" ) );
 		s_bdc_Show.setParameters( new BaanDllCallParameterSpec[] {
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_LOCAL, "ShowRequest", 
+			new BaanDllCallParameterSpec( true, ScopeValue.IN, "ShowRequest", 
 				"ShowRequestType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "ShowResponse", 
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "ShowResponse", 
 				"ShowResponseType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "Result", "MessageType", null )
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null )
 		} );
 		s_bdc_PublishList = new BaanDllCallSpec( "WageType", "PublishList", null, null, Type.GetType( "PublishListReturn" ) );
 		s_bdc_PublishList.setParameters( new BaanDllCallParameterSpec[] {
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_LOCAL, "PublishListRequest", 
+			new BaanDllCallParameterSpec( true, ScopeValue.IN, "PublishListRequest", 
 				"PublishListRequestType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "PublishListResponse", 
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "PublishListResponse", 
 				"PublishListResponseType", null ),
-			new BaanDllCallParameterSpec( true, ScopeValue.SCOPE_HEAP, "Result", "MessageType", null )
+			new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null )
 		} );
 	}
 
@@ -159,7 +158,4 @@ public class WageTypeManager : BusinessObjectManager {
 		PublishListReturn.initializeClass();
 		return s_businessObjectTypes;
 	}
-}
-
-
 }

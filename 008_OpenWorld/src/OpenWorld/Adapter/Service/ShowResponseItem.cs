@@ -1,8 +1,6 @@
 using System;
 using OpenWorld.Adapter.Boi;
 
-namespace OpenWorld.Adapter.Service
-{
 	public partial class ShowResponseItem : OpenWorld.Adapter.Boi.BusinessObject
 	{
 
@@ -1105,4 +1103,3 @@ namespace OpenWorld.Adapter.Service
 
 		#endregion
 	}
-}

@@ -25,7 +25,7 @@ namespace OpenWorld.LN.VELRENIApack
 		
 		// BusinessObjet types managed by this manager.
 		// 
-		static Type[] s_businessObjectTypes = new Type[]{Type.GetType("OpenWorld.LN.VELRENIApack.PublishChangesReturn"), Type.GetType("OpenWorld.LN.VELRENIApack.ListReturn"), Type.GetType("OpenWorld.LN.VELRENIApack.UnpublishChangesReturn"), Type.GetType("OpenWorld.LN.VELRENIApack.ShowReturn"), Type.GetType("OpenWorld.LN.VELRENIApack.PublishListReturn")};
+		static Type[] s_businessObjectTypes = new Type[]{Type.GetType("PublishChangesReturn"), Type.GetType("ListReturn"), Type.GetType("UnpublishChangesReturn"), Type.GetType("ShowReturn"), Type.GetType("PublishListReturn")};
 		
 		
 
@@ -112,49 +112,49 @@ namespace OpenWorld.LN.VELRENIApack
 	
 		static ServiceTaskManager()
 		{
-			s_bdc_UnpublishChanges = new BaanDllCallSpec("ServiceTask", "UnpublishChanges", null, null, Type.GetType("OpenWorld.LN.VELRENIApack.UnpublishChangesReturn"));
+			s_bdc_UnpublishChanges = new BaanDllCallSpec("ServiceTask", "UnpublishChanges", null, null, Type.GetType("UnpublishChangesReturn"));
 			BaanDllCallParameterSpec[] unpublishChangesParameters = new BaanDllCallParameterSpec[3];
-			unpublishChangesParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_INPUT, "UnpublishChangesRequest", 
+			unpublishChangesParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "UnpublishChangesRequest", 
 					"UnpublishChangesRequestType", null);
-			unpublishChangesParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "UnpublishChangesResponse", 
+			unpublishChangesParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "UnpublishChangesResponse", 
 					"UnpublishChangesResponseType", null);
-			unpublishChangesParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "Result", 
+			unpublishChangesParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", 
 					"MessageType", null);
 			s_bdc_UnpublishChanges.setParameters(unpublishChangesParameters);
-			s_bdc_List = new BaanDllCallSpec("ServiceTask", "List", null, null, Type.GetType("OpenWorld.LN.VELRENIApack.ListReturn"));
+			s_bdc_List = new BaanDllCallSpec("ServiceTask", "List", null, null, Type.GetType("ListReturn"));
 			BaanDllCallParameterSpec[] listParameters = new BaanDllCallParameterSpec[3];
-			listParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_INPUT, "ListRequest", 
+			listParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ListRequest", 
 					"ListRequestType", null);
-			listParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "ListResponse", 
+			listParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ListResponse", 
 					"ListResponseType", null);
-			listParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "Result", 
+			listParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", 
 					"MessageType", null);
 			s_bdc_List.setParameters(listParameters);
-			s_bdc_PublishChanges = new BaanDllCallSpec("ServiceTask", "PublishChanges", null, null, Type.GetType("OpenWorld.LN.VELRENIApack.PublishChangesReturn"));
+			s_bdc_PublishChanges = new BaanDllCallSpec("ServiceTask", "PublishChanges", null, null, Type.GetType("PublishChangesReturn"));
 			BaanDllCallParameterSpec[] publishChangesParameters = new BaanDllCallParameterSpec[3];
-			publishChangesParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_INPUT, "PublishChangesRequest", 
+			publishChangesParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishChangesRequest", 
 					"PublishChangesRequestType", null);
-			publishChangesParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "PublishChangesResponse", 
+			publishChangesParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishChangesResponse", 
 					"PublishChangesResponseType", null);
-			publishChangesParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "Result", 
+			publishChangesParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", 
 					"MessageType", null);
 			s_bdc_PublishChanges.setParameters(publishChangesParameters);
-			s_bdc_Show = new BaanDllCallSpec("ServiceTask", "Show", null, null, Type.GetType("OpenWorld.LN.VELRENIApack.ShowReturn"));
+			s_bdc_Show = new BaanDllCallSpec("ServiceTask", "Show", null, null, Type.GetType("ShowReturn"));
 			BaanDllCallParameterSpec[] showParameters = new BaanDllCallParameterSpec[3];
-			showParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_INPUT, "ShowRequest", 
+			showParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "ShowRequest", 
 					"ShowRequestType", null);
-			showParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "ShowResponse", 
+			showParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "ShowResponse", 
 					"ShowResponseType", null);
-			showParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "Result", 
+			showParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", 
 					"MessageType", null);
 			s_bdc_Show.setParameters(showParameters);
-			s_bdc_PublishList = new BaanDllCallSpec("ServiceTask", "PublishList", null, null, Type.GetType("OpenWorld.LN.VELRENIApack.PublishListReturn"));
+			s_bdc_PublishList = new BaanDllCallSpec("ServiceTask", "PublishList", null, null, Type.GetType("PublishListReturn"));
 			BaanDllCallParameterSpec[] publishListParameters = new BaanDllCallParameterSpec[3];
-			publishListParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_INPUT, "PublishListRequest", 
+			publishListParameters[0] = new BaanDllCallParameterSpec(true, ScopeValue.IN, "PublishListRequest", 
 					"PublishListRequestType", null);
-			publishListParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "PublishListResponse", 
+			publishListParameters[1] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "PublishListResponse", 
 					"PublishListResponseType", null);
-			publishListParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.BDC_OUTPUT, "Result", 
+			publishListParameters[2] = new BaanDllCallParameterSpec(true, ScopeValue.OUT, "Result", 
 					"MessageType", null);
 			s_bdc_PublishList.setParameters(publishListParameters);
 		}
