@@ -13,16 +13,23 @@ namespace ErpStandIn
 {
     public class ErpServer : IServerConnection
     {
-        /// <summary>The stand-in's schema: the key members a Change request is matched by.</summary>
+        /// <summary>The stand-in's schema: the key members of the maintained objects, as stored; Change is
+        /// matched by them and Create and Change answer them.</summary>
         private static readonly Dictionary<string, string[]> s_objectKeys = new Dictionary<string, string[]>
         {
             { "Address", new[] { "addressCode" } },
             { "BusinessPartner", new[] { "businessPartnerCode" } },
             { "Contact", new[] { "contactCode" } },
             { "Employee", new[] { "employeeCode" } },
-            { "Skill", new[] { "skillCode" } },
+            { "Skill", new[] { "skill" } },
             { "Item", new[] { "itemCode" } },
             { "ServiceOrder", new[] { "serviceOrderCode" } },
+        };
+
+        /// <summary>Key members that a request names otherwise than the stored record.</summary>
+        private static readonly Dictionary<string, string> s_keyAliases = new Dictionary<string, string>
+        {
+            { "Skill.skillCode", "skill" },
         };
 
         private readonly XmlDocument m_doc = new XmlDocument();
@@ -108,9 +115,24 @@ namespace ErpStandIn
             public Refusal(string message) : base(message) { }
         }
 
-        private static bool matches(XmlElement record, IEnumerable<XmlElement> keys)
+        private static string storedName(string name, string member)
         {
-            return keys.All(k => value(record, k.LocalName) == k.InnerText);
+            string stored;
+            return s_keyAliases.TryGetValue(name + "." + member, out stored) ? stored : member;
+        }
+
+        private static bool matches(string name, XmlElement record, IEnumerable<XmlElement> keys)
+        {
+            return keys.All(k => value(record, storedName(name, k.LocalName)) == k.InnerText);
+        }
+
+        /// <summary>A copy of the record with its key members only.</summary>
+        private static XmlElement keyOf(string name, XmlElement record)
+        {
+            XmlElement copy = (XmlElement)record.CloneNode(false);
+            foreach (XmlElement member in children(record).Where(e => s_objectKeys[name].Contains(e.LocalName)))
+                copy.AppendChild(member.CloneNode(true));
+            return copy;
         }
 
         /// <summary>The stored records whose members equal those that the request element carries.</summary>
@@ -121,9 +143,9 @@ namespace ErpStandIn
             if (keysOnly)
             {
                 if (!s_objectKeys.TryGetValue(name, out keys)) throw new Refusal("No key is known for " + name);
-                carried = carried.Where(e => keys.Contains(e.LocalName));
+                carried = carried.Where(e => keys.Contains(storedName(name, e.LocalName)));
             }
-            List<XmlElement> found = of(m_objects, name).Where(r => matches(r, carried)).ToList();
+            List<XmlElement> found = of(m_objects, name).Where(r => matches(name, r, carried)).ToList();
             if (found.Count == 0) throw new Refusal("No " + name + " " + string.Join(", ", carried.Select(e => e.InnerText)));
             return found;
         }
@@ -177,7 +199,7 @@ namespace ErpStandIn
                         {
                             XmlElement stored = (XmlElement)m_doc.ImportNode(e, true);
                             of(m_objects, name).Add(stored);
-                            records.Add(stored);
+                            records.Add(keyOf(name, stored));
                         }
                         hasData = method == "Create";
                         break;
@@ -192,7 +214,7 @@ namespace ErpStandIn
                                     if (old != null) stored.ReplaceChild(copy, old);
                                     else stored.AppendChild(copy);
                                 }
-                                records.Add(stored);
+                                records.Add(keyOf(name, stored));
                             }
                         break;
                     case "Delete":

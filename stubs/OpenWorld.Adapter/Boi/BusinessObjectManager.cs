@@ -2,6 +2,7 @@
 // specs and the calls that cross the server seam as XML.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Xml;
 
@@ -114,21 +115,21 @@ namespace OpenWorld.Adapter.Boi
             if (spec.m_returnType == null)
                 throw new InvalidOperationException("The return type of " + spec.m_businessObject + "." + spec.m_method + " is not known");
             TypeInfo returnInfo = BusinessObject.infoOf(spec.m_returnType);
-            List<string> outputs = new List<string>();
             int next = 0;
             string request = write(w =>
             {
                 w.WriteStartElement("call");
                 w.WriteAttributeString("object", spec.m_businessObject);
                 w.WriteAttributeString("method", spec.m_method);
+                w.WriteAttributeString("answer", string.Join(" ", Array.FindAll(spec.m_parameters, p => p.m_scope == ScopeValue.OUT)
+                    .Select(p => p.m_name)));
                 foreach (BaanDllCallParameterSpec p in spec.m_parameters)
                 {
-                    if (p.m_scope == ScopeValue.OUT) { outputs.Add(p.m_name); continue; }
+                    if (p.m_scope == ScopeValue.OUT) continue;
                     if (next >= arguments.Length || arguments[next] == null)
                         throw new ArgumentException("No argument for " + p.m_name);
                     arguments[next++].writeXml(w, p.m_name);
                 }
-                w.WriteAttributeString("answer", string.Join(" ", outputs));
                 w.WriteEndElement();
             });
             return BusinessObject.readXml(Server.exchange(request), returnInfo);
