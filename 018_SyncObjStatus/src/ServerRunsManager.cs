@@ -42,28 +42,30 @@ namespace SyncObjStatus {
         addBaanSqlQuery(s_bsq_show, parameters);
         }
 
-        public ServerRunsIterator list ( string p_fromSynchronizationObject, string p_toSynchronizationObject, byte p_fromSynchronizationMethod, byte p_toSynchronizationMethod, int p_fromServerRun, int p_toServerRun ) {
-        string[] parameters = new string[6];
+        public ServerRunsIterator list ( string p_fromSynchronizationObject, string p_toSynchronizationObject, byte p_fromSynchronizationMethod, byte p_toSynchronizationMethod, int p_fromServerRun, int p_toServerRun, byte p_RunStatus ) {
+        string[] parameters = new string[7];
             parameters[0] = p_fromSynchronizationObject;
             parameters[1] = p_toSynchronizationObject;
             parameters[2] = p_fromSynchronizationMethod.ToString();
             parameters[3] = p_toSynchronizationMethod.ToString();
             parameters[4] = p_fromServerRun.ToString();
             parameters[5] = p_toServerRun.ToString();
+            parameters[6] = p_RunStatus.ToString();
         return new ServerRunsIterator( baanSqlQueryIterator(s_bsq_list, parameters) );
             }
 
         /// <summary>
-        /// This queues the query with the same six values, in the same order, that list passes.
+        /// This queues the query with the same seven values, in the same order, that list passes.
         /// </summary>
-        public void addList ( string p_fromSynchronizationObject, string p_toSynchronizationObject, byte p_fromSynchronizationMethod, byte p_toSynchronizationMethod, int p_fromServerRun, int p_toServerRun ) {
-        string[] parameters = new string[6];
+        public void addList ( string p_fromSynchronizationObject, string p_toSynchronizationObject, byte p_fromSynchronizationMethod, byte p_toSynchronizationMethod, int p_fromServerRun, int p_toServerRun, byte p_RunStatus ) {
+        string[] parameters = new string[7];
             parameters[0] = p_fromSynchronizationObject;
             parameters[1] = p_toSynchronizationObject;
             parameters[2] = p_fromSynchronizationMethod.ToString();
             parameters[3] = p_toSynchronizationMethod.ToString();
             parameters[4] = p_fromServerRun.ToString();
             parameters[5] = p_toServerRun.ToString();
+            parameters[6] = p_RunStatus.ToString();
         addBaanSqlQuery(s_bsq_list, parameters);
         }
         /// <summary>
@@ -112,7 +114,8 @@ namespace SyncObjStatus {
         new BusinessObjectManager.BaanSqlQueryParameterSpec("fromSynchronizationMethod", "ui1", "danch220.smet"),
         new BusinessObjectManager.BaanSqlQueryParameterSpec("toSynchronizationMethod", "ui1", "danch220.smet"),
         new BusinessObjectManager.BaanSqlQueryParameterSpec("fromServerRun", "i4", "danch220.runn"),
-        new BusinessObjectManager.BaanSqlQueryParameterSpec("toServerRun", "i4", "danch220.runn")
+        new BusinessObjectManager.BaanSqlQueryParameterSpec("toServerRun", "i4", "danch220.runn"),
+        new BusinessObjectManager.BaanSqlQueryParameterSpec("danch", "ui1", "danch220.stat")
         } );
         }
 

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Xml;
 
 namespace OpenWorld.Adapter.Bde
@@ -131,10 +132,19 @@ namespace OpenWorld.Adapter.BdeImpl
             return iterator;
         }
 
-        /// <summary>Sent with the next create or change of this entity.</summary>
+        /// <summary>The held component of that name whose values include all of key's.</summary>
+        private BusinessDataEntity held(BusinessDataEntity key)
+        {
+            return m_components.Find(c => c.m_name == key.m_name && c != key && c.m_action != "delete"
+                && key.m_values.All(v => c.m_values.ContainsKey(v.Key)
+                    && text(c.m_values[v.Key], key.getMetaData(v.Key, ITEM_TYPE)) == text(v.Value, key.getMetaData(v.Key, ITEM_TYPE))));
+        }
+
+        /// <summary>Sent with the next create or change of this entity; a change or delete by key replaces the
+        /// held component of that key.</summary>
         protected void createComponent(BusinessDataEntity component) { addComponent(component, "create"); }
-        protected void changeComponent(BusinessDataEntity component) { addComponent(component, "change"); }
-        protected void deleteComponent(BusinessDataEntity component) { addComponent(component, "delete"); }
+        protected void changeComponent(BusinessDataEntity component) { m_components.Remove(held(component)); addComponent(component, "change"); }
+        protected void deleteComponent(BusinessDataEntity component) { addComponent(held(component) ?? component, "delete"); }
         protected void deleteExistingComponent(BusinessDataEntity component) { addComponent(component, "delete"); }
 
         /// <summary>After the server took a create or change: the component actions are done.</summary>
