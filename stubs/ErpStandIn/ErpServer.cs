@@ -121,9 +121,15 @@ namespace ErpStandIn
             return s_keyAliases.TryGetValue(name + "." + member, out stored) ? stored : member;
         }
 
+        /// <summary>A key member is matched in the record or, where the record nests it, in the first nested
+        /// element of that name.</summary>
         private static bool matches(string name, XmlElement record, IEnumerable<XmlElement> keys)
         {
-            return keys.All(k => value(record, storedName(name, k.LocalName)) == k.InnerText);
+            return keys.All(k =>
+            {
+                XmlNode member = record.GetElementsByTagName(storedName(name, k.LocalName)).Item(0);
+                return member != null && member.InnerText == k.InnerText;
+            });
         }
 
         /// <summary>A copy of the record with its key members only.</summary>
