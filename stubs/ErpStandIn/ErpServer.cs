@@ -32,6 +32,9 @@ namespace ErpStandIn
             { "Skill.skillCode", "skill" },
         };
 
+        /// <summary>Methods whose answer element carries no key member.</summary>
+        private static readonly HashSet<string> s_keylessAnswers = new HashSet<string> { "Item.CheckStructure" };
+
         private readonly XmlDocument m_doc = new XmlDocument();
         private readonly Dictionary<string, List<XmlElement>> m_objects = new Dictionary<string, List<XmlElement>>();
         private readonly Dictionary<string, List<XmlElement>> m_entities = new Dictionary<string, List<XmlElement>>();
@@ -156,6 +159,18 @@ namespace ErpStandIn
             return found;
         }
 
+        /// <summary>A copy of the record without the members the request selected it by; keys kept unless the
+        /// method's answer carries none.</summary>
+        private static XmlElement unselected(string name, string method, XmlElement record, XmlElement request)
+        {
+            XmlElement copy = (XmlElement)record.CloneNode(true);
+            bool keepKeys = s_objectKeys.ContainsKey(name) && !s_keylessAnswers.Contains(name + "." + method);
+            foreach (XmlElement member in children(copy).Where(m => child(request, m.LocalName) != null
+                && !children(child(request, m.LocalName)).Any() && !(keepKeys && s_objectKeys[name].Contains(m.LocalName))).ToList())
+                copy.RemoveChild(member);
+            return copy;
+        }
+
         /// <summary>Comparison and logical expressions of a list filter; anything else can't be evaluated.</summary>
         private static Func<XmlElement, bool> filter(XmlElement expression)
         {
@@ -204,6 +219,12 @@ namespace ErpStandIn
                         foreach (XmlElement e in children(data))
                         {
                             XmlElement stored = (XmlElement)m_doc.ImportNode(e, true);
+                            foreach (XmlElement alias in children(stored).Where(m => storedName(name, m.LocalName) != m.LocalName).ToList())
+                            {
+                                XmlElement renamed = m_doc.CreateElement(storedName(name, alias.LocalName));
+                                renamed.InnerText = alias.InnerText;
+                                stored.ReplaceChild(renamed, alias);
+                            }
                             of(m_objects, name).Add(stored);
                             records.Add(keyOf(name, stored));
                         }
@@ -243,8 +264,11 @@ namespace ErpStandIn
                             of(Publications, name).Add(method + " " + request.OuterXml);
                             hasData = false;
                         }
+                        else if (method == "Show")
+                            foreach (XmlElement e in children(data)) records.AddRange(find(name, e, false));
                         else
-                            foreach (XmlElement e in children(data)) records.AddRange(find(name, e, s_objectKeys.ContainsKey(name)));
+                            foreach (XmlElement e in children(data))
+                                records.AddRange(find(name, e, s_objectKeys.ContainsKey(name)).Select(r => unselected(name, method, r, e)));
                         break;
                 }
             }

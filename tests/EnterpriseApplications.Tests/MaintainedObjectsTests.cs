@@ -336,9 +336,10 @@ public class MaintainedObjectsTests
             + "<ServiceOrder><serviceOrderCode>SO3</serviceOrderCode><ServiceOrderActivity><serviceOrderActivityLineNumber>20</serviceOrderActivityLineNumber>"
             + "</ServiceOrderActivity></ServiceOrder><ServiceOrder><serviceOrderCode>SO4</serviceOrderCode><serviceOrderNetInvoiceAmount>125.5</serviceOrderNetInvoiceAmount>"
             + "<ServiceOrderActivity><serviceOrderActivityLineNumber>40</serviceOrderActivityLineNumber></ServiceOrderActivity></ServiceOrder>"
-            + "<ServiceOrder><serviceOrderCode>SO5</serviceOrderCode><engineersOrdersDelta><engineersOrdersInformationResponseRoot><engineersOrdersInformationResponseInstance>"
-            + "<assignmentEngineer>ENG7</assignmentEngineer></engineersOrdersInformationResponseInstance></engineersOrdersInformationResponseRoot></engineersOrdersDelta></ServiceOrder>"
-            + "<ServiceOrder><serviceOrderCode>SO6</serviceOrderCode><equipmentHistory><EquipmentHistoryResponseRoot><EquipmentHistoryInstance>"
+            // The delta and repairs answers nest the order's key.
+            + "<ServiceOrder><engineersOrdersDelta><engineersOrdersInformationResponseRoot><engineersOrdersInformationResponseInstance><assignmentEngineer>ENG7</assignmentEngineer>"
+            + "<ServiceOrderHeader><serviceOrderCode>SO5</serviceOrderCode></ServiceOrderHeader></engineersOrdersInformationResponseInstance></engineersOrdersInformationResponseRoot>"
+            + "</engineersOrdersDelta></ServiceOrder><ServiceOrder><equipmentHistory><EquipmentHistoryResponseRoot><EquipmentHistoryInstance>"
             + "<serviceOrderCode>SO6</serviceOrderCode><installationNumber>3</installationNumber></EquipmentHistoryInstance></EquipmentHistoryResponseRoot></equipmentHistory></ServiceOrder>"
             + "</object></data>");
         ServiceOrderManager orders = new ServiceOrderManager();
@@ -371,8 +372,10 @@ public class MaintainedObjectsTests
             make<GetEngineersOrdersDeltaRequestServiceOrder>(e => e.setServiceOrderCode("SO5")))))))
             .getGetEngineersOrdersDeltaResponseType().getGetEngineersOrdersDeltaResponseDataArea();
         Assert.Equal(1, deltas.sizeGetEngineersOrdersDeltaResponseServiceOrder());
-        Assert.Equal("ENG7", deltas.getGetEngineersOrdersDeltaResponseServiceOrderAt(0).getEngineersOrdersDeltaType()
-            .getEngineersOrdersInformationResponseRootType().getEngineersOrdersInformationResponseInstanceTypeAt(0).getAssignmentEngineer());
+        engineersOrdersInformationResponseInstanceType engineer = deltas.getGetEngineersOrdersDeltaResponseServiceOrderAt(0).getEngineersOrdersDeltaType()
+            .getEngineersOrdersInformationResponseRootType().getEngineersOrdersInformationResponseInstanceTypeAt(0);
+        Assert.Equal("ENG7", engineer.getAssignmentEngineer());
+        Assert.Equal("SO5", engineer.getGetEngineersOrdersDeltaResponseServiceOrderHeaderAt(0).getServiceOrderCode());
 
         EquipmentHistoryInstanceType history = orders.GetNumberOfRepairs(make<GetNumberOfRepairsRequestType>(r => r.setGetNumberOfRepairsRequestDataArea(
             make<GetNumberOfRepairsRequestDataArea>(d => d.setGetNumberOfRepairsRequestServiceOrder(

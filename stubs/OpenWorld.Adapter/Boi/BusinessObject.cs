@@ -408,6 +408,8 @@ namespace OpenWorld.Adapter.Boi
                 if (e.Element >= 0) value = readXml(child, info.ElementInfo(e));
                 else value = child.HasChildNodes && child.FirstChild is XmlElement ? child.InnerXml : child.InnerText;
                 if (e.Vector >= 0) data.Vector(e.Vector).Add(value);
+                else if (data.Members.ContainsKey(e.Member))
+                    throw new InvalidOperationException("Element '" + child.LocalName + "' stands twice in " + info.Type);
                 else data.Members[e.Member] = value;
             }
             return new BusinessObject(info, data);
