@@ -43,7 +43,7 @@ namespace ErpStandIn
 
         /// <summary>Publish and Unpublish requests, per business object.</summary>
         public readonly Dictionary<string, List<string>> Publications = new Dictionary<string, List<string>>();
-        /// <summary>Subscriptions per entity name: the caller's publish-control element.</summary>
+        /// <summary>Subscriptions per entity name: the call and the caller's publish-control element.</summary>
         public readonly Dictionary<string, List<string>> Subscriptions = new Dictionary<string, List<string>>();
 
         private static List<T> of<T>(Dictionary<string, List<T>> map, string name)
@@ -341,6 +341,7 @@ namespace ErpStandIn
                     apply(created, sent, keys);
                     break;
                 case "change":
+                case "ChangePeriod":
                     if (found == null) throw new InvalidOperationException("No " + name + " with that key");
                     apply(found, sent, keys);
                     break;
@@ -350,10 +351,10 @@ namespace ErpStandIn
                     break;
                 case "SubscribeList":
                 case "SubscribeEvent":
-                    of(Subscriptions, name).Add(sent.OuterXml);
+                    of(Subscriptions, name).Add(action + " " + sent.OuterXml);
                     break;
                 case "UnSubscribeEvent":
-                    of(Subscriptions, name).Remove(sent.OuterXml);
+                    of(Subscriptions, name).Remove("SubscribeEvent " + sent.OuterXml);
                     break;
                 default:
                     throw new InvalidOperationException("Unknown entity action " + action);

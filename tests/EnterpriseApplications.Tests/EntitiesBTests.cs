@@ -93,10 +93,10 @@ public class EntitiesBTests
 
         call("SubscribeList", new Control("L"));
         call("SubscribeEvent", new Control("E"));
-        Assert.Equal(new[] { "<PublishControl><name>L</name></PublishControl>", "<PublishControl><name>E</name></PublishControl>" },
+        Assert.Equal(new[] { "SubscribeList <PublishControl><name>L</name></PublishControl>", "SubscribeEvent <PublishControl><name>E</name></PublishControl>" },
             server.Subscriptions[entity]);
         call("UnSubscribeEvent", new Control("E"));
-        Assert.Equal(new[] { "<PublishControl><name>L</name></PublishControl>" }, server.Subscriptions[entity]);
+        Assert.Equal(new[] { "SubscribeList <PublishControl><name>L</name></PublishControl>" }, server.Subscriptions[entity]);
     }
 
     const string Warehouse = "<entity name='Warehouse_v2'><Warehouse_v2><warehouse>WH1</warehouse>"
