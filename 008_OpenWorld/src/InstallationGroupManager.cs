@@ -23,7 +23,7 @@ public class InstallationGroupManager : BusinessObjectManager
 		// Empty because none of these calls filters by comparison; the array is still passed so
 		// the call signature stays the same for every operation.
 		string[] boiComparisons = new string[0];
-		// The size of one must match the single BOI-scoped parameter declared for this call in the
+		// The size of one must match the single IN parameter declared for this call in the
 		// static constructor.
 		BusinessObject[] boiArguments = new BusinessObject[1];
 		boiArguments[0] = p_UnpublishChangesRequestType ;
@@ -83,8 +83,8 @@ public class InstallationGroupManager : BusinessObjectManager
 	/// </summary>
 	static InstallationGroupManager ()
 	{
-		// The order is the request (BOI scope, supplied by the caller), then the response and the
-		// Result message (BSE scope), matching the single argument the method passes.
+		// The order is the request (IN, supplied by the caller), then the response and the
+		// Result message (OUT), matching the single argument the method passes.
 		s_bdc_UnpublishChanges.setParameters (new BaanDllCallParameterSpec[]{new BaanDllCallParameterSpec(true, ScopeValue.IN,"UnpublishChangesRequest","UnpublishChangesRequestType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"UnpublishChangesResponse","UnpublishChangesResponseType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"Result","MessageType",null)});
 		s_bdc_List.setParameters (new BaanDllCallParameterSpec[]{new BaanDllCallParameterSpec(true, ScopeValue.IN,"ListRequest","ListRequestType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"ListResponse","ListResponseType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"Result","MessageType",null)});
 		s_bdc_PublishChanges.setParameters (new BaanDllCallParameterSpec[]{new BaanDllCallParameterSpec(true, ScopeValue.IN,"PublishChangesRequest","PublishChangesRequestType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"PublishChangesResponse","PublishChangesResponseType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"Result","MessageType",null)});

@@ -21,7 +21,7 @@ public class ItemManager : BusinessObjectManager
 		// Sent empty because this service takes no comparison filters; kept so that every
 		// operation shares one call signature.
 		string[] boiComparisons = new string[0];
-		// There is exactly one slot, lining up with the single BOI-scoped request parameter
+		// There is exactly one slot, lining up with the single IN request parameter
 		// registered for CheckStructure.
 		BusinessObject[] boiArguments = new BusinessObject[1];
 		boiArguments[0] = p_CheckStructureRequestType ;
@@ -135,8 +135,8 @@ public class ItemManager : BusinessObjectManager
 	/// </summary>
 	static ItemManager ()
 	{
-		// Every operation registers three parameters: the caller's request in BOI scope, then the
-		// response and the Result MessageType in BSE scope.
+		// Every operation registers three parameters: the caller's request IN, then the
+		// response and the Result MessageType OUT.
 		s_bdc_CheckStructure.setParameters (new BaanDllCallParameterSpec[]{new BaanDllCallParameterSpec(true, ScopeValue.IN,"CheckStructureRequest","CheckStructureRequestType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"CheckStructureResponse","CheckStructureResponseType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"Result","MessageType",null)});
 		s_bdc_Show.setParameters (new BaanDllCallParameterSpec[]{new BaanDllCallParameterSpec(true, ScopeValue.IN,"ShowRequest","ShowRequestType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"ShowResponse","ShowResponseType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"Result","MessageType",null)});
 		s_bdc_PublishList.setParameters (new BaanDllCallParameterSpec[]{new BaanDllCallParameterSpec(true, ScopeValue.IN,"PublishListRequest","PublishListRequestType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"PublishListResponse","PublishListResponseType",null),new BaanDllCallParameterSpec(true, ScopeValue.OUT,"Result","MessageType",null)});

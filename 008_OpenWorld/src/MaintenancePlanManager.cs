@@ -170,7 +170,7 @@ public class MaintenancePlanManager : BusinessObjectManager
             null, /* xmlTagNameParam2 */
             Type.GetType("MaintenancePlanForACustomerReturn") /* retClass */
         );
-        // Parameter order is request (IN), response (INOUT), then Result (INOUT, MessageType). The
+        // Parameter order is request (IN), response (OUT), then Result (OUT, MessageType). The
         // positional argument arrays depend on this order.
         BaanDllCallParameterSpec[] paramSpec0 = new BaanDllCallParameterSpec[]
         {

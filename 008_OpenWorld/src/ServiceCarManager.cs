@@ -39,7 +39,7 @@ public class ServiceCarManager : BusinessObjectManager
         // There are no scope variables, because each spec declares only business object
         // parameters.
         string[] scopeVariables = { };
-        // This array's order must match the single INPUT entry declared for the spec in the static
+        // This array's order must match the single IN entry declared for the spec in the static
         // constructor.
         BusinessObject[] businessObjectParameters = {p_UnpublishChangesRequestType};
         BusinessObject result = this.baanDllCallBusinessObject(s_bdc_UnpublishChanges, scopeVariables, businessObjectParameters);
@@ -97,8 +97,8 @@ public class ServiceCarManager : BusinessObjectManager
     /// </summary>
     static ServiceCarManager()
     {
-        // Each call has one INPUT followed by two OUTPUTs: the response object and a MessageType
-        // named Result. The INPUT count must equal the length of the businessObjectParameters
+        // Each call has one IN followed by two OUTs: the response object and a MessageType
+        // named Result. The IN count must equal the length of the businessObjectParameters
         // array built in the matching method.
         s_bdc_UnpublishChanges.setParameters(new BaanDllCallParameterSpec[] {
             new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),

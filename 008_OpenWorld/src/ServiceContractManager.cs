@@ -92,8 +92,8 @@ public class ServiceContractManager : BusinessObjectManager
     /// </summary>
     static ServiceContractManager()
     {
-        // The parameter order is one INPUT request, then the response and Result OUTPUTs. The
-        // single INPUT pairs with the one-element parameter array in the matching method.
+        // The parameter order is one IN request, then the response and Result OUTs. The
+        // single IN pairs with the one-element parameter array in the matching method.
         s_bdc_UnpublishChanges.setParameters(new BaanDllCallParameterSpec[] {
             new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
             new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),

@@ -92,8 +92,8 @@ public class ServiceKitManager : BusinessObjectManager
     /// </summary>
     static ServiceKitManager()
     {
-        // Each spec takes exactly one INPUT, matching the one-element array built by its method.
-        // It is followed by the response OUTPUT and the MessageType Result OUTPUT.
+        // Each spec takes exactly one IN, matching the one-element array built by its method.
+        // It is followed by the response OUT and the MessageType Result OUT.
         s_bdc_UnpublishChanges.setParameters(new BaanDllCallParameterSpec[] {
             new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null),
             new BaanDllCallParameterSpec(true, OpenWorld.Adapter.Boi.ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null),

@@ -30,7 +30,7 @@ public class WarehouseManager : BusinessObjectManager
         // These operations take no legacy text parameters; the empty array is still passed because
         // the base call expects both arrays.
         string [] legacyTextParameterValues = new string[] {};
-        // The request object is the single business object argument and maps to the INPUT
+        // The request object is the single business object argument and maps to the IN
         // parameter spec declared first for this call.
         BusinessObject [] businessObjectParameterValues = new BusinessObject [] {p_UnpublishChangesRequestType};
 

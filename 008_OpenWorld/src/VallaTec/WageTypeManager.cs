@@ -43,7 +43,7 @@ public class WageTypeManager : BusinessObjectManager {
 	{
 		s_bdc_UnpublishChanges = new BaanDllCallSpec( "WageType", "UnpublishChanges", null, null, Type.GetType( "UnpublishChangesReturn" ) );
 		// The parameter order of request, response and result is the same for all five operations.
-		// The request is local scope, while the response and the result message are heap scope.
+		// The request is IN, while the response and the result message are OUT.
 		s_bdc_UnpublishChanges.setParameters( new BaanDllCallParameterSpec[] {
 			new BaanDllCallParameterSpec( true, ScopeValue.IN, "UnpublishChangesRequest", 
 				"UnpublishChangesRequestType", null ),
@@ -88,7 +88,7 @@ public class WageTypeManager : BusinessObjectManager {
 	public UnpublishChangesReturn UnpublishChanges( UnpublishChangesRequestType p_UnpublishChangesRequestType )
 	{
 		// No string arguments are passed. The request is the only business object, and it lines up
-		// with the first parameter spec, the local-scope request.
+		// with the first parameter spec, the IN request.
 		BusinessObject bo = baanDllCallBusinessObject( s_bdc_UnpublishChanges, 
 			new string[] {
 			}, 
