@@ -135,6 +135,15 @@ namespace ErpStandIn
             });
         }
 
+        /// <summary>Puts a copy of member in place of the record's member of that name, or adds it.</summary>
+        private void setMember(XmlElement record, XmlElement member)
+        {
+            XmlElement old = child(record, member.LocalName);
+            XmlNode copy = m_doc.ImportNode(member, true);
+            if (old != null) record.ReplaceChild(copy, old);
+            else record.AppendChild(copy);
+        }
+
         /// <summary>A copy of the record with its key members only.</summary>
         private static XmlElement keyOf(string name, XmlElement record)
         {
@@ -234,13 +243,7 @@ namespace ErpStandIn
                         foreach (XmlElement e in children(data))
                             foreach (XmlElement stored in find(name, e, true))
                             {
-                                foreach (XmlElement member in children(e))
-                                {
-                                    XmlElement old = child(stored, member.LocalName);
-                                    XmlNode copy = m_doc.ImportNode(member, true);
-                                    if (old != null) stored.ReplaceChild(copy, old);
-                                    else stored.AppendChild(copy);
-                                }
+                                foreach (XmlElement member in children(e)) setMember(stored, member);
                                 records.Add(keyOf(name, stored));
                             }
                         break;
@@ -252,7 +255,8 @@ namespace ErpStandIn
                         break;
                     case "List":
                         XmlElement control = child(request, "ControlArea");
-                        XmlElement where = child(child(control, "Filter"), "LogicalExpression") ?? child(child(control, "Filter"), "ComparisonExpression");
+                        XmlElement filterArea = child(control, "Filter");
+                        XmlElement where = child(filterArea, "LogicalExpression") ?? child(filterArea, "ComparisonExpression");
                         Func<XmlElement, bool> keep = where == null ? (r => true) : filter(where);
                         string max = value(control, "maxNumberOfObjects");
                         records = of(m_objects, name).Where(keep).ToList();
@@ -335,8 +339,7 @@ namespace ErpStandIn
                     break;
                 case "create":
                     if (found != null) throw new InvalidOperationException(name + " with that key exists");
-                    XmlElement created = (XmlElement)m_doc.AppendChild(m_doc.CreateElement(name));
-                    m_doc.RemoveChild(created);
+                    XmlElement created = m_doc.CreateElement(name);
                     stored.Add(created);
                     apply(created, sent, keys);
                     break;
@@ -369,10 +372,7 @@ namespace ErpStandIn
             {
                 if (!keys.ContainsKey(field.LocalName) || !children(field).Any() && !field.HasAttribute("action"))
                 {
-                    XmlElement old = child(target, field.LocalName);
-                    XmlNode copy = m_doc.ImportNode(field, true);
-                    if (old != null) target.ReplaceChild(copy, old);
-                    else target.AppendChild(copy);
+                    setMember(target, field);
                     continue;
                 }
                 string action = field.GetAttribute("action");

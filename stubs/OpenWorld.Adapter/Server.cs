@@ -21,12 +21,15 @@ namespace OpenWorld.Adapter
             s_connection = connection;
         }
 
-        /// <summary>Sends the request and answers the root element of the reply.</summary>
-        internal static XmlElement exchange(string requestXml)
+        /// <summary>Sends the request that writeRequest writes and answers the root element of the reply.</summary>
+        internal static XmlElement exchange(Action<XmlWriter> writeRequest)
         {
             if (s_connection == null) throw new InvalidOperationException("No ERP server is connected");
+            System.Text.StringBuilder request = new System.Text.StringBuilder();
+            using (XmlWriter w = XmlWriter.Create(request, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                writeRequest(w);
             XmlDocument answer = new XmlDocument();
-            answer.LoadXml(s_connection.Send(requestXml));
+            answer.LoadXml(s_connection.Send(request.ToString()));
             if (answer.DocumentElement.Name == "error")
                 throw new InvalidOperationException(answer.DocumentElement.InnerText);
             return answer.DocumentElement;

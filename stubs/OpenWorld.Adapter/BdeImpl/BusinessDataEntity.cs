@@ -106,12 +106,21 @@ namespace OpenWorld.Adapter.BdeImpl
 
         // ============================== components ==============================
 
-        private int componentRow(BusinessDataEntity component)
+        /// <summary>The metadata row of that name; -1 when none.</summary>
+        private int rowOf(string fieldName)
         {
             string name;
             for (int row = 1; (name = getMetaData(row, ITEM_NAME)) != null; row++)
-                if (name == component.m_name && getMetaData(row, ITEM_TYPE) == "Comp") return row;
-            throw new ArgumentException(component.m_name + " is not a component of " + m_name);
+                if (name == fieldName) return row;
+            return -1;
+        }
+
+        private int componentRow(BusinessDataEntity component)
+        {
+            int row = rowOf(component.m_name);
+            if (row < 0 || getMetaData(row, ITEM_TYPE) != "Comp")
+                throw new ArgumentException(component.m_name + " is not a component of " + m_name);
+            return row;
         }
 
         private void addComponent(BusinessDataEntity component, string action)
@@ -184,10 +193,8 @@ namespace OpenWorld.Adapter.BdeImpl
             {
                 XmlElement child = node as XmlElement;
                 if (child == null) continue;
-                int row = 1;
-                string name;
-                while ((name = getMetaData(row, ITEM_NAME)) != null && name != child.LocalName) row++;
-                if (name == null)
+                int row = rowOf(child.LocalName);
+                if (row < 0)
                     throw new InvalidOperationException("Field '" + child.LocalName + "' is not in " + m_name);
                 if (getMetaData(row, ITEM_TYPE) == "Comp")
                 {
@@ -229,8 +236,7 @@ namespace OpenWorld.Adapter.BdeImpl
 
         private XmlElement send(string action, BusinessDataEntity entity, int max)
         {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
+            return Server.exchange(w =>
             {
                 w.WriteStartElement("bde");
                 w.WriteAttributeString("entity", _getBdeName());
@@ -239,8 +245,7 @@ namespace OpenWorld.Adapter.BdeImpl
                 w.WriteAttributeString("max", max.ToString(CultureInfo.InvariantCulture));
                 if (entity != null) entity.writeXml(w);
                 w.WriteEndElement();
-            }
-            return Server.exchange(sb.ToString());
+            });
         }
 
         private static IEnumerable<XmlElement> elements(XmlElement answer)

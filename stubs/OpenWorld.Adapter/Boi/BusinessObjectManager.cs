@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using System.Xml;
 
 namespace OpenWorld.Adapter.Boi
@@ -99,14 +98,6 @@ namespace OpenWorld.Adapter.Boi
                 if (t == null) throw new InvalidOperationException(GetType() + " names a type that is not known");
         }
 
-        private static string write(Action<XmlWriter> body)
-        {
-            StringBuilder sb = new StringBuilder();
-            using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
-                body(w);
-            return sb.ToString();
-        }
-
         /// <summary>Sends the IN arguments to the spec's business object and method; the answer holds one element
         /// per OUT parameter and is read into the spec's return type.</summary>
         protected BusinessObject baanDllCallBusinessObject(BaanDllCallSpec spec, string[] scopedParameters, BusinessObject[] arguments)
@@ -116,13 +107,12 @@ namespace OpenWorld.Adapter.Boi
                 throw new InvalidOperationException("The return type of " + spec.m_businessObject + "." + spec.m_method + " is not known");
             TypeInfo returnInfo = BusinessObject.infoOf(spec.m_returnType);
             int next = 0;
-            string request = write(w =>
+            XmlElement answer = Server.exchange(w =>
             {
                 w.WriteStartElement("call");
                 w.WriteAttributeString("object", spec.m_businessObject);
                 w.WriteAttributeString("method", spec.m_method);
-                w.WriteAttributeString("answer", string.Join(" ", Array.FindAll(spec.m_parameters, p => p.m_scope == ScopeValue.OUT)
-                    .Select(p => p.m_name)));
+                w.WriteAttributeString("answer", string.Join(" ", spec.m_parameters.Where(p => p.m_scope == ScopeValue.OUT).Select(p => p.m_name)));
                 foreach (BaanDllCallParameterSpec p in spec.m_parameters)
                 {
                     if (p.m_scope == ScopeValue.OUT) continue;
@@ -132,28 +122,25 @@ namespace OpenWorld.Adapter.Boi
                 }
                 w.WriteEndElement();
             });
-            return BusinessObject.readXml(Server.exchange(request), returnInfo);
+            return BusinessObject.readXml(answer, returnInfo);
         }
 
-        private static string queryRequest(BaanSqlQuerySpec spec, string[] values)
+        private static void writeQuery(XmlWriter w, BaanSqlQuerySpec spec, string[] values)
         {
             if (values.Length != spec.m_parameters.Length)
                 throw new ArgumentException("Query " + spec.m_name + " takes " + spec.m_parameters.Length + " values");
-            return write(w =>
+            w.WriteStartElement("query");
+            w.WriteAttributeString("name", spec.m_name);
+            w.WriteElementString("text", spec.m_query);
+            for (int i = 0; i < values.Length; i++)
             {
-                w.WriteStartElement("query");
-                w.WriteAttributeString("name", spec.m_name);
-                w.WriteElementString("text", spec.m_query);
-                for (int i = 0; i < values.Length; i++)
-                {
-                    w.WriteStartElement("parameter");
-                    w.WriteAttributeString("name", spec.m_parameters[i].m_name);
-                    w.WriteAttributeString("type", spec.m_parameters[i].m_type);
-                    w.WriteString(values[i]);
-                    w.WriteEndElement();
-                }
+                w.WriteStartElement("parameter");
+                w.WriteAttributeString("name", spec.m_parameters[i].m_name);
+                w.WriteAttributeString("type", spec.m_parameters[i].m_type);
+                w.WriteString(values[i]);
                 w.WriteEndElement();
-            });
+            }
+            w.WriteEndElement();
         }
 
         private List<BusinessObject> query(BaanSqlQuerySpec spec, string[] values)
@@ -161,7 +148,7 @@ namespace OpenWorld.Adapter.Boi
             initializeTypes();
             TypeInfo rowInfo = BusinessObject.infoOf(spec.m_resultType);
             List<BusinessObject> rows = new List<BusinessObject>();
-            foreach (XmlNode row in Server.exchange(queryRequest(spec, values)).ChildNodes)
+            foreach (XmlNode row in Server.exchange(w => writeQuery(w, spec, values)).ChildNodes)
             {
                 if (!(row is XmlElement)) continue;
                 if (row.LocalName != rowInfo.TagName)
