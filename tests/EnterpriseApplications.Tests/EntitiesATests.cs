@@ -4,23 +4,11 @@ using System.Linq;
 using OpenWorld.Adapter.Bde;
 using OpenWorld.Adapter.BdeImpl;
 using Xunit;
+using static Connection;
 
 /// <summary>Entity managers of parts 001, 003-007, 009, 010 through the real managers and the stand-in.</summary>
 public class EntitiesATests
 {
-    /// <summary>The caller's own publish control handed to the Subscribe calls.</summary>
-    class Watcher : BusinessDataEntity, IPublishControl
-    {
-        static readonly string[][] s_metaData = { new[] { "Watcher" }, new[] { "topic", "string" } };
-        public Watcher(string topic) : base("Watcher") { setStringValue(1, topic); }
-        public string Xml { get { return "<Watcher><topic>" + getStringValue(1) + "</topic></Watcher>"; } }
-        protected override string getMetaData(int item, int property)
-        {
-            return item < s_metaData.Length && property < s_metaData[item].Length ? s_metaData[item][property] : null;
-        }
-        protected override BdeIterator _createComponentIterator(int index) { return null; }
-    }
-
     /// <summary>One entity manager's List / Show / Subscribe calls, typed, seen as keys and values.</summary>
     class Job
     {
@@ -29,13 +17,6 @@ public class EntitiesATests
         public Func<string, string[]> Show;         // key and value of the shown entity
         public Action<IPublishControl, IPublishControl> Subscribe;  // SubscribeList(a), SubscribeEvent(b)
         public Action<IPublishControl> Unsubscribe;
-    }
-
-    static List<T> All<T>(Func<T> next) where T : class
-    {
-        List<T> all = new List<T>();
-        for (T e = next(); e != null; e = next()) all.Add(e);
-        return all;
     }
 
     static Job Make<TM, TI, TE>(string key, string value, Func<TM, TI> list, Func<TM, int, TI> listMax, Func<TI, TE> next,
@@ -100,7 +81,7 @@ public class EntitiesATests
         Assert.Equal(new[] { "A1" }, job.List(1));
         Assert.Equal(new[] { "B2", "indirect" }, job.Show("B2"));
 
-        Watcher list = new Watcher("list"), events = new Watcher("events");
+        PublishControl list = new PublishControl("list"), events = new PublishControl("events");
         job.Subscribe(list, events);
         Assert.Equal(new[] { "SubscribeList " + list.Xml, "SubscribeEvent " + events.Xml }, server.Subscriptions[entity]);
         job.Unsubscribe(events);

@@ -7,27 +7,11 @@ using ErpStandIn;
 using OpenWorld.Adapter.Bde;
 using OpenWorld.Adapter.BdeImpl;
 using Xunit;
+using static Connection;
 
 /// <summary>Entity managers of parts 011-021 (but 018), through the stand-in.</summary>
 public class EntitiesBTests
 {
-    /// <summary>The caller's own publish control, handed to the Subscribe calls.</summary>
-    class Control : BusinessDataEntity, IPublishControl
-    {
-        static readonly string[][] s_metaData = { new[] { "PublishControl" }, new[] { "name", "string" } };
-        public Control(string name) : base("PublishControl") { setStringValue(1, name); }
-        protected override string getMetaData(int row, int item)
-        {
-            return row < s_metaData.Length && item < s_metaData[row].Length ? s_metaData[row][item] : null;
-        }
-        protected override BdeIterator _createComponentIterator(int index) { return null; }
-    }
-
-    static IEnumerable<E> All<E>(Func<E> next) where E : class
-    {
-        for (E e = next(); e != null; e = next()) yield return e;
-    }
-
     static string Inv(double d) { return d.ToString(CultureInfo.InvariantCulture); }
 
     /// <summary>The seeded fields' values in their order, as the row's text reads them back.</summary>
@@ -91,11 +75,11 @@ public class EntitiesBTests
         Assert.Equal(new[] { Values(first), Values(second) }, list());
         Assert.Equal(Values(second), show());
 
-        call("SubscribeList", new Control("L"));
-        call("SubscribeEvent", new Control("E"));
+        call("SubscribeList", new PublishControl("L"));
+        call("SubscribeEvent", new PublishControl("E"));
         Assert.Equal(new[] { "SubscribeList <PublishControl><name>L</name></PublishControl>", "SubscribeEvent <PublishControl><name>E</name></PublishControl>" },
             server.Subscriptions[entity]);
-        call("UnSubscribeEvent", new Control("E"));
+        call("UnSubscribeEvent", new PublishControl("E"));
         Assert.Equal(new[] { "SubscribeList <PublishControl><name>L</name></PublishControl>" }, server.Subscriptions[entity]);
     }
 

@@ -20,9 +20,7 @@ public class MaintainedObjectsTests
         public Func<DeleteRequestType, DeleteReturn> Delete;
         public Func<CreateRefRequestType, CreateRefReturn> CreateRef;
         public Func<DeleteRefRequestType, DeleteRefReturn> DeleteRef;
-        public Func<PublishListRequestType, PublishListReturn> PublishList;
-        public Func<PublishChangesRequestType, PublishChangesReturn> PublishChanges;
-        public Func<UnpublishChangesRequestType, UnpublishChangesReturn> UnpublishChanges;
+        public object Manager;
         public Action<CreateRequestDataArea, string, string> PutCreate;
         public Func<CreateResponseDataArea, string> Created;
         public Action<ShowRequestDataArea, string> PutShow;
@@ -59,7 +57,7 @@ public class MaintainedObjectsTests
                 {
                     Name = name, Create = m.Create, Show = m.Show, Change = m.Change, List = m.List, Delete = m.Delete,
                     CreateRef = m.CreateRef, DeleteRef = m.DeleteRef,
-                    PublishList = m.PublishList, PublishChanges = m.PublishChanges, UnpublishChanges = m.UnpublishChanges,
+                    Manager = m,
                     PutCreate = (d, k, v) => d.setCreateRequestAddress(make<CreateRequestAddress>(e => { e.setAddressCode(k); e.setName(v); })),
                     Created = d => d.getCreateResponseAddressAt(0).getAddressCode(),
                     PutShow = (d, k) => d.setShowRequestAddress(make<ShowRequestAddress>(e => e.setAddressCode(k))),
@@ -79,7 +77,7 @@ public class MaintainedObjectsTests
                 {
                     Name = name, Create = m.Create, Show = m.Show, Change = m.Change, List = m.List, Delete = m.Delete,
                     CreateRef = m.CreateRef, DeleteRef = m.DeleteRef,
-                    PublishList = m.PublishList, PublishChanges = m.PublishChanges, UnpublishChanges = m.UnpublishChanges,
+                    Manager = m,
                     PutCreate = (d, k, v) => d.setCreateRequestBusinessPartner(make<CreateRequestBusinessPartner>(e => { e.setBusinessPartnerCode(k); e.setName(v); })),
                     Created = d => d.getCreateResponseBusinessPartnerAt(0).getBusinessPartnerCode(),
                     PutShow = (d, k) => d.setShowRequestBusinessPartner(make<ShowRequestBusinessPartner>(e => e.setBusinessPartnerCode(k))),
@@ -98,7 +96,7 @@ public class MaintainedObjectsTests
                 return new Maintained
                 {
                     Name = name, Create = m.Create, Show = m.Show, Change = m.Change, List = m.List, Delete = m.Delete,
-                    PublishList = m.PublishList, PublishChanges = m.PublishChanges, UnpublishChanges = m.UnpublishChanges,
+                    Manager = m,
                     PutCreate = (d, k, v) => d.setCreateRequestContact(make<CreateRequestContact>(e => { e.setContactCode(k); e.setFamilyName(v); })),
                     Created = d => d.getCreateResponseContactAt(0).getContactCode(),
                     PutShow = (d, k) => d.setShowRequestContact(make<ShowRequestContact>(e => e.setContactCode(k))),
@@ -116,7 +114,7 @@ public class MaintainedObjectsTests
                 {
                     Name = name, Create = m.Create, Show = m.Show, Change = m.Change, List = m.List, Delete = m.Delete,
                     CreateRef = m.CreateRef, DeleteRef = m.DeleteRef,
-                    PublishList = m.PublishList, PublishChanges = m.PublishChanges, UnpublishChanges = m.UnpublishChanges,
+                    Manager = m,
                     PutCreate = (d, k, v) => d.setCreateRequestEmployee(make<CreateRequestEmployee>(e => { e.setEmployeeCode(k); e.setFullName(v); })),
                     Created = d => d.getCreateResponseEmployeeAt(0).getEmployeeCode(),
                     PutShow = (d, k) => d.setShowRequestEmployee(make<ShowRequestEmployee>(e => e.setEmployeeCode(k))),
@@ -137,7 +135,7 @@ public class MaintainedObjectsTests
                 {
                     Name = name, Create = m.Create, Show = m.Show, Change = m.Change, List = m.List, Delete = m.Delete,
                     CreateRef = m.CreateRef, DeleteRef = m.DeleteRef,
-                    PublishList = m.PublishList, PublishChanges = m.PublishChanges, UnpublishChanges = m.UnpublishChanges,
+                    Manager = m,
                     PutCreate = (d, k, v) => d.setCreateRequestSkill(make<CreateRequestSkill>(e => { e.setSkill(k);
                         e.addCreateRequestSkillBySerializedItem(make<CreateRequestSkillBySerializedItem>(g => { g.setSerializedItemGroup(v); g.setSkillFactor(1.5); })); })),
                     Created = d => d.getCreateResponseSkillAt(0).getSkill(),
@@ -161,7 +159,7 @@ public class MaintainedObjectsTests
                 {
                     Name = name, Create = m.Create, Show = m.Show, Change = m.Change, List = m.List,
                     CreateRef = m.CreateRef, DeleteRef = m.DeleteRef,
-                    PublishList = m.PublishList, PublishChanges = m.PublishChanges, UnpublishChanges = m.UnpublishChanges,
+                    Manager = m,
                     PutCreate = (d, k, v) => d.setCreateRequestItem(make<CreateRequestItem>(e => { e.setItemCode(k); e.setDescription(v); })),
                     Created = d => d.getCreateResponseItemAt(0).getItemCode_2(),
                     PutShow = (d, k) => d.setShowRequestItem(make<ShowRequestItem>(e => e.setItemCode(k))),
@@ -179,7 +177,7 @@ public class MaintainedObjectsTests
                 return new Maintained
                 {
                     Name = name, Create = m.Create, Show = m.Show, Change = m.Change, List = m.List,
-                    PublishList = m.PublishList, PublishChanges = m.PublishChanges, UnpublishChanges = m.UnpublishChanges,
+                    Manager = m,
                     PutCreate = (d, k, v) => d.setCreateRequestServiceOrder(make<CreateRequestServiceOrder>(e => { e.setServiceOrderCode(k); e.setDescription1(v); })),
                     Created = d => d.getCreateResponseServiceOrderAt(0).getServiceOrderCode(),
                     PutShow = (d, k) => d.setShowRequestServiceOrder(make<ShowRequestServiceOrder>(e => e.setServiceOrderCode(k))),
@@ -282,10 +280,7 @@ public class MaintainedObjectsTests
             gone(o, "R3");
         }
 
-        ok(o.PublishList(new PublishListRequestType()).getMessageType());
-        ok(o.PublishChanges(new PublishChangesRequestType()).getMessageType());
-        ok(o.UnpublishChanges(new UnpublishChangesRequestType()).getMessageType());
-        Assert.Equal(new[] { "PublishList", "PublishChanges", "UnpublishChanges" }, server.Publications[name].Select(p => p.Split(' ')[0]));
+        Connection.Publish(server, name, o.Manager);
     }
 
     [Fact]

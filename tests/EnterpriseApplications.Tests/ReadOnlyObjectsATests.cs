@@ -175,28 +175,7 @@ public class ReadOnlyObjectsATests
         Assert.Equal(1, row.Size(one));
         Assert.Equal(Values(row.Records[0]), Text(row.Listed(one, 0)));
 
-        PublishListRequestControlArea listControl = new PublishListRequestControlArea();
-        listControl.setDestination("Q1");
-        PublishListRequestType publishList = new PublishListRequestType();
-        publishList.setPublishListRequestControlArea(listControl);
-        PublishListReturn listed = ((dynamic)manager).PublishList(publishList);
-        PublishChangesRequestControlArea changesControl = new PublishChangesRequestControlArea();
-        changesControl.setDestination("Q2");
-        PublishChangesRequestType publishChanges = new PublishChangesRequestType();
-        publishChanges.setPublishChangesRequestControlArea(changesControl);
-        PublishChangesReturn changes = ((dynamic)manager).PublishChanges(publishChanges);
-        UnpublishChangesReturn unpublished = ((dynamic)manager).UnpublishChanges(new UnpublishChangesRequestType());
-
-        Assert.NotNull(listed.getPublishListResponseType());
-        Assert.NotNull(changes.getPublishChangesResponseType());
-        Assert.NotNull(unpublished.getUnpublishChangesResponseType());
-        Assert.False(listed.getMessageType().hasMessageDetailsType());
-        Assert.Equal(new[]
-        {
-            "PublishList <PublishListRequest><ControlArea><destination>Q1</destination></ControlArea></PublishListRequest>",
-            "PublishChanges <PublishChangesRequest><ControlArea><destination>Q2</destination></ControlArea></PublishChangesRequest>",
-            "UnpublishChanges <UnpublishChangesRequest />",
-        }, server.Publications[name]);
+        Connection.Publish(server, name, manager);
     }
 
     [Fact]

@@ -103,8 +103,7 @@ public class ReadOnlyObjectsBTests
         return "<data><object name=\"" + name + "\">" + records + "</object></data>";
     }
 
-    /// <summary>Lists all records and then one; PublishList, PublishChanges and UnpublishChanges answer typed empty
-    /// responses without a message, and the stand-in recorded each request under the manager's object.</summary>
+    /// <summary>Lists all records and then one, then publishes (Connection.Publish).</summary>
     static void listAndPublish(ErpServer server, string name, dynamic manager, Func<ListResponseDataArea, IEnumerable<string>> listed, string[] all)
     {
         ListReturn list = manager.List(new ListRequestType());
@@ -116,29 +115,7 @@ public class ReadOnlyObjectsBTests
         list = manager.List(one);
         Assert.Equal(all.Take(1), listed(list.getListResponseType().getListResponseDataArea()));
 
-        PublishListRequestControlArea listControl = new PublishListRequestControlArea();
-        listControl.setEventConsumer("consumer");
-        PublishListRequestType publishList = new PublishListRequestType();
-        publishList.setPublishListRequestControlArea(listControl);
-        PublishListReturn published = manager.PublishList(publishList);
-        PublishChangesRequestControlArea changesControl = new PublishChangesRequestControlArea();
-        changesControl.setDestination("queue");
-        PublishChangesRequestType publishChanges = new PublishChangesRequestType();
-        publishChanges.setPublishChangesRequestControlArea(changesControl);
-        PublishChangesReturn changes = manager.PublishChanges(publishChanges);
-        UnpublishChangesReturn unpublished = manager.UnpublishChanges(new UnpublishChangesRequestType());
-
-        Assert.NotNull(published.getPublishListResponseType());
-        Assert.NotNull(changes.getPublishChangesResponseType());
-        Assert.NotNull(unpublished.getUnpublishChangesResponseType());
-        Assert.False(published.getMessageType().hasMessageDetailsType() || changes.getMessageType().hasMessageDetailsType()
-            || unpublished.getMessageType().hasMessageDetailsType());
-        Assert.Equal(new[]
-        {
-            "PublishList <PublishListRequest><ControlArea><eventConsumer>consumer</eventConsumer></ControlArea></PublishListRequest>",
-            "PublishChanges <PublishChangesRequest><ControlArea><destination>queue</destination></ControlArea></PublishChangesRequest>",
-            "UnpublishChanges <UnpublishChangesRequest />",
-        }, server.Publications[name]);
+        Connection.Publish(server, name, manager);
     }
 
     [Theory]
