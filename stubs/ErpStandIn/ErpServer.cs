@@ -8,6 +8,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml;
 using OpenWorld.Adapter;
+using OpenWorld.Adapter.Boi;
 
 namespace ErpStandIn
 {
@@ -31,9 +32,6 @@ namespace ErpStandIn
         {
             { "Skill.skillCode", "skill" },
         };
-
-        /// <summary>Methods whose answer element carries no key member.</summary>
-        private static readonly HashSet<string> s_keylessAnswers = new HashSet<string> { "Item.CheckStructure" };
 
         private readonly XmlDocument m_doc = new XmlDocument();
         private readonly Dictionary<string, List<XmlElement>> m_objects = new Dictionary<string, List<XmlElement>>();
@@ -168,18 +166,6 @@ namespace ErpStandIn
             return found;
         }
 
-        /// <summary>A copy of the record without the members the request selected it by; keys kept unless the
-        /// method's answer carries none.</summary>
-        private static XmlElement unselected(string name, string method, XmlElement record, XmlElement request)
-        {
-            XmlElement copy = (XmlElement)record.CloneNode(true);
-            bool keepKeys = s_objectKeys.ContainsKey(name) && !s_keylessAnswers.Contains(name + "." + method);
-            foreach (XmlElement member in children(copy).Where(m => child(request, m.LocalName) != null
-                && !children(child(request, m.LocalName)).Any() && !(keepKeys && s_objectKeys[name].Contains(m.LocalName))).ToList())
-                copy.RemoveChild(member);
-            return copy;
-        }
-
         /// <summary>Comparison and logical expressions of a list filter; anything else can't be evaluated.</summary>
         private static Func<XmlElement, bool> filter(XmlElement expression)
         {
@@ -217,7 +203,7 @@ namespace ErpStandIn
             XmlElement request = children(root).First();
             XmlElement data = child(request, "DataArea");
             List<XmlElement> records = new List<XmlElement>();
-            bool hasData = true;
+            bool hasData = true, shaped = false;
             string error = null;
             try
             {
@@ -271,8 +257,10 @@ namespace ErpStandIn
                         else if (method == "Show")
                             foreach (XmlElement e in children(data)) records.AddRange(find(name, e, false));
                         else
-                            foreach (XmlElement e in children(data))
-                                records.AddRange(find(name, e, s_objectKeys.ContainsKey(name)).Select(r => unselected(name, method, r, e)));
+                        {
+                            foreach (XmlElement e in children(data)) records.AddRange(find(name, e, s_objectKeys.ContainsKey(name)));
+                            shaped = true;
+                        }
                         break;
                 }
             }
@@ -296,6 +284,8 @@ namespace ErpStandIn
                 message.AppendChild(doc.CreateElement("messageType")).InnerText = "error";
                 message.AppendChild(doc.CreateElement("messageText")).InnerText = error;
             }
+            // The other methods answer of each record the members that their answer type holds.
+            if (shaped) BusinessObject.keepRegistered(top, root.GetAttribute("returns"));
             return doc.OuterXml;
         }
 

@@ -310,7 +310,9 @@ public class MaintainedObjectsTests
     [Fact]
     public void CheckStructureAnswersTheNamedItem()
     {
-        Connection.Open("<data><object name='Item'><Item><itemCode>I1</itemCode></Item><Item><itemCode>I2</itemCode></Item></object></data>");
+        Connection.Open();
+        create(of("Item"), "I1", "Pump");
+        create(of("Item"), "I2", "Booster pump");
         ItemManager items = new ItemManager();
         Func<string, CheckStructureReturn> check = code => items.CheckStructure(make<CheckStructureRequestType>(r => r.setCheckStructureRequestDataArea(
             make<CheckStructureRequestDataArea>(d => d.setCheckStructureRequestItem(make<CheckStructureRequestItem>(e => e.setItemCode(code)))))));
@@ -326,22 +328,32 @@ public class MaintainedObjectsTests
     [Fact]
     public void ServiceOrderMethodsAnswerTheNamedOrder()
     {
+        // Each record also holds members that the methods' answers lack (description1, an activity's status).
         Connection.Open("<data><object name='ServiceOrder'>"
-            + "<ServiceOrder><serviceOrderCode>SO1</serviceOrderCode></ServiceOrder><ServiceOrder><serviceOrderCode>SO2</serviceOrderCode></ServiceOrder>"
-            + "<ServiceOrder><serviceOrderCode>SO3</serviceOrderCode><ServiceOrderActivity><serviceOrderActivityLineNumber>20</serviceOrderActivityLineNumber>"
-            + "</ServiceOrderActivity></ServiceOrder><ServiceOrder><serviceOrderCode>SO4</serviceOrderCode><serviceOrderNetInvoiceAmount>125.5</serviceOrderNetInvoiceAmount>"
+            + "<ServiceOrder><serviceOrderCode>SO4</serviceOrderCode><description1>Quote</description1><serviceOrderNetInvoiceAmount>125.5</serviceOrderNetInvoiceAmount>"
             + "<ServiceOrderActivity><serviceOrderActivityLineNumber>40</serviceOrderActivityLineNumber></ServiceOrderActivity></ServiceOrder>"
             // The delta and repairs answers nest the order's key.
-            + "<ServiceOrder><engineersOrdersDelta><engineersOrdersInformationResponseRoot><engineersOrdersInformationResponseInstance><assignmentEngineer>ENG7</assignmentEngineer>"
-            + "<ServiceOrderHeader><serviceOrderCode>SO5</serviceOrderCode></ServiceOrderHeader></engineersOrdersInformationResponseInstance></engineersOrdersInformationResponseRoot>"
-            + "</engineersOrdersDelta></ServiceOrder><ServiceOrder><equipmentHistory><EquipmentHistoryResponseRoot><EquipmentHistoryInstance>"
+            + "<ServiceOrder><serviceOrderCode>SO5</serviceOrderCode><description1>Delta</description1><engineersOrdersDelta><engineersOrdersInformationResponseRoot>"
+            + "<engineersOrdersInformationResponseInstance><assignmentEngineer>ENG7</assignmentEngineer><ServiceOrderHeader><serviceOrderCode>SO5</serviceOrderCode>"
+            + "</ServiceOrderHeader></engineersOrdersInformationResponseInstance></engineersOrdersInformationResponseRoot></engineersOrdersDelta></ServiceOrder>"
+            + "<ServiceOrder><serviceOrderCode>SO6</serviceOrderCode><description1>Repairs</description1><equipmentHistory><EquipmentHistoryResponseRoot><EquipmentHistoryInstance>"
             + "<serviceOrderCode>SO6</serviceOrderCode><installationNumber>3</installationNumber></EquipmentHistoryInstance></EquipmentHistoryResponseRoot></equipmentHistory></ServiceOrder>"
             + "</object></data>");
         ServiceOrderManager orders = new ServiceOrderManager();
+        create(of("ServiceOrder"), "SO1", "Inspection");
+        create(of("ServiceOrder"), "SO2", "Pump overhaul");
+        ok(orders.Create(make<CreateRequestType>(r => r.setCreateRequestDataArea(make<CreateRequestDataArea>(d => d.setCreateRequestServiceOrder(
+            make<CreateRequestServiceOrder>(e =>
+            {
+                e.setServiceOrderCode("SO3");
+                e.setDescription1("Valve");
+                e.addCreateRequestServiceOrderActivity(make<CreateRequestServiceOrderActivity>(a => { a.setServiceOrderActivityLineNumber(20); a.setActivityStatus("Free"); }));
+            })))))).getMessageType());
 
-        CompleteOrderResponseDataArea completed = orders.CompleteOrder(make<CompleteOrderRequestType>(r => r.setCompleteOrderRequestDataArea(make<CompleteOrderRequestDataArea>(
-            d => d.setCompleteOrderRequestServiceOrder(make<CompleteOrderRequestServiceOrder>(e => e.setServiceOrderCode("SO2")))))))
-            .getCompleteOrderResponseType().getCompleteOrderResponseDataArea();
+        CompleteOrderReturn completeOrder = orders.CompleteOrder(make<CompleteOrderRequestType>(r => r.setCompleteOrderRequestDataArea(make<CompleteOrderRequestDataArea>(
+            d => d.setCompleteOrderRequestServiceOrder(make<CompleteOrderRequestServiceOrder>(e => e.setServiceOrderCode("SO2")))))));
+        ok(completeOrder.getMessageType());
+        CompleteOrderResponseDataArea completed = completeOrder.getCompleteOrderResponseType().getCompleteOrderResponseDataArea();
         Assert.Equal(1, completed.sizeCompleteOrderResponseServiceOrder());
         Assert.Equal("SO2", completed.getCompleteOrderResponseServiceOrderAt(0).getServiceOrderCode());
 

@@ -191,7 +191,7 @@ public class ReadOnlyObjectsATests
     public void MaintenancePlanForACustomerAnswersThatCustomersPlans()
     {
         Connection.Open("<data><object name=\"MaintenancePlan\">" + string.Concat(new[] { "C1:AT1:1", "C2:AT2:2", "C2:AT3:3" }.Select(p => p.Split(':')).Select(p =>
-            "<MaintenancePlan><soldToBusinessPartnerCode>" + p[0] + "</soldToBusinessPartnerCode><maintenancePlanCollection><PlannedActivityHeader>"
+            "<MaintenancePlan><soldToBusinessPartnerCode>" + p[0] + "</soldToBusinessPartnerCode><description>Plan " + p[2] + "</description><maintenancePlanCollection><PlannedActivityHeader>"
             + "<MaintenancePlanInstance><activityTemplateCode>" + p[1] + "</activityTemplateCode><sequenceNumber>" + p[2] + "</sequenceNumber>"
             + "</MaintenancePlanInstance></PlannedActivityHeader></maintenancePlanCollection></MaintenancePlan>")) + "</object></data>");
         MaintenancePlanForACustomerRequestMaintenancePlan customer = new MaintenancePlanForACustomerRequestMaintenancePlan();

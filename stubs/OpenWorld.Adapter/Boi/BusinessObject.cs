@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Xml;
 
 namespace OpenWorld.Adapter.Boi
@@ -384,6 +385,25 @@ namespace OpenWorld.Adapter.Boi
                 }
             }
             w.WriteEndElement();
+        }
+
+        /// <summary>Removes from element, at every depth, the attributes and elements that the registered type
+        /// typeName doesn't hold, so that a server answers that type's shape; a type not registered is an error.</summary>
+        public static void keepRegistered(XmlElement element, string typeName)
+        {
+            keepRegistered(element, infoOf(resolve(typeName)));
+        }
+
+        private static void keepRegistered(XmlElement element, TypeInfo info)
+        {
+            foreach (XmlAttribute a in element.Attributes.Cast<XmlAttribute>().ToList())
+                if (a.Prefix != "xmlns" && a.Name != "xmlns" && !info.ByTag.ContainsKey(a.Name)) element.RemoveAttributeNode(a);
+            foreach (XmlElement child in element.ChildNodes.OfType<XmlElement>().ToList())
+            {
+                TagEntry e;
+                if (!info.ByTag.TryGetValue(child.LocalName, out e)) element.RemoveChild(child);
+                else if (e.Element >= 0) keepRegistered(child, info.ElementInfo(e));
+            }
         }
 
         /// <summary>Reads element into a new object of the registered type; an unknown tag is an error.</summary>

@@ -113,6 +113,7 @@ namespace OpenWorld.Adapter.Boi
                 w.WriteAttributeString("object", spec.m_businessObject);
                 w.WriteAttributeString("method", spec.m_method);
                 w.WriteAttributeString("answer", string.Join(" ", spec.m_parameters.Where(p => p.m_scope == ScopeValue.OUT).Select(p => p.m_name)));
+                w.WriteAttributeString("returns", spec.m_returnType.AssemblyQualifiedName);
                 foreach (BaanDllCallParameterSpec p in spec.m_parameters)
                 {
                     if (p.m_scope == ScopeValue.OUT) continue;
