@@ -387,6 +387,12 @@ namespace OpenWorld.Adapter.Boi
             w.WriteEndElement();
         }
 
+        /// <summary>A namespace declaration, which is no member.</summary>
+        private static bool isDeclaration(XmlAttribute a)
+        {
+            return a.Prefix == "xmlns" || a.Name == "xmlns";
+        }
+
         /// <summary>Removes from element, at every depth, the attributes and elements that the registered type
         /// typeName doesn't hold, so that a server answers that type's shape; a type not registered is an error.</summary>
         public static void keepRegistered(XmlElement element, string typeName)
@@ -397,7 +403,7 @@ namespace OpenWorld.Adapter.Boi
         private static void keepRegistered(XmlElement element, TypeInfo info)
         {
             foreach (XmlAttribute a in element.Attributes.Cast<XmlAttribute>().ToList())
-                if (a.Prefix != "xmlns" && a.Name != "xmlns" && !info.ByTag.ContainsKey(a.Name)) element.RemoveAttributeNode(a);
+                if (!isDeclaration(a) && !info.ByTag.ContainsKey(a.Name)) element.RemoveAttributeNode(a);
             foreach (XmlElement child in element.ChildNodes.OfType<XmlElement>().ToList())
             {
                 TagEntry e;
@@ -412,7 +418,7 @@ namespace OpenWorld.Adapter.Boi
             Slots data = new Slots();
             foreach (XmlAttribute a in element.Attributes)
             {
-                if (a.Prefix == "xmlns" || a.Name == "xmlns") continue;
+                if (isDeclaration(a)) continue;
                 if (!info.ByTag.ContainsKey(a.Name))
                     throw new InvalidOperationException("Attribute '" + a.Name + "' is not a member of " + info.Type);
                 data.Attributes[a.Name] = a.Value;
