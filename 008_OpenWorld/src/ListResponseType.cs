@@ -52,13 +52,13 @@ public class ListResponseType : BusinessObject
 	{
 	// Type Name
 
-	_TAG_NAME  = System.Type.GetType("ListResponseType").AssemblyQualifiedName  ; 
-	_TYPE_NAME = "ListResponseType";
+	_TYPE_NAME  = System.Type.GetType("ListResponseType").AssemblyQualifiedName  ; 
+	_TAG_NAME = "ListResponseType";
 
 	// Register the bod class
 	System.Type t = System.Type.GetType(_TYPE_NAME);
-	// The first name registered is the value set just above, followed by "ListResponse".
-	String[] cNames = {_TYPE_NAME,"ListResponse"};
+	// The first name registered is the tag name, followed by "ListResponse".
+	String[] cNames = {_TAG_NAME,"ListResponse"};
 	BusinessObject.setNames(t, cNames);
 	BusinessObject.setDependencies (System.Type.GetType(_TYPE_NAME), s_typeElements);
 	BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements,false);
