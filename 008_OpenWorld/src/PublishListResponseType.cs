@@ -52,13 +52,13 @@ public class PublishListResponseType : BusinessObject
 	{
 	// Type Name
 
-	_TAG_NAME  = System.Type.GetType("PublishListResponseType").AssemblyQualifiedName  ; 
-	_TYPE_NAME = "PublishListResponseType";
+	_TAG_NAME  = "PublishListResponseType";
+	_TYPE_NAME = System.Type.GetType("PublishListResponseType").AssemblyQualifiedName  ; 
 
 	// Register the bod class
 	System.Type t = System.Type.GetType(_TYPE_NAME);
-	// The first name registered is the value set just above, followed by "PublishListResponse".
-	String[] cNames = {_TYPE_NAME,"PublishListResponse"};
+	// The first name registered is the tag name, followed by "PublishListResponse".
+	String[] cNames = {_TAG_NAME,"PublishListResponse"};
 	BusinessObject.setNames(t, cNames);
 	BusinessObject.setDependencies (System.Type.GetType(_TYPE_NAME), s_typeElements);
 	BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements,false);
