@@ -11,7 +11,7 @@ public class ActivityEngineer:BusinessDataEntity
 	/// </summary>
 	static private string[][] s_metaData = {	new string[]{ 
 			"ActivityEngineer"},	new string[]{ 
-			"assignmentLineNumber", "int", "totalDigits:3", "pattern:ZZ9", "maxInclusive:999",  "minExclusive:1"},	new string[]{ 
+			"assignmentLineNumber", "int", "totalDigits:3", "pattern:ZZ9", "maxInclusive:999",  "minInclusive:1"},	new string[]{ 
 			"assignmentEngineer", "string", "maxLength:9"},	new string[]{ 
 			"assignmentDownloadedTime", "dateTime"},	new string[]{ 
 			"activityLineNumber", "long", "totalDigits:3"},	new string[]{ 
