@@ -579,8 +579,7 @@ public class ChangeRequestMaterialLine : BusinessObject
     /// </summary>
     public static Type initializeClass()
     {
-        Type typ = Type.GetType(_TYPE_NAME);
-        return typ;
+        return Type.GetType(_TYPE_NAME);
     }
 
     /// <summary>
