@@ -33,7 +33,7 @@ public class AvailabilityType_V2 : BusinessDataEntity
 
   public string  GetDescription()
   {
-    return (string)(getStringValue(1));
+    return getStringValue(1);
   }
 
   public void SetDescription(string  value)
@@ -53,7 +53,7 @@ public class AvailabilityType_V2 : BusinessDataEntity
 
   public string  GetAvailabilityTypeCode()
   {
-    return (string)(getStringValue(2));
+    return getStringValue(2);
   }
 
   private void setAvailabilityTypeCode(string  value)

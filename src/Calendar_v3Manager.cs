@@ -53,29 +53,29 @@ public class Calendar_v3Manager : BdeManager
 
     public void Create(Calendar_v3 p_bde)
     {
-        create((BusinessDataEntity)p_bde);
+        create(p_bde);
     }
 
     public void Change(Calendar_v3 p_bde)
     {
-        change((BusinessDataEntity)p_bde);
+        change(p_bde);
     }
 
     public void Delete(Calendar_v3 p_bde)
     {
-        _delete((BusinessDataEntity)p_bde);
+        _delete(p_bde);
     }
 
     public void Delete(string p_calendarCode)
     {
         // Builds an entity holding only the key, so a delete needs no prior Show.
-        _delete((BusinessDataEntity)new Calendar_v3(p_calendarCode));
+        _delete(new Calendar_v3(p_calendarCode));
     }
 
     public void ChangePeriod(Calendar_v3 p_bde)
     {
         // Runs as a named specific operation rather than as a plain change.
-        _specific((BusinessDataEntity)p_bde, "ChangePeriod");
+        _specific(p_bde, "ChangePeriod");
     }
 
     protected override BusinessDataEntity _createBde()

@@ -212,7 +212,7 @@ public class ChangeRequestBusinessPartner : BusinessObject {
 
 public String getBusinessPartnerCode() {
 	// Every string getter passes null as the tag and true as the flag. Only actionType differs.
-	return (String)getPrimalMember(System.TypeCode.String, m_businessPartnerCode, (string) null, true);
+	return (String)getPrimalMember(System.TypeCode.String, m_businessPartnerCode, null, true);
 }
 public bool hasBusinessPartnerCode() {
 	return hasMember(m_businessPartnerCode);
@@ -221,7 +221,7 @@ public void setBusinessPartnerCode(String p_businessPartnerCode) {
 	setPrimalMember(System.TypeCode.String, m_businessPartnerCode, p_businessPartnerCode, TAG_businessPartnerCode, true);
 }
 public String getName() {
-	return (String)getPrimalMember(System.TypeCode.String, m_name, (string) null, true);
+	return (String)getPrimalMember(System.TypeCode.String, m_name, null, true);
 }
 public bool hasName() {
 	return hasMember(m_name);
@@ -230,7 +230,7 @@ public void setName(String p_name) {
 	setPrimalMember(System.TypeCode.String, m_name, p_name, TAG_name, true);
 }
 public String getSearchKey() {
-	return (String)getPrimalMember(System.TypeCode.String, m_searchKey, (string) null, true);
+	return (String)getPrimalMember(System.TypeCode.String, m_searchKey, null, true);
 }
 public bool hasSearchKey() {
 	return hasMember(m_searchKey);
@@ -239,7 +239,7 @@ public void setSearchKey(String p_searchKey) {
 	setPrimalMember(System.TypeCode.String, m_searchKey, p_searchKey, TAG_searchKey, true);
 }
 public String getLanguage() {
-	return (String)getPrimalMember(System.TypeCode.String, m_language, (string) null, true);
+	return (String)getPrimalMember(System.TypeCode.String, m_language, null, true);
 }
 public bool hasLanguage() {
 	return hasMember(m_language);
@@ -248,7 +248,7 @@ public void setLanguage(String p_language) {
 	setPrimalMember(System.TypeCode.String, m_language, p_language, TAG_language, true);
 }
 public String getAddress() {
-	return (String)getPrimalMember(System.TypeCode.String, m_address, (string) null, true);
+	return (String)getPrimalMember(System.TypeCode.String, m_address, null, true);
 }
 public bool hasAddress() {
 	return hasMember(m_address);
@@ -257,7 +257,7 @@ public void setAddress(String p_address) {
 	setPrimalMember(System.TypeCode.String, m_address, p_address, TAG_address, true);
 }
 public String getContact() {
-	return (String)getPrimalMember(System.TypeCode.String, m_contact, (string) null, true);
+	return (String)getPrimalMember(System.TypeCode.String, m_contact, null, true);
 }
 public bool hasContact() {
 	return hasMember(m_contact);
@@ -266,7 +266,7 @@ public void setContact(String p_contact) {
 	setPrimalMember(System.TypeCode.String, m_contact, p_contact, TAG_contact, true);
 }
 public String getCurrency() {
-	return (String)getPrimalMember(System.TypeCode.String, m_currency, (string) null, true);
+	return (String)getPrimalMember(System.TypeCode.String, m_currency, null, true);
 }
 public bool hasCurrency() {
 	return hasMember(m_currency);
@@ -275,7 +275,7 @@ public void setCurrency(String p_currency) {
 	setPrimalMember(System.TypeCode.String, m_currency, p_currency, TAG_currency, true);
 }
 public String getTaxCode() {
-	return (String)getPrimalMember(System.TypeCode.String, m_taxCode, (string) null, true);
+	return (String)getPrimalMember(System.TypeCode.String, m_taxCode, null, true);
 }
 public bool hasTaxCode() {
 	return hasMember(m_taxCode);
@@ -284,7 +284,7 @@ public void setTaxCode(String p_taxCode) {
 	setPrimalMember(System.TypeCode.String, m_taxCode, p_taxCode, TAG_taxCode, true);
 }
 public String getStatus() {
-	return (String)getPrimalMember(System.TypeCode.String, m_status, (string) null, true);
+	return (String)getPrimalMember(System.TypeCode.String, m_status, null, true);
 }
 public bool hasStatus() {
 	return hasMember(m_status);
@@ -297,7 +297,7 @@ public void setStatus(String p_status) {
 /// hasLastChangeDate before reading.
 /// </summary>
 public DateTime getLastChangeDate() {
-	return (DateTime)getPrimalMember(System.TypeCode.DateTime, m_lastChangeDate, (string) null, true);
+	return (DateTime)getPrimalMember(System.TypeCode.DateTime, m_lastChangeDate, null, true);
 }
 public bool hasLastChangeDate() {
 	return hasMember(m_lastChangeDate);

@@ -1311,7 +1311,7 @@ public class ChangeRequestServiceOrder : OpenWorld.Adapter.Boi.BusinessObject
 	/// </summary>
 	public System.Int32 sizeChangeRequestServiceOrderActivity()
 	{
-		return (System.Int32) (sizeVectorElements(v_ChangeRequestServiceOrderActivity));
+		return (sizeVectorElements(v_ChangeRequestServiceOrderActivity));
 	}
 
 	/// <summary>

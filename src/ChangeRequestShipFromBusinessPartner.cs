@@ -136,23 +136,23 @@ public class ChangeRequestShipFromBusinessPartner : BusinessObject
     /// <summary>
     /// This method returns the value that the attribute shipFromBusinessPartnerAddress represents
     /// </summary>
-    public string getShipFromBusinessPartnerAddress() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerAddress, (string)null, true); }
+    public string getShipFromBusinessPartnerAddress() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerAddress, null, true); }
     /// <summary>
     /// This method returns the value that the attribute shipFromBusinessPartnerContact represents
     /// </summary>
-    public string getShipFromBusinessPartnerContact() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerContact, (string)null, true); }
+    public string getShipFromBusinessPartnerContact() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerContact, null, true); }
     /// <summary>
     /// This method returns the value that the attribute shipFromBusinessPartnerCalendar represents
     /// </summary>
-    public string getShipFromBusinessPartnerCalendar() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerCalendar, (string)null, true); }
+    public string getShipFromBusinessPartnerCalendar() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerCalendar, null, true); }
     /// <summary>
     /// This method returns the value that the attribute shipFromBusinessPartnerLanguage represents
     /// </summary>
-    public string getShipFromBusinessPartnerLanguage() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerLanguage, (string)null, true); }
+    public string getShipFromBusinessPartnerLanguage() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerLanguage, null, true); }
     /// <summary>
     /// This method returns the value that the attribute shipFromBusinessPartnerStatus represents
     /// </summary>
-    public string getShipFromBusinessPartnerStatus() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerStatus, (string)null, true); }
+    public string getShipFromBusinessPartnerStatus() { return (string)getPrimalMember(TypeCode.String, m_shipFromBusinessPartnerStatus, null, true); }
 
 
     /// <summary>

@@ -135,23 +135,23 @@ public class ChangeRequestShipToBusinessPartner : BusinessObject
     /// <summary>
     /// This method returns the value that the attribute shipToBusinessPartnerAddress represents
     /// </summary>
-    public string getShipToBusinessPartnerAddress() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerAddress, (string)null, true); }
+    public string getShipToBusinessPartnerAddress() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerAddress, null, true); }
     /// <summary>
     /// This method returns the value that the attribute shipToBusinessPartnerContact represents
     /// </summary>
-    public string getShipToBusinessPartnerContact() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerContact, (string)null, true); }
+    public string getShipToBusinessPartnerContact() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerContact, null, true); }
     /// <summary>
     /// This method returns the value that the attribute shipToBusinessPartnerLanguage represents
     /// </summary>
-    public string getShipToBusinessPartnerLanguage() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerLanguage, (string)null, true); }
+    public string getShipToBusinessPartnerLanguage() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerLanguage, null, true); }
     /// <summary>
     /// This method returns the value that the attribute shipToBusinessPartnerCalendar represents
     /// </summary>
-    public string getShipToBusinessPartnerCalendar() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerCalendar, (string)null, true); }
+    public string getShipToBusinessPartnerCalendar() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerCalendar, null, true); }
     /// <summary>
     /// This method returns the value that the attribute shipToBusinessPartnerStatus represents
     /// </summary>
-    public string getShipToBusinessPartnerStatus() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerStatus, (string)null, true); }
+    public string getShipToBusinessPartnerStatus() { return (string)getPrimalMember(TypeCode.String, m_shipToBusinessPartnerStatus, null, true); }
 
 
     /// <summary>

@@ -120,7 +120,7 @@ public class ChangeRequestSkill : BusinessObject
     /// <summary>
     /// This method returns the value that the attribute skill represents
     /// </summary>
-    public string getSkill() { return (string)getPrimalMember(TypeCode.String, m_skill, (string)null, true); }
+    public string getSkill() { return (string)getPrimalMember(TypeCode.String, m_skill, null, true); }
 
     /// <summary>
     /// This method returns the value that the attribute actionType represents
@@ -186,7 +186,7 @@ public class ChangeRequestSkill : BusinessObject
     /// <returns>
     /// A C# representation of the object described by the class ChangeRequestSkillBySerializedItem.cs.
     /// </returns>
-    public ChangeRequestSkillBySerializedItem getChangeRequestSkillBySerializedItemAt(int index) { return new ChangeRequestSkillBySerializedItem((BusinessObject)getMemberBusinessElementAt(v_ChangeRequestSkillBySerializedItem, index)); }
+    public ChangeRequestSkillBySerializedItem getChangeRequestSkillBySerializedItemAt(int index) { return new ChangeRequestSkillBySerializedItem(getMemberBusinessElementAt(v_ChangeRequestSkillBySerializedItem, index)); }
     /// <summary>
     /// This method appends a C# representation of the BO to the vector of BOs
     /// contained in ChangeRequestSkillBySerializedItem
@@ -196,7 +196,7 @@ public class ChangeRequestSkill : BusinessObject
     { 
         // The element is appended under member subscript 1 and stored in vector slot 0. Both
         // indices must match the registration in the static constructor.
-        addMemberBusinessElement(m_ChangeRequestSkillBySerializedItem, (BusinessObject)p_ChangeRequestSkillBySerializedItem, v_ChangeRequestSkillBySerializedItem);
+        addMemberBusinessElement(m_ChangeRequestSkillBySerializedItem, p_ChangeRequestSkillBySerializedItem, v_ChangeRequestSkillBySerializedItem);
     }
     /// <summary>
     /// This method changes a C# representation of the object to the specified subscript index into the 
@@ -208,7 +208,7 @@ public class ChangeRequestSkill : BusinessObject
     { 
         // This replaces the element at index, which runs from 0 to one less than
         // sizeChangeRequestSkillBySerializedItem.
-        setMemberBusinessElementAt(m_ChangeRequestSkillBySerializedItem, (BusinessObject)p_ChangeRequestSkillBySerializedItem, v_ChangeRequestSkillBySerializedItem, index); 
+        setMemberBusinessElementAt(m_ChangeRequestSkillBySerializedItem, p_ChangeRequestSkillBySerializedItem, v_ChangeRequestSkillBySerializedItem, index); 
     }
     /// <summary>
     /// This method inserts the C# rep of member at the specified index into the 
@@ -219,7 +219,7 @@ public class ChangeRequestSkill : BusinessObject
     public void insertChangeRequestSkillBySerializedItemAt(ChangeRequestSkillBySerializedItem p_ChangeRequestSkillBySerializedItem, int index) 
     { 
         // This inserts at index, so the elements from index onward each move up by one position.
-        insertMemberBusinessElementAt(m_ChangeRequestSkillBySerializedItem, (BusinessObject)p_ChangeRequestSkillBySerializedItem, v_ChangeRequestSkillBySerializedItem, index); 
+        insertMemberBusinessElementAt(m_ChangeRequestSkillBySerializedItem, p_ChangeRequestSkillBySerializedItem, v_ChangeRequestSkillBySerializedItem, index); 
     }
     /// <summary>
     /// This method removes all the '_tag' BOIs from the vector of BOIs
@@ -249,7 +249,7 @@ public class ChangeRequestSkill : BusinessObject
     public bool removeChangeRequestSkillBySerializedItem(ChangeRequestSkillBySerializedItem p_ChangeRequestSkillBySerializedItem) 
     { 
         // The return value tells the caller whether a matching element was found and removed.
-        return removeMemberBusinessElement(m_ChangeRequestSkillBySerializedItem, (BusinessObject)p_ChangeRequestSkillBySerializedItem, v_ChangeRequestSkillBySerializedItem, "v_ChangeRequestSkillBySerializedItem");
+        return removeMemberBusinessElement(m_ChangeRequestSkillBySerializedItem, p_ChangeRequestSkillBySerializedItem, v_ChangeRequestSkillBySerializedItem, "v_ChangeRequestSkillBySerializedItem");
     }
 
     #endregion

@@ -111,11 +111,11 @@ public class ChangeRequestSkillBySerializedItem : BusinessObject
     /// <summary>
     /// This method returns the value that the attribute serializedItemGroup represents
     /// </summary>
-    public string getSerializedItemGroup() { return (string)getPrimalMember(TypeCode.String, m_serializedItemGroup, (string)null, true); }
+    public string getSerializedItemGroup() { return (string)getPrimalMember(TypeCode.String, m_serializedItemGroup, null, true); }
     /// <summary>
     /// This method returns the value that the attribute skillFactor represents
     /// </summary>
-    public double getSkillFactor() { return (double)getPrimalMember(TypeCode.Double, m_skillFactor, (string)null, true); }
+    public double getSkillFactor() { return (double)getPrimalMember(TypeCode.Double, m_skillFactor, null, true); }
 
 
     /// <summary>

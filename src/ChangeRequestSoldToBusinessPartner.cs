@@ -90,7 +90,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerAddress(String p_soldToBusinessPartnerAddress) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerAddress, (String)p_soldToBusinessPartnerAddress, TAG_soldToBusinessPartnerAddress, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerAddress, p_soldToBusinessPartnerAddress, TAG_soldToBusinessPartnerAddress, true);
    }
    public String getSoldToBusinessPartnerArea() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerArea, null, true);
@@ -100,7 +100,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerArea(String p_soldToBusinessPartnerArea) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerArea, (String)p_soldToBusinessPartnerArea, TAG_soldToBusinessPartnerArea, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerArea, p_soldToBusinessPartnerArea, TAG_soldToBusinessPartnerArea, true);
    }
    public String getSoldToBusinessPartnerContact() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerContact, null, true);
@@ -110,7 +110,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerContact(String p_soldToBusinessPartnerContact) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerContact, (String)p_soldToBusinessPartnerContact, TAG_soldToBusinessPartnerContact, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerContact, p_soldToBusinessPartnerContact, TAG_soldToBusinessPartnerContact, true);
    }
    public String getSoldToBusinessPartnerInternalSalesPerson() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerInternalSalesPerson, null, true);
@@ -120,7 +120,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerInternalSalesPerson(String p_soldToBusinessPartnerInternalSalesPerson) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerInternalSalesPerson, (String)p_soldToBusinessPartnerInternalSalesPerson, TAG_soldToBusinessPartnerInternalSalesPerson, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerInternalSalesPerson, p_soldToBusinessPartnerInternalSalesPerson, TAG_soldToBusinessPartnerInternalSalesPerson, true);
    }
    public String getSoldToBusinessPartnerLanguage() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerLanguage, null, true);
@@ -130,7 +130,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerLanguage(String p_soldToBusinessPartnerLanguage) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerLanguage, (String)p_soldToBusinessPartnerLanguage, TAG_soldToBusinessPartnerLanguage, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerLanguage, p_soldToBusinessPartnerLanguage, TAG_soldToBusinessPartnerLanguage, true);
    }
    public String getSoldToBusinessPartnerLineOfBusiness() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerLineOfBusiness, null, true);
@@ -140,7 +140,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerLineOfBusiness(String p_soldToBusinessPartnerLineOfBusiness) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerLineOfBusiness, (String)p_soldToBusinessPartnerLineOfBusiness, TAG_soldToBusinessPartnerLineOfBusiness, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerLineOfBusiness, p_soldToBusinessPartnerLineOfBusiness, TAG_soldToBusinessPartnerLineOfBusiness, true);
    }
    /// <summary>
    /// Priority is the only numeric member and is stored as a signed byte, so values are limited to
@@ -155,9 +155,8 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerPriority(sbyte p_soldToBusinessPartnerPriority) {
-      // Callers must narrow wider integers to sbyte before calling; the explicit cast here does
-      // not widen the range.
-      setPrimalMember(TypeCode.SByte, m_soldToBusinessPartnerPriority, (sbyte)p_soldToBusinessPartnerPriority, TAG_soldToBusinessPartnerPriority, true);
+      // Callers must narrow wider integers to sbyte before calling.
+      setPrimalMember(TypeCode.SByte, m_soldToBusinessPartnerPriority, p_soldToBusinessPartnerPriority, TAG_soldToBusinessPartnerPriority, true);
    }
    public String getSoldToBusinessPartnerStatus() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerStatus, null, true);
@@ -167,7 +166,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerStatus(String p_soldToBusinessPartnerStatus) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerStatus, (String)p_soldToBusinessPartnerStatus, TAG_soldToBusinessPartnerStatus, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerStatus, p_soldToBusinessPartnerStatus, TAG_soldToBusinessPartnerStatus, true);
    }
    public String getSoldToBusinessPartnerTermCode() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerTermCode, null, true);
@@ -177,7 +176,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerTermCode(String p_soldToBusinessPartnerTermCode) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerTermCode, (String)p_soldToBusinessPartnerTermCode, TAG_soldToBusinessPartnerTermCode, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerTermCode, p_soldToBusinessPartnerTermCode, TAG_soldToBusinessPartnerTermCode, true);
    }
    public String getSoldToBusinessPartnerType() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerType, null, true);
@@ -187,7 +186,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerType(String p_soldToBusinessPartnerType) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerType, (String)p_soldToBusinessPartnerType, TAG_soldToBusinessPartnerType, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerType, p_soldToBusinessPartnerType, TAG_soldToBusinessPartnerType, true);
    }
    public String getSoldToBusinessPartnerCalendar() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerCalendar, null, true);
@@ -197,7 +196,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerCalendar(String p_soldToBusinessPartnerCalendar) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerCalendar, (String)p_soldToBusinessPartnerCalendar, TAG_soldToBusinessPartnerCalendar, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerCalendar, p_soldToBusinessPartnerCalendar, TAG_soldToBusinessPartnerCalendar, true);
    }
    public String getSoldToBusinessPartnerPriceList() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerPriceList, null, true);
@@ -207,7 +206,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerPriceList(String p_soldToBusinessPartnerPriceList) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerPriceList, (String)p_soldToBusinessPartnerPriceList, TAG_soldToBusinessPartnerPriceList, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerPriceList, p_soldToBusinessPartnerPriceList, TAG_soldToBusinessPartnerPriceList, true);
    }
    public String getSoldToBusinessPartnerForPricing() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerForPricing, null, true);
@@ -217,7 +216,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerForPricing(String p_soldToBusinessPartnerForPricing) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerForPricing, (String)p_soldToBusinessPartnerForPricing, TAG_soldToBusinessPartnerForPricing, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerForPricing, p_soldToBusinessPartnerForPricing, TAG_soldToBusinessPartnerForPricing, true);
    }
    public String getSoldToBusinessPartnerForInvoicing() {
       return (String)getPrimalMember(TypeCode.String, m_soldToBusinessPartnerForInvoicing, null, true);
@@ -227,7 +226,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setSoldToBusinessPartnerForInvoicing(String p_soldToBusinessPartnerForInvoicing) {
-      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerForInvoicing, (String)p_soldToBusinessPartnerForInvoicing, TAG_soldToBusinessPartnerForInvoicing, true);
+      setPrimalMember(TypeCode.String, m_soldToBusinessPartnerForInvoicing, p_soldToBusinessPartnerForInvoicing, TAG_soldToBusinessPartnerForInvoicing, true);
    }
    /// <summary>
    /// actionType is carried as an attribute rather than a child element: the tag is passed and the
@@ -238,7 +237,7 @@ public class ChangeRequestSoldToBusinessPartner : BusinessObject
    }
 
    public void setActionType(String p_actionType) {
-      setPrimalMember(TypeCode.String, m_actionType, (String)p_actionType, TAG_actionType, false);
+      setPrimalMember(TypeCode.String, m_actionType, p_actionType, TAG_actionType, false);
    }
    /// Determines whether the attribute actionType is set.
    /// <returns>True if the attribute is set.</returns>

@@ -157,7 +157,7 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
         // only when the slot holds exactly an Int32. If the base returns null for an absent value,
         // this unboxing throws, so call hasServiceOrderActivityLineNumber first when the field may
         // be missing.
-        return (int)(object)base.getPrimalMember(System.TypeCode.Int32, m_serviceOrderActivityLineNumber, (string)null, true);
+        return (int)base.getPrimalMember(System.TypeCode.Int32, m_serviceOrderActivityLineNumber, null, true);
     }
     /// <summary>
     /// Reports whether the slot holds a value. Use it before the value-type getters, which cannot
@@ -170,108 +170,108 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
         // The tag passed with the value lets the base name the member on exchange. The value is
         // boxed as Int32 to match the TypeCode. Passing a different TypeCode here than in the
         // getter would make the getter's unboxing fail.
-        base.setPrimalMember(System.TypeCode.Int32, m_serviceOrderActivityLineNumber, (object)p_serviceOrderActivityLineNumber, TAG_serviceOrderActivityLineNumber, true);
+        base.setPrimalMember(System.TypeCode.Int32, m_serviceOrderActivityLineNumber, p_serviceOrderActivityLineNumber, TAG_serviceOrderActivityLineNumber, true);
     }
     public string getActivityAppointmentIndicator() {
         // String getters cast a reference, so a null from the base comes back as null instead of
         // throwing.
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_activityAppointmentIndicator, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_activityAppointmentIndicator, null, true);
     }
     public bool hasActivityAppointmentIndicator() {
         return base.hasMember(m_activityAppointmentIndicator);
     }
     public void setActivityAppointmentIndicator(string p_activityAppointmentIndicator) {
-        base.setPrimalMember(System.TypeCode.String, m_activityAppointmentIndicator, (object)p_activityAppointmentIndicator, TAG_activityAppointmentIndicator, true);
+        base.setPrimalMember(System.TypeCode.String, m_activityAppointmentIndicator, p_activityAppointmentIndicator, TAG_activityAppointmentIndicator, true);
     }
     public System.DateTime getServiceOrderActivityExecutionFinishTime() {
         // DateTime is a value type, so the same unboxing rule applies as for the Int32 getters:
         // check hasServiceOrderActivityExecutionFinishTime first when the value may be absent.
-        return (System.DateTime)(object)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityExecutionFinishTime, (string)null, true);
+        return (System.DateTime)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityExecutionFinishTime, null, true);
     }
     public bool hasServiceOrderActivityExecutionFinishTime() {
         return base.hasMember(m_serviceOrderActivityExecutionFinishTime);
     }
     public void setServiceOrderActivityExecutionFinishTime(System.DateTime p_serviceOrderActivityExecutionFinishTime) {
-        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityExecutionFinishTime, (object)p_serviceOrderActivityExecutionFinishTime, TAG_serviceOrderActivityExecutionFinishTime, true);
+        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityExecutionFinishTime, p_serviceOrderActivityExecutionFinishTime, TAG_serviceOrderActivityExecutionFinishTime, true);
     }
     public string getActivityGroupCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_activityGroupCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_activityGroupCode, null, true);
     }
     public bool hasActivityGroupCode() {
         return base.hasMember(m_activityGroupCode);
     }
     public void setActivityGroupCode(string p_activityGroupCode) {
-        base.setPrimalMember(System.TypeCode.String, m_activityGroupCode, (object)p_activityGroupCode, TAG_activityGroupCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_activityGroupCode, p_activityGroupCode, TAG_activityGroupCode, true);
     }
     public string getActivityStatus() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_activityStatus, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_activityStatus, null, true);
     }
     public bool hasActivityStatus() {
         return base.hasMember(m_activityStatus);
     }
     public void setActivityStatus(string p_activityStatus) {
-        base.setPrimalMember(System.TypeCode.String, m_activityStatus, (object)p_activityStatus, TAG_activityStatus, true);
+        base.setPrimalMember(System.TypeCode.String, m_activityStatus, p_activityStatus, TAG_activityStatus, true);
     }
     public string getActivityTemplateCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_activityTemplateCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_activityTemplateCode, null, true);
     }
     public bool hasActivityTemplateCode() {
         return base.hasMember(m_activityTemplateCode);
     }
     public void setActivityTemplateCode(string p_activityTemplateCode) {
-        base.setPrimalMember(System.TypeCode.String, m_activityTemplateCode, (object)p_activityTemplateCode, TAG_activityTemplateCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_activityTemplateCode, p_activityTemplateCode, TAG_activityTemplateCode, true);
     }
     public double getActualDependentValInDependentUOMValue() {
         // Double value. It is unboxed exactly as a double, so the setter must keep storing
         // TypeCode.Double for this slot.
-        return (double)(object)base.getPrimalMember(System.TypeCode.Double, m_actualDependentValInDependentUOMValue, (string)null, true);
+        return (double)base.getPrimalMember(System.TypeCode.Double, m_actualDependentValInDependentUOMValue, null, true);
     }
     public bool hasActualDependentValInDependentUOMValue() {
         return base.hasMember(m_actualDependentValInDependentUOMValue);
     }
     public void setActualDependentValInDependentUOMValue(double p_actualDependentValInDependentUOMValue) {
-        base.setPrimalMember(System.TypeCode.Double, m_actualDependentValInDependentUOMValue, (object)p_actualDependentValInDependentUOMValue, TAG_actualDependentValInDependentUOMValue, true);
+        base.setPrimalMember(System.TypeCode.Double, m_actualDependentValInDependentUOMValue, p_actualDependentValInDependentUOMValue, TAG_actualDependentValInDependentUOMValue, true);
     }
     public double getActualIndependentValInIndependentUOMVal() {
-        return (double)(object)base.getPrimalMember(System.TypeCode.Double, m_actualIndependentValInIndependentUOMVal, (string)null, true);
+        return (double)base.getPrimalMember(System.TypeCode.Double, m_actualIndependentValInIndependentUOMVal, null, true);
     }
     public bool hasActualIndependentValInIndependentUOMVal() {
         return base.hasMember(m_actualIndependentValInIndependentUOMVal);
     }
     public void setActualIndependentValInIndependentUOMVal(double p_actualIndependentValInIndependentUOMVal) {
-        base.setPrimalMember(System.TypeCode.Double, m_actualIndependentValInIndependentUOMVal, (object)p_actualIndependentValInIndependentUOMVal, TAG_actualIndependentValInIndependentUOMVal, true);
+        base.setPrimalMember(System.TypeCode.Double, m_actualIndependentValInIndependentUOMVal, p_actualIndependentValInIndependentUOMVal, TAG_actualIndependentValInIndependentUOMVal, true);
     }
     public string getActualProblemCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_actualProblemCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_actualProblemCode, null, true);
     }
     public bool hasActualProblemCode() {
         return base.hasMember(m_actualProblemCode);
     }
     public void setActualProblemCode(string p_actualProblemCode) {
-        base.setPrimalMember(System.TypeCode.String, m_actualProblemCode, (object)p_actualProblemCode, TAG_actualProblemCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_actualProblemCode, p_actualProblemCode, TAG_actualProblemCode, true);
     }
     public string getActualSolutionCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_actualSolutionCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_actualSolutionCode, null, true);
     }
     public bool hasActualSolutionCode() {
         return base.hasMember(m_actualSolutionCode);
     }
     public void setActualSolutionCode(string p_actualSolutionCode) {
-        base.setPrimalMember(System.TypeCode.String, m_actualSolutionCode, (object)p_actualSolutionCode, TAG_actualSolutionCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_actualSolutionCode, p_actualSolutionCode, TAG_actualSolutionCode, true);
     }
     public string getExpectedProblemCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_expectedProblemCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_expectedProblemCode, null, true);
     }
     public bool hasExpectedProblemCode() {
         return base.hasMember(m_expectedProblemCode);
     }
     public void setExpectedProblemCode(string p_expectedProblemCode) {
-        base.setPrimalMember(System.TypeCode.String, m_expectedProblemCode, (object)p_expectedProblemCode, TAG_expectedProblemCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_expectedProblemCode, p_expectedProblemCode, TAG_expectedProblemCode, true);
     }
     public sbyte getCustomerPriority() {
         // Priority is held as sbyte, so it only covers -128 to 127. A wider value must be narrowed
         // by the caller before the setter, and C# will not do that implicitly from int.
-        return (sbyte)(object)base.getPrimalMember(System.TypeCode.SByte, m_customerPriority, (string)null, true);
+        return (sbyte)base.getPrimalMember(System.TypeCode.SByte, m_customerPriority, null, true);
     }
     public bool hasCustomerPriority() {
         return base.hasMember(m_customerPriority);
@@ -279,369 +279,369 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
     public void setCustomerPriority(sbyte p_customerPriority) {
         // The sbyte is boxed under TypeCode.SByte. The getter's (sbyte) unbox needs exactly that
         // type, so storing it as an int box would make reads throw.
-        base.setPrimalMember(System.TypeCode.SByte, m_customerPriority, (object)p_customerPriority, TAG_customerPriority, true);
+        base.setPrimalMember(System.TypeCode.SByte, m_customerPriority, p_customerPriority, TAG_customerPriority, true);
     }
     public int getLinkedMaintenancePlanID() {
         // The plan ID is an Int32, while the linked template beside it is a string. Do not swap
         // their TypeCodes.
-        return (int)(object)base.getPrimalMember(System.TypeCode.Int32, m_linkedMaintenancePlanID, (string)null, true);
+        return (int)base.getPrimalMember(System.TypeCode.Int32, m_linkedMaintenancePlanID, null, true);
     }
     public bool hasLinkedMaintenancePlanID() {
         return base.hasMember(m_linkedMaintenancePlanID);
     }
     public void setLinkedMaintenancePlanID(int p_linkedMaintenancePlanID) {
-        base.setPrimalMember(System.TypeCode.Int32, m_linkedMaintenancePlanID, (object)p_linkedMaintenancePlanID, TAG_linkedMaintenancePlanID, true);
+        base.setPrimalMember(System.TypeCode.Int32, m_linkedMaintenancePlanID, p_linkedMaintenancePlanID, TAG_linkedMaintenancePlanID, true);
     }
     public string getLinkedMaintenanceActivityTemplate() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_linkedMaintenanceActivityTemplate, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_linkedMaintenanceActivityTemplate, null, true);
     }
     public bool hasLinkedMaintenanceActivityTemplate() {
         return base.hasMember(m_linkedMaintenanceActivityTemplate);
     }
     public void setLinkedMaintenanceActivityTemplate(string p_linkedMaintenanceActivityTemplate) {
-        base.setPrimalMember(System.TypeCode.String, m_linkedMaintenanceActivityTemplate, (object)p_linkedMaintenanceActivityTemplate, TAG_linkedMaintenanceActivityTemplate, true);
+        base.setPrimalMember(System.TypeCode.String, m_linkedMaintenanceActivityTemplate, p_linkedMaintenanceActivityTemplate, TAG_linkedMaintenanceActivityTemplate, true);
     }
     public string getResponseTimeCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_responseTimeCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_responseTimeCode, null, true);
     }
     public bool hasResponseTimeCode() {
         return base.hasMember(m_responseTimeCode);
     }
     public void setResponseTimeCode(string p_responseTimeCode) {
-        base.setPrimalMember(System.TypeCode.String, m_responseTimeCode, (object)p_responseTimeCode, TAG_responseTimeCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_responseTimeCode, p_responseTimeCode, TAG_responseTimeCode, true);
     }
     public string getReportedProblemCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_reportedProblemCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_reportedProblemCode, null, true);
     }
     public bool hasReportedProblemCode() {
         return base.hasMember(m_reportedProblemCode);
     }
     public void setReportedProblemCode(string p_reportedProblemCode) {
-        base.setPrimalMember(System.TypeCode.String, m_reportedProblemCode, (object)p_reportedProblemCode, TAG_reportedProblemCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_reportedProblemCode, p_reportedProblemCode, TAG_reportedProblemCode, true);
     }
     public string getTaxIndicator() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_taxIndicator, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_taxIndicator, null, true);
     }
     public bool hasTaxIndicator() {
         return base.hasMember(m_taxIndicator);
     }
     public void setTaxIndicator(string p_taxIndicator) {
-        base.setPrimalMember(System.TypeCode.String, m_taxIndicator, (object)p_taxIndicator, TAG_taxIndicator, true);
+        base.setPrimalMember(System.TypeCode.String, m_taxIndicator, p_taxIndicator, TAG_taxIndicator, true);
     }
     public string getSubContractorCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_subContractorCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_subContractorCode, null, true);
     }
     public bool hasSubContractorCode() {
         return base.hasMember(m_subContractorCode);
     }
     public void setSubContractorCode(string p_subContractorCode) {
-        base.setPrimalMember(System.TypeCode.String, m_subContractorCode, (object)p_subContractorCode, TAG_subContractorCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_subContractorCode, p_subContractorCode, TAG_subContractorCode, true);
     }
     public string getSkill3Code() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_skill3Code, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_skill3Code, null, true);
     }
     public bool hasSkill3Code() {
         return base.hasMember(m_skill3Code);
     }
     public void setSkill3Code(string p_skill3Code) {
-        base.setPrimalMember(System.TypeCode.String, m_skill3Code, (object)p_skill3Code, TAG_skill3Code, true);
+        base.setPrimalMember(System.TypeCode.String, m_skill3Code, p_skill3Code, TAG_skill3Code, true);
     }
     public string getSkill2Code() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_skill2Code, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_skill2Code, null, true);
     }
     public bool hasSkill2Code() {
         return base.hasMember(m_skill2Code);
     }
     public void setSkill2Code(string p_skill2Code) {
-        base.setPrimalMember(System.TypeCode.String, m_skill2Code, (object)p_skill2Code, TAG_skill2Code, true);
+        base.setPrimalMember(System.TypeCode.String, m_skill2Code, p_skill2Code, TAG_skill2Code, true);
     }
     public string getSkill1Code() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_skill1Code, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_skill1Code, null, true);
     }
     public bool hasSkill1Code() {
         return base.hasMember(m_skill1Code);
     }
     public void setSkill1Code(string p_skill1Code) {
-        base.setPrimalMember(System.TypeCode.String, m_skill1Code, (object)p_skill1Code, TAG_skill1Code, true);
+        base.setPrimalMember(System.TypeCode.String, m_skill1Code, p_skill1Code, TAG_skill1Code, true);
     }
     public string getServiceOrderActivityText() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityText, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityText, null, true);
     }
     public bool hasServiceOrderActivityText() {
         return base.hasMember(m_serviceOrderActivityText);
     }
     public void setServiceOrderActivityText(string p_serviceOrderActivityText) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityText, (object)p_serviceOrderActivityText, TAG_serviceOrderActivityText, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityText, p_serviceOrderActivityText, TAG_serviceOrderActivityText, true);
     }
     public string getServiceOrderActivityServiceTypeCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityServiceTypeCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityServiceTypeCode, null, true);
     }
     public bool hasServiceOrderActivityServiceTypeCode() {
         return base.hasMember(m_serviceOrderActivityServiceTypeCode);
     }
     public void setServiceOrderActivityServiceTypeCode(string p_serviceOrderActivityServiceTypeCode) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityServiceTypeCode, (object)p_serviceOrderActivityServiceTypeCode, TAG_serviceOrderActivityServiceTypeCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityServiceTypeCode, p_serviceOrderActivityServiceTypeCode, TAG_serviceOrderActivityServiceTypeCode, true);
     }
     public string getServiceOrderActivityServiceContractCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityServiceContractCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityServiceContractCode, null, true);
     }
     public bool hasServiceOrderActivityServiceContractCode() {
         return base.hasMember(m_serviceOrderActivityServiceContractCode);
     }
     public void setServiceOrderActivityServiceContractCode(string p_serviceOrderActivityServiceContractCode) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityServiceContractCode, (object)p_serviceOrderActivityServiceContractCode, TAG_serviceOrderActivityServiceContractCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityServiceContractCode, p_serviceOrderActivityServiceContractCode, TAG_serviceOrderActivityServiceContractCode, true);
     }
     public System.DateTime getServiceOrderActivityPlannedStartTime() {
-        return (System.DateTime)(object)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityPlannedStartTime, (string)null, true);
+        return (System.DateTime)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityPlannedStartTime, null, true);
     }
     public bool hasServiceOrderActivityPlannedStartTime() {
         return base.hasMember(m_serviceOrderActivityPlannedStartTime);
     }
     public void setServiceOrderActivityPlannedStartTime(System.DateTime p_serviceOrderActivityPlannedStartTime) {
-        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityPlannedStartTime, (object)p_serviceOrderActivityPlannedStartTime, TAG_serviceOrderActivityPlannedStartTime, true);
+        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityPlannedStartTime, p_serviceOrderActivityPlannedStartTime, TAG_serviceOrderActivityPlannedStartTime, true);
     }
     public System.DateTime getServiceOrderActivityPlannedFinishTime() {
-        return (System.DateTime)(object)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityPlannedFinishTime, (string)null, true);
+        return (System.DateTime)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityPlannedFinishTime, null, true);
     }
     public bool hasServiceOrderActivityPlannedFinishTime() {
         return base.hasMember(m_serviceOrderActivityPlannedFinishTime);
     }
     public void setServiceOrderActivityPlannedFinishTime(System.DateTime p_serviceOrderActivityPlannedFinishTime) {
-        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityPlannedFinishTime, (object)p_serviceOrderActivityPlannedFinishTime, TAG_serviceOrderActivityPlannedFinishTime, true);
+        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityPlannedFinishTime, p_serviceOrderActivityPlannedFinishTime, TAG_serviceOrderActivityPlannedFinishTime, true);
     }
     public string getServiceOrderActivityMeasurement() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityMeasurement, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityMeasurement, null, true);
     }
     public bool hasServiceOrderActivityMeasurement() {
         return base.hasMember(m_serviceOrderActivityMeasurement);
     }
     public void setServiceOrderActivityMeasurement(string p_serviceOrderActivityMeasurement) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityMeasurement, (object)p_serviceOrderActivityMeasurement, TAG_serviceOrderActivityMeasurement, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityMeasurement, p_serviceOrderActivityMeasurement, TAG_serviceOrderActivityMeasurement, true);
     }
     public System.DateTime getServiceOrderActivityLatestFinishTime() {
-        return (System.DateTime)(object)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityLatestFinishTime, (string)null, true);
+        return (System.DateTime)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityLatestFinishTime, null, true);
     }
     public bool hasServiceOrderActivityLatestFinishTime() {
         return base.hasMember(m_serviceOrderActivityLatestFinishTime);
     }
     public void setServiceOrderActivityLatestFinishTime(System.DateTime p_serviceOrderActivityLatestFinishTime) {
-        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityLatestFinishTime, (object)p_serviceOrderActivityLatestFinishTime, TAG_serviceOrderActivityLatestFinishTime, true);
+        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityLatestFinishTime, p_serviceOrderActivityLatestFinishTime, TAG_serviceOrderActivityLatestFinishTime, true);
     }
     public string getServiceOrderActivityInstallationItem() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityInstallationItem, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityInstallationItem, null, true);
     }
     public bool hasServiceOrderActivityInstallationItem() {
         return base.hasMember(m_serviceOrderActivityInstallationItem);
     }
     public void setServiceOrderActivityInstallationItem(string p_serviceOrderActivityInstallationItem) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityInstallationItem, (object)p_serviceOrderActivityInstallationItem, TAG_serviceOrderActivityInstallationItem, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityInstallationItem, p_serviceOrderActivityInstallationItem, TAG_serviceOrderActivityInstallationItem, true);
     }
     public string getServiceOrderActivityInstallationCluster() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityInstallationCluster, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityInstallationCluster, null, true);
     }
     public bool hasServiceOrderActivityInstallationCluster() {
         return base.hasMember(m_serviceOrderActivityInstallationCluster);
     }
     public void setServiceOrderActivityInstallationCluster(string p_serviceOrderActivityInstallationCluster) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityInstallationCluster, (object)p_serviceOrderActivityInstallationCluster, TAG_serviceOrderActivityInstallationCluster, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityInstallationCluster, p_serviceOrderActivityInstallationCluster, TAG_serviceOrderActivityInstallationCluster, true);
     }
     public System.DateTime getServiceOrderActivityExecutionStartTime() {
-        return (System.DateTime)(object)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityExecutionStartTime, (string)null, true);
+        return (System.DateTime)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityExecutionStartTime, null, true);
     }
     public bool hasServiceOrderActivityExecutionStartTime() {
         return base.hasMember(m_serviceOrderActivityExecutionStartTime);
     }
     public void setServiceOrderActivityExecutionStartTime(System.DateTime p_serviceOrderActivityExecutionStartTime) {
-        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityExecutionStartTime, (object)p_serviceOrderActivityExecutionStartTime, TAG_serviceOrderActivityExecutionStartTime, true);
+        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityExecutionStartTime, p_serviceOrderActivityExecutionStartTime, TAG_serviceOrderActivityExecutionStartTime, true);
     }
     public System.DateTime getServiceOrderActivityEarliestStartTime() {
-        return (System.DateTime)(object)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityEarliestStartTime, (string)null, true);
+        return (System.DateTime)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityEarliestStartTime, null, true);
     }
     public bool hasServiceOrderActivityEarliestStartTime() {
         return base.hasMember(m_serviceOrderActivityEarliestStartTime);
     }
     public void setServiceOrderActivityEarliestStartTime(System.DateTime p_serviceOrderActivityEarliestStartTime) {
-        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityEarliestStartTime, (object)p_serviceOrderActivityEarliestStartTime, TAG_serviceOrderActivityEarliestStartTime, true);
+        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityEarliestStartTime, p_serviceOrderActivityEarliestStartTime, TAG_serviceOrderActivityEarliestStartTime, true);
     }
     public string getServiceOrderActivityDescription() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityDescription, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityDescription, null, true);
     }
     public bool hasServiceOrderActivityDescription() {
         return base.hasMember(m_serviceOrderActivityDescription);
     }
     public void setServiceOrderActivityDescription(string p_serviceOrderActivityDescription) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityDescription, (object)p_serviceOrderActivityDescription, TAG_serviceOrderActivityDescription, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityDescription, p_serviceOrderActivityDescription, TAG_serviceOrderActivityDescription, true);
     }
     public string getServiceOrderActivityCoverageTypeCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityCoverageTypeCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceOrderActivityCoverageTypeCode, null, true);
     }
     public bool hasServiceOrderActivityCoverageTypeCode() {
         return base.hasMember(m_serviceOrderActivityCoverageTypeCode);
     }
     public void setServiceOrderActivityCoverageTypeCode(string p_serviceOrderActivityCoverageTypeCode) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityCoverageTypeCode, (object)p_serviceOrderActivityCoverageTypeCode, TAG_serviceOrderActivityCoverageTypeCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceOrderActivityCoverageTypeCode, p_serviceOrderActivityCoverageTypeCode, TAG_serviceOrderActivityCoverageTypeCode, true);
     }
     public System.DateTime getServiceOrderActivityCoverageTime() {
-        return (System.DateTime)(object)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityCoverageTime, (string)null, true);
+        return (System.DateTime)base.getPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityCoverageTime, null, true);
     }
     public bool hasServiceOrderActivityCoverageTime() {
         return base.hasMember(m_serviceOrderActivityCoverageTime);
     }
     public void setServiceOrderActivityCoverageTime(System.DateTime p_serviceOrderActivityCoverageTime) {
-        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityCoverageTime, (object)p_serviceOrderActivityCoverageTime, TAG_serviceOrderActivityCoverageTime, true);
+        base.setPrimalMember(System.TypeCode.DateTime, m_serviceOrderActivityCoverageTime, p_serviceOrderActivityCoverageTime, TAG_serviceOrderActivityCoverageTime, true);
     }
     public string getServiceKitAssignedToActivity() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceKitAssignedToActivity, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceKitAssignedToActivity, null, true);
     }
     public bool hasServiceKitAssignedToActivity() {
         return base.hasMember(m_serviceKitAssignedToActivity);
     }
     public void setServiceKitAssignedToActivity(string p_serviceKitAssignedToActivity) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceKitAssignedToActivity, (object)p_serviceKitAssignedToActivity, TAG_serviceKitAssignedToActivity, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceKitAssignedToActivity, p_serviceKitAssignedToActivity, TAG_serviceKitAssignedToActivity, true);
     }
     public string getServiceCostItem() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serviceCostItem, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serviceCostItem, null, true);
     }
     public bool hasServiceCostItem() {
         return base.hasMember(m_serviceCostItem);
     }
     public void setServiceCostItem(string p_serviceCostItem) {
-        base.setPrimalMember(System.TypeCode.String, m_serviceCostItem, (object)p_serviceCostItem, TAG_serviceCostItem, true);
+        base.setPrimalMember(System.TypeCode.String, m_serviceCostItem, p_serviceCostItem, TAG_serviceCostItem, true);
     }
     public sbyte getProblemPriority() {
         // The same sbyte range and unboxing rules apply as for getCustomerPriority.
-        return (sbyte)(object)base.getPrimalMember(System.TypeCode.SByte, m_problemPriority, (string)null, true);
+        return (sbyte)base.getPrimalMember(System.TypeCode.SByte, m_problemPriority, null, true);
     }
     public bool hasProblemPriority() {
         return base.hasMember(m_problemPriority);
     }
     public void setProblemPriority(sbyte p_problemPriority) {
-        base.setPrimalMember(System.TypeCode.SByte, m_problemPriority, (object)p_problemPriority, TAG_problemPriority, true);
+        base.setPrimalMember(System.TypeCode.SByte, m_problemPriority, p_problemPriority, TAG_problemPriority, true);
     }
     public double getPlanIndependentValInIndependentUOMValue() {
-        return (double)(object)base.getPrimalMember(System.TypeCode.Double, m_planIndependentValInIndependentUOMValue, (string)null, true);
+        return (double)base.getPrimalMember(System.TypeCode.Double, m_planIndependentValInIndependentUOMValue, null, true);
     }
     public bool hasPlanIndependentValInIndependentUOMValue() {
         return base.hasMember(m_planIndependentValInIndependentUOMValue);
     }
     public void setPlanIndependentValInIndependentUOMValue(double p_planIndependentValInIndependentUOMValue) {
-        base.setPrimalMember(System.TypeCode.Double, m_planIndependentValInIndependentUOMValue, (object)p_planIndependentValInIndependentUOMValue, TAG_planIndependentValInIndependentUOMValue, true);
+        base.setPrimalMember(System.TypeCode.Double, m_planIndependentValInIndependentUOMValue, p_planIndependentValInIndependentUOMValue, TAG_planIndependentValInIndependentUOMValue, true);
     }
     public double getPlanDependentValInDependentUOMValue() {
-        return (double)(object)base.getPrimalMember(System.TypeCode.Double, m_planDependentValInDependentUOMValue, (string)null, true);
+        return (double)base.getPrimalMember(System.TypeCode.Double, m_planDependentValInDependentUOMValue, null, true);
     }
     public bool hasPlanDependentValInDependentUOMValue() {
         return base.hasMember(m_planDependentValInDependentUOMValue);
     }
     public void setPlanDependentValInDependentUOMValue(double p_planDependentValInDependentUOMValue) {
-        base.setPrimalMember(System.TypeCode.Double, m_planDependentValInDependentUOMValue, (object)p_planDependentValInDependentUOMValue, TAG_planDependentValInDependentUOMValue, true);
+        base.setPrimalMember(System.TypeCode.Double, m_planDependentValInDependentUOMValue, p_planDependentValInDependentUOMValue, TAG_planDependentValInDependentUOMValue, true);
     }
     public double getMainCounterValue() {
         // The counter value is a double, while getMainCounter next to it is a string. The two
         // slots are independent, so setting one does not set the other.
-        return (double)(object)base.getPrimalMember(System.TypeCode.Double, m_mainCounterValue, (string)null, true);
+        return (double)base.getPrimalMember(System.TypeCode.Double, m_mainCounterValue, null, true);
     }
     public bool hasMainCounterValue() {
         return base.hasMember(m_mainCounterValue);
     }
     public void setMainCounterValue(double p_mainCounterValue) {
-        base.setPrimalMember(System.TypeCode.Double, m_mainCounterValue, (object)p_mainCounterValue, TAG_mainCounterValue, true);
+        base.setPrimalMember(System.TypeCode.Double, m_mainCounterValue, p_mainCounterValue, TAG_mainCounterValue, true);
     }
     public string getMainCounter() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_mainCounter, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_mainCounter, null, true);
     }
     public bool hasMainCounter() {
         return base.hasMember(m_mainCounter);
     }
     public void setMainCounter(string p_mainCounter) {
-        base.setPrimalMember(System.TypeCode.String, m_mainCounter, (object)p_mainCounter, TAG_mainCounter, true);
+        base.setPrimalMember(System.TypeCode.String, m_mainCounter, p_mainCounter, TAG_mainCounter, true);
     }
     public sbyte getInstallationPriority() {
         // The same sbyte range and unboxing rules apply as for getCustomerPriority.
-        return (sbyte)(object)base.getPrimalMember(System.TypeCode.SByte, m_installationPriority, (string)null, true);
+        return (sbyte)base.getPrimalMember(System.TypeCode.SByte, m_installationPriority, null, true);
     }
     public bool hasInstallationPriority() {
         return base.hasMember(m_installationPriority);
     }
     public void setInstallationPriority(sbyte p_installationPriority) {
-        base.setPrimalMember(System.TypeCode.SByte, m_installationPriority, (object)p_installationPriority, TAG_installationPriority, true);
+        base.setPrimalMember(System.TypeCode.SByte, m_installationPriority, p_installationPriority, TAG_installationPriority, true);
     }
     public string getInstallationNumber() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_installationNumber, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_installationNumber, null, true);
     }
     public bool hasInstallationNumber() {
         return base.hasMember(m_installationNumber);
     }
     public void setInstallationNumber(string p_installationNumber) {
-        base.setPrimalMember(System.TypeCode.String, m_installationNumber, (object)p_installationNumber, TAG_installationNumber, true);
+        base.setPrimalMember(System.TypeCode.String, m_installationNumber, p_installationNumber, TAG_installationNumber, true);
     }
     public double getInstallationDownTimePercentage() {
         // Stored as a double with no range check here, so values outside 0 to 100 pass through
         // unchanged.
-        return (double)(object)base.getPrimalMember(System.TypeCode.Double, m_installationDownTimePercentage, (string)null, true);
+        return (double)base.getPrimalMember(System.TypeCode.Double, m_installationDownTimePercentage, null, true);
     }
     public bool hasInstallationDownTimePercentage() {
         return base.hasMember(m_installationDownTimePercentage);
     }
     public void setInstallationDownTimePercentage(double p_installationDownTimePercentage) {
-        base.setPrimalMember(System.TypeCode.Double, m_installationDownTimePercentage, (object)p_installationDownTimePercentage, TAG_installationDownTimePercentage, true);
+        base.setPrimalMember(System.TypeCode.Double, m_installationDownTimePercentage, p_installationDownTimePercentage, TAG_installationDownTimePercentage, true);
     }
     public string getExpectedSolutionCode() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_expectedSolutionCode, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_expectedSolutionCode, null, true);
     }
     public bool hasExpectedSolutionCode() {
         return base.hasMember(m_expectedSolutionCode);
     }
     public void setExpectedSolutionCode(string p_expectedSolutionCode) {
-        base.setPrimalMember(System.TypeCode.String, m_expectedSolutionCode, (object)p_expectedSolutionCode, TAG_expectedSolutionCode, true);
+        base.setPrimalMember(System.TypeCode.String, m_expectedSolutionCode, p_expectedSolutionCode, TAG_expectedSolutionCode, true);
     }
     public int getCheckListCode() {
         // The checklist code is an Int32, unlike the other code fields, which are strings.
-        return (int)(object)base.getPrimalMember(System.TypeCode.Int32, m_checkListCode, (string)null, true);
+        return (int)base.getPrimalMember(System.TypeCode.Int32, m_checkListCode, null, true);
     }
     public bool hasCheckListCode() {
         return base.hasMember(m_checkListCode);
     }
     public void setCheckListCode(int p_checkListCode) {
-        base.setPrimalMember(System.TypeCode.Int32, m_checkListCode, (object)p_checkListCode, TAG_checkListCode, true);
+        base.setPrimalMember(System.TypeCode.Int32, m_checkListCode, p_checkListCode, TAG_checkListCode, true);
     }
     public string getCallText() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_callText, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_callText, null, true);
     }
     public bool hasCallText() {
         return base.hasMember(m_callText);
     }
     public void setCallText(string p_callText) {
-        base.setPrimalMember(System.TypeCode.String, m_callText, (object)p_callText, TAG_callText, true);
+        base.setPrimalMember(System.TypeCode.String, m_callText, p_callText, TAG_callText, true);
     }
     public string getSolutionText() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_solutionText, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_solutionText, null, true);
     }
     public bool hasSolutionText() {
         return base.hasMember(m_solutionText);
     }
     public void setSolutionText(string p_solutionText) {
-        base.setPrimalMember(System.TypeCode.String, m_solutionText, (object)p_solutionText, TAG_solutionText, true);
+        base.setPrimalMember(System.TypeCode.String, m_solutionText, p_solutionText, TAG_solutionText, true);
     }
     public string getCallID() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_callID, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_callID, null, true);
     }
     public bool hasCallID() {
         return base.hasMember(m_callID);
     }
     public void setCallID(string p_callID) {
-        base.setPrimalMember(System.TypeCode.String, m_callID, (object)p_callID, TAG_callID, true);
+        base.setPrimalMember(System.TypeCode.String, m_callID, p_callID, TAG_callID, true);
     }
     public string getActivityDuration() {
         // Duration is kept as a string, not a number or TimeSpan. Any parsing is left to the
         // caller.
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_activityDuration, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_activityDuration, null, true);
     }
     public bool hasActivityDuration() {
         return base.hasMember(m_activityDuration);
     }
     public void setActivityDuration(string p_activityDuration) {
-        base.setPrimalMember(System.TypeCode.String, m_activityDuration, (object)p_activityDuration, TAG_activityDuration, true);
+        base.setPrimalMember(System.TypeCode.String, m_activityDuration, p_activityDuration, TAG_activityDuration, true);
     }
     /// <summary>
     /// Returns the number of elements in vector v_ChangeResponseOtherLine. Valid indices for the
@@ -662,20 +662,20 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
     /// the list, so both must belong to the same registration in the static constructor.
     /// </summary>
     public void addChangeResponseOtherLine(ChangeResponseOtherLine p_ChangeResponseOtherLine) {
-        base.addMemberBusinessElement(m_ChangeResponseOtherLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseOtherLine, v_ChangeResponseOtherLine);
+        base.addMemberBusinessElement(m_ChangeResponseOtherLine, p_ChangeResponseOtherLine, v_ChangeResponseOtherLine);
     }
     /// <summary>
     /// Replaces the element at index. It does not grow the list; use add or insert for that.
     /// </summary>
     public void setChangeResponseOtherLineAt(ChangeResponseOtherLine p_ChangeResponseOtherLine, int index) {
-        base.setMemberBusinessElementAt(m_ChangeResponseOtherLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseOtherLine, v_ChangeResponseOtherLine, index);
+        base.setMemberBusinessElementAt(m_ChangeResponseOtherLine, p_ChangeResponseOtherLine, v_ChangeResponseOtherLine, index);
     }
     /// <summary>
     /// Inserts at index and shifts the later elements up by one. Inserting at 2 in a 3-element list
     /// gives 4 elements, with the old element 2 now at index 3.
     /// </summary>
     public void insertChangeResponseOtherLineAt(ChangeResponseOtherLine p_ChangeResponseOtherLine, int index) {
-        base.insertMemberBusinessElementAt(m_ChangeResponseOtherLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseOtherLine, v_ChangeResponseOtherLine, index);
+        base.insertMemberBusinessElementAt(m_ChangeResponseOtherLine, p_ChangeResponseOtherLine, v_ChangeResponseOtherLine, index);
     }
     /// <summary>
     /// Empties the whole OtherLine list and leaves the other four lists alone.
@@ -694,7 +694,7 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
     /// base.
     /// </summary>
     public bool removeChangeResponseOtherLine(ChangeResponseOtherLine p_ChangeResponseOtherLine) {
-        return base.removeMemberBusinessElement(m_ChangeResponseOtherLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseOtherLine, v_ChangeResponseOtherLine, "v_ChangeResponseOtherLine");
+        return base.removeMemberBusinessElement(m_ChangeResponseOtherLine, p_ChangeResponseOtherLine, v_ChangeResponseOtherLine, "v_ChangeResponseOtherLine");
     }
     /// <summary>
     /// The same rules as for OtherLine apply, using vector 1 and member slot 52.
@@ -712,19 +712,19 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
     /// Appends to the end of the MaterialLine list.
     /// </summary>
     public void addChangeResponseMaterialLine(ChangeResponseMaterialLine p_ChangeResponseMaterialLine) {
-        base.addMemberBusinessElement(m_ChangeResponseMaterialLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine);
+        base.addMemberBusinessElement(m_ChangeResponseMaterialLine, p_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine);
     }
     /// <summary>
     /// Replaces the element at index without growing the list.
     /// </summary>
     public void setChangeResponseMaterialLineAt(ChangeResponseMaterialLine p_ChangeResponseMaterialLine, int index) {
-        base.setMemberBusinessElementAt(m_ChangeResponseMaterialLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine, index);
+        base.setMemberBusinessElementAt(m_ChangeResponseMaterialLine, p_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine, index);
     }
     /// <summary>
     /// Inserts at index and shifts the later elements up by one.
     /// </summary>
     public void insertChangeResponseMaterialLineAt(ChangeResponseMaterialLine p_ChangeResponseMaterialLine, int index) {
-        base.insertMemberBusinessElementAt(m_ChangeResponseMaterialLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine, index);
+        base.insertMemberBusinessElementAt(m_ChangeResponseMaterialLine, p_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine, index);
     }
     public void removeAllChangeResponseMaterialLine() {
         base.removeAllMemberBusinessElement(m_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine);
@@ -734,7 +734,7 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
         base.removeMemberBusinessElementAt(m_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine, index, "v_ChangeResponseMaterialLine");
     }
     public bool removeChangeResponseMaterialLine(ChangeResponseMaterialLine p_ChangeResponseMaterialLine) {
-        return base.removeMemberBusinessElement(m_ChangeResponseMaterialLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine, "v_ChangeResponseMaterialLine");
+        return base.removeMemberBusinessElement(m_ChangeResponseMaterialLine, p_ChangeResponseMaterialLine, v_ChangeResponseMaterialLine, "v_ChangeResponseMaterialLine");
     }
     /// <summary>
     /// The same rules as for OtherLine apply, using vector 2 and member slot 53.
@@ -752,19 +752,19 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
     /// Appends to the end of the LaborLine list.
     /// </summary>
     public void addChangeResponseLaborLine(ChangeResponseLaborLine p_ChangeResponseLaborLine) {
-        base.addMemberBusinessElement(m_ChangeResponseLaborLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseLaborLine, v_ChangeResponseLaborLine);
+        base.addMemberBusinessElement(m_ChangeResponseLaborLine, p_ChangeResponseLaborLine, v_ChangeResponseLaborLine);
     }
     /// <summary>
     /// Replaces the element at index without growing the list.
     /// </summary>
     public void setChangeResponseLaborLineAt(ChangeResponseLaborLine p_ChangeResponseLaborLine, int index) {
-        base.setMemberBusinessElementAt(m_ChangeResponseLaborLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseLaborLine, v_ChangeResponseLaborLine, index);
+        base.setMemberBusinessElementAt(m_ChangeResponseLaborLine, p_ChangeResponseLaborLine, v_ChangeResponseLaborLine, index);
     }
     /// <summary>
     /// Inserts at index and shifts the later elements up by one.
     /// </summary>
     public void insertChangeResponseLaborLineAt(ChangeResponseLaborLine p_ChangeResponseLaborLine, int index) {
-        base.insertMemberBusinessElementAt(m_ChangeResponseLaborLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseLaborLine, v_ChangeResponseLaborLine, index);
+        base.insertMemberBusinessElementAt(m_ChangeResponseLaborLine, p_ChangeResponseLaborLine, v_ChangeResponseLaborLine, index);
     }
     public void removeAllChangeResponseLaborLine() {
         base.removeAllMemberBusinessElement(m_ChangeResponseLaborLine, v_ChangeResponseLaborLine);
@@ -774,7 +774,7 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
         base.removeMemberBusinessElementAt(m_ChangeResponseLaborLine, v_ChangeResponseLaborLine, index, "v_ChangeResponseLaborLine");
     }
     public bool removeChangeResponseLaborLine(ChangeResponseLaborLine p_ChangeResponseLaborLine) {
-        return base.removeMemberBusinessElement(m_ChangeResponseLaborLine, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseLaborLine, v_ChangeResponseLaborLine, "v_ChangeResponseLaborLine");
+        return base.removeMemberBusinessElement(m_ChangeResponseLaborLine, p_ChangeResponseLaborLine, v_ChangeResponseLaborLine, "v_ChangeResponseLaborLine");
     }
     /// <summary>
     /// The same rules as for OtherLine apply, using vector 3 and member slot 54.
@@ -792,19 +792,19 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
     /// Appends to the end of the ActivityInspection list.
     /// </summary>
     public void addChangeResponseActivityInspection(ChangeResponseActivityInspection p_ChangeResponseActivityInspection) {
-        base.addMemberBusinessElement(m_ChangeResponseActivityInspection, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection);
+        base.addMemberBusinessElement(m_ChangeResponseActivityInspection, p_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection);
     }
     /// <summary>
     /// Replaces the element at index without growing the list.
     /// </summary>
     public void setChangeResponseActivityInspectionAt(ChangeResponseActivityInspection p_ChangeResponseActivityInspection, int index) {
-        base.setMemberBusinessElementAt(m_ChangeResponseActivityInspection, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection, index);
+        base.setMemberBusinessElementAt(m_ChangeResponseActivityInspection, p_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection, index);
     }
     /// <summary>
     /// Inserts at index and shifts the later elements up by one.
     /// </summary>
     public void insertChangeResponseActivityInspectionAt(ChangeResponseActivityInspection p_ChangeResponseActivityInspection, int index) {
-        base.insertMemberBusinessElementAt(m_ChangeResponseActivityInspection, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection, index);
+        base.insertMemberBusinessElementAt(m_ChangeResponseActivityInspection, p_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection, index);
     }
     public void removeAllChangeResponseActivityInspection() {
         base.removeAllMemberBusinessElement(m_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection);
@@ -814,7 +814,7 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
         base.removeMemberBusinessElementAt(m_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection, index, "v_ChangeResponseActivityInspection");
     }
     public bool removeChangeResponseActivityInspection(ChangeResponseActivityInspection p_ChangeResponseActivityInspection) {
-        return base.removeMemberBusinessElement(m_ChangeResponseActivityInspection, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection, "v_ChangeResponseActivityInspection");
+        return base.removeMemberBusinessElement(m_ChangeResponseActivityInspection, p_ChangeResponseActivityInspection, v_ChangeResponseActivityInspection, "v_ChangeResponseActivityInspection");
     }
     /// <summary>
     /// The same rules as for OtherLine apply, using vector 4 and member slot 55.
@@ -832,19 +832,19 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
     /// Appends to the end of the ActivityEngineer list.
     /// </summary>
     public void addChangeResponseActivityEngineer(ChangeResponseActivityEngineer p_ChangeResponseActivityEngineer) {
-        base.addMemberBusinessElement(m_ChangeResponseActivityEngineer, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer);
+        base.addMemberBusinessElement(m_ChangeResponseActivityEngineer, p_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer);
     }
     /// <summary>
     /// Replaces the element at index without growing the list.
     /// </summary>
     public void setChangeResponseActivityEngineerAt(ChangeResponseActivityEngineer p_ChangeResponseActivityEngineer, int index) {
-        base.setMemberBusinessElementAt(m_ChangeResponseActivityEngineer, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer, index);
+        base.setMemberBusinessElementAt(m_ChangeResponseActivityEngineer, p_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer, index);
     }
     /// <summary>
     /// Inserts at index and shifts the later elements up by one.
     /// </summary>
     public void insertChangeResponseActivityEngineerAt(ChangeResponseActivityEngineer p_ChangeResponseActivityEngineer, int index) {
-        base.insertMemberBusinessElementAt(m_ChangeResponseActivityEngineer, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer, index);
+        base.insertMemberBusinessElementAt(m_ChangeResponseActivityEngineer, p_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer, index);
     }
     public void removeAllChangeResponseActivityEngineer() {
         base.removeAllMemberBusinessElement(m_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer);
@@ -854,7 +854,7 @@ public class ChangeResponseServiceOrderActivity : OpenWorld.Adapter.Boi.Business
         base.removeMemberBusinessElementAt(m_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer, index, "v_ChangeResponseActivityEngineer");
     }
     public bool removeChangeResponseActivityEngineer(ChangeResponseActivityEngineer p_ChangeResponseActivityEngineer) {
-        return base.removeMemberBusinessElement(m_ChangeResponseActivityEngineer, (OpenWorld.Adapter.Boi.BusinessObject)p_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer, "v_ChangeResponseActivityEngineer");
+        return base.removeMemberBusinessElement(m_ChangeResponseActivityEngineer, p_ChangeResponseActivityEngineer, v_ChangeResponseActivityEngineer, "v_ChangeResponseActivityEngineer");
     }
     /// <summary>
     /// A parent type calls this to force this type's static setup and get its Type back for its own

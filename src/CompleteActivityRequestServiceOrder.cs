@@ -40,7 +40,7 @@ public class CompleteActivityRequestServiceOrder : OpenWorld.Adapter.Boi.Busines
   {
     // Returns null when the code is absent, so callers that need to tell absence apart should
     // check hasServiceOrderCode.
-    return (string)this.getPrimalMember(System.TypeCode.String, m_serviceOrderCode, (string)null, true);
+    return (string)this.getPrimalMember(System.TypeCode.String, m_serviceOrderCode, null, true);
   }
 
   public bool hasServiceOrderCode()

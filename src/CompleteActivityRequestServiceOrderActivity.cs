@@ -34,7 +34,7 @@ public class CompleteActivityRequestServiceOrderActivity : OpenWorld.Adapter.Boi
   {
     // The value is cast to int directly, so reading an absent line number depends on what the base
     // returns for a missing member; check hasServiceOrderActivityLineNumber first.
-    return (int)this.getPrimalMember(System.TypeCode.Int32, m_serviceOrderActivityLineNumber, (string)null, true);
+    return (int)this.getPrimalMember(System.TypeCode.Int32, m_serviceOrderActivityLineNumber, null, true);
   }
 
   public bool hasServiceOrderActivityLineNumber()

@@ -39,7 +39,7 @@ public class CompleteActivityResponseServiceOrder : OpenWorld.Adapter.Boi.Busine
   public string getServiceOrderCode()
   {
     // Returns null when the order code is absent.
-    return (string)this.getPrimalMember(System.TypeCode.String, m_serviceOrderCode, (string)null, true);
+    return (string)this.getPrimalMember(System.TypeCode.String, m_serviceOrderCode, null, true);
   }
 
   public bool hasServiceOrderCode()
