@@ -1287,10 +1287,10 @@ public class ChangeResponseServiceOrder : BusinessObject
 
 		System.Type type = System.Type.GetType(_TYPE_NAME);
 		// The names array holds the XML tag name first and the class name second.
-		string[] s = new string[2];
-		s[0] = _TAG_NAME;
-		s[1] = "ChangeResponseServiceOrder";
-		BusinessObject.setNames(type, s);
+		string[] names = new string[2];
+		names[0] = _TAG_NAME;
+		names[1] = "ChangeResponseServiceOrder";
+		BusinessObject.setNames(type, names);
 		// This declares ChangeResponseServiceOrderActivity as a nested type so the adapter can
 		// build activity elements when it reads this object.
 		BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);

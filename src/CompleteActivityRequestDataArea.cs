@@ -36,9 +36,9 @@ public class CompleteActivityRequestDataArea : OpenWorld.Adapter.Boi.BusinessObj
   {
     // Returns null when no ServiceOrder is present; the wrapper shares the stored element rather
     // than being a separate object.
-    OpenWorld.Adapter.Boi.BusinessObject bO = this.getMemberElement(m_CompleteActivityRequestServiceOrder);
-    if (bO != null)
-      return new CompleteActivityRequestServiceOrder(bO);
+    OpenWorld.Adapter.Boi.BusinessObject bo = this.getMemberElement(m_CompleteActivityRequestServiceOrder);
+    if (bo != null)
+      return new CompleteActivityRequestServiceOrder(bo);
     else
       return null;
   }

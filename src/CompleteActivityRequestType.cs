@@ -40,9 +40,9 @@ public class CompleteActivityRequestType : OpenWorld.Adapter.Boi.BusinessObject
   public CompleteActivityRequestControlArea getCompleteActivityRequestControlArea()
   {
     // Returns null when the document carries no ControlArea.
-    OpenWorld.Adapter.Boi.BusinessObject bO = this.getMemberElement(m_CompleteActivityRequestControlArea);
-    if (bO != null)
-      return new CompleteActivityRequestControlArea(bO);
+    OpenWorld.Adapter.Boi.BusinessObject bo = this.getMemberElement(m_CompleteActivityRequestControlArea);
+    if (bo != null)
+      return new CompleteActivityRequestControlArea(bo);
     else
       return null;
   }
@@ -60,9 +60,9 @@ public class CompleteActivityRequestType : OpenWorld.Adapter.Boi.BusinessObject
   public CompleteActivityRequestDataArea getCompleteActivityRequestDataArea()
   {
     // Returns null when the document carries no DataArea.
-    OpenWorld.Adapter.Boi.BusinessObject bO = this.getMemberElement(m_CompleteActivityRequestDataArea);
-    if (bO != null)
-      return new CompleteActivityRequestDataArea(bO);
+    OpenWorld.Adapter.Boi.BusinessObject bo = this.getMemberElement(m_CompleteActivityRequestDataArea);
+    if (bo != null)
+      return new CompleteActivityRequestDataArea(bo);
     else
       return null;
   }
