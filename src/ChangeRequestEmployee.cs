@@ -104,8 +104,8 @@ public class ChangeRequestEmployee : BusinessObject {
 	/// This is the vector index that sizeVectorElements and getMemberBusinessElementAt use. It is
 	/// also passed to registerTagName for the Skill tag.
 	/// </summary>
-	private static int v_ChangeRequestSkill = 0;      // var index
-	private static int c_ChangeRequestSkill = 0;      // const index
+	private static int v_ChangeRequestSkill = 0;      // vector index
+	private static int c_ChangeRequestSkill = 0;      // type index
 	private static int m_actionType = 33;
 
 	/// <summary>
@@ -673,7 +673,7 @@ public class ChangeRequestEmployee : BusinessObject {
 		registerTagName (_TYPE_NAME, TAG_serviceCar, m_serviceCar, -1, -1);
 		registerTagName (_TYPE_NAME, TAG_searchKey, m_searchKey, -1, -1);
 		registerTagName (_TYPE_NAME, TAG_employeeText, m_employeeText, -1, -1);
-		// Skill is the only tag registered with a vector index and a const index instead of -1,
+		// Skill is the only tag registered with a vector index and a type index instead of -1,
 		// -1. That pairing is what makes repeated Skill elements collect into vector
 		// v_ChangeRequestSkill.
 		registerTagName (_TYPE_NAME, TAG_ChangeRequestSkill, m_ChangeRequestSkill, v_ChangeRequestSkill, c_ChangeRequestSkill);

@@ -36,7 +36,7 @@ public class ChangeRequestSkill : BusinessObject
     /// </summary>
     private static string TAG_skill = "skill";
     /// <summary>
-    /// Tag name that represents the ChangeRequestSkillBySerializedItemVector vector class.
+    /// Tag name that represents the ChangeRequestSkillBySerializedItem vector.
     /// </summary>
     private static string TAG_ChangeRequestSkillBySerializedItem = "SkillBySerializedItem";
 
@@ -65,7 +65,7 @@ public class ChangeRequestSkill : BusinessObject
     /// </summary>
     static int v_ChangeRequestSkillBySerializedItem = 0;
     /// <summary>
-    /// Count number for ChangeRequestSkillBySerializedItem
+    /// Index in s_typeElements of the ChangeRequestSkillBySerializedItem type
     /// </summary>
     static int c_ChangeRequestSkillBySerializedItem = 0;
 
