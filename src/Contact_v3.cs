@@ -443,19 +443,19 @@ public class Contact_v3Manager : BdeManager
 
     public void Change(Contact_v3 p_bde)
     {
-        base.change((BusinessDataEntity)p_bde);
+        base.change(p_bde);
         return;
     }
 
     public void Create(Contact_v3 p_bde)
     {
-        base.create((BusinessDataEntity)p_bde);
+        base.create(p_bde);
         return;
     }
 
     public void Delete(Contact_v3 p_bde)
     {
-        base._delete((BusinessDataEntity)p_bde);
+        base._delete(p_bde);
         return;
     }
 
@@ -465,7 +465,7 @@ public class Contact_v3Manager : BdeManager
     /// </summary>
     public void Delete(System.String p_contactCode)
     {
-        base._delete((BusinessDataEntity)new Contact_v3(p_contactCode));
+        base._delete(new Contact_v3(p_contactCode));
         return;
     }
 
@@ -486,7 +486,7 @@ public class Contact_v3Manager : BdeManager
     /// </summary>
     public Contact_v3 Show(System.String p_contactCode)
     {
-        return (Contact_v3)base.show((BusinessDataEntity)new Contact_v3(p_contactCode));
+        return (Contact_v3)base.show(new Contact_v3(p_contactCode));
     }
 
     public void SubscribeList(IPublishControl publishControl)

@@ -155,7 +155,7 @@ public class CreateRequestEmployee: BusinessObject
     {
         // Every string getter passes a null default and true as the last argument. The setters
         // pass the same flag.
-        return (string)getPrimalMember(TypeCode.String, m_employeeCode, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_employeeCode, null, true);
     }
     
     /// <summary>
@@ -176,7 +176,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getFullName() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_fullName, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_fullName, null, true);
     }
     
     public bool hasFullName() 
@@ -193,7 +193,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getGivenName() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_givenName, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_givenName, null, true);
     }
     
     public bool hasGivenName() 
@@ -210,7 +210,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getMiddleName() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_middleName, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_middleName, null, true);
     }
     
     public bool hasMiddleName() 
@@ -227,7 +227,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getFamilyName() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_familyName, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_familyName, null, true);
     }
     
     public bool hasFamilyName() 
@@ -244,7 +244,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getBirthDate() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_birthDate, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_birthDate, null, true);
     }
     
     public bool hasBirthDate() 
@@ -261,7 +261,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getGender() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_gender, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_gender, null, true);
     }
     
     public bool hasGender() 
@@ -278,7 +278,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getMaritalStatus() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_maritalStatus, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_maritalStatus, null, true);
     }
     
     public bool hasMaritalStatus() 
@@ -295,7 +295,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getFirstDateOfEmployment() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_firstDateOfEmployment, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_firstDateOfEmployment, null, true);
     }
     
     public bool hasFirstDateOfEmployment() 
@@ -312,7 +312,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getLastDateOfEmployment() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_lastDateOfEmployment, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_lastDateOfEmployment, null, true);
     }
     
     public bool hasLastDateOfEmployment() 
@@ -329,7 +329,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getAddressCode() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_addressCode, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_addressCode, null, true);
     }
     
     public bool hasAddressCode() 
@@ -346,7 +346,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getEmailAddress() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_emailAddress, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_emailAddress, null, true);
     }
     
     public bool hasEmailAddress() 
@@ -363,7 +363,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getTelephoneNumber() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_telephoneNumber, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_telephoneNumber, null, true);
     }
     
     public bool hasTelephoneNumber() 
@@ -380,7 +380,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getAdditionalTelephoneNumber() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_additionalTelephoneNumber, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_additionalTelephoneNumber, null, true);
     }
     
     public bool hasAdditionalTelephoneNumber() 
@@ -397,7 +397,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getFax() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_fax, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_fax, null, true);
     }
     
     public bool hasFax() 
@@ -414,7 +414,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getLoginCode() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_loginCode, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_loginCode, null, true);
     }
     
     public bool hasLoginCode() 
@@ -431,7 +431,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getWageGroup() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_wageGroup, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_wageGroup, null, true);
     }
     
     public bool hasWageGroup() 
@@ -452,7 +452,7 @@ public class CreateRequestEmployee: BusinessObject
     /// </summary>
     public double getHoursPerWeek() //getMember for PrimalMember
     {
-        return (double)getPrimalMember(TypeCode.Double, m_hoursPerWeek, (string)null, true);
+        return (double)getPrimalMember(TypeCode.Double, m_hoursPerWeek, null, true);
     }
     
     public bool hasHoursPerWeek() 
@@ -473,7 +473,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getWorkingTimeSchedule() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_workingTimeSchedule, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_workingTimeSchedule, null, true);
     }
     
     public bool hasWorkingTimeSchedule() 
@@ -493,7 +493,7 @@ public class CreateRequestEmployee: BusinessObject
     /// </summary>
     public double getMaxOvertimeHoursPerDay() //getMember for PrimalMember
     {
-        return (double)getPrimalMember(TypeCode.Double, m_maxOvertimeHoursPerDay, (string)null, true);
+        return (double)getPrimalMember(TypeCode.Double, m_maxOvertimeHoursPerDay, null, true);
     }
     
     public bool hasMaxOvertimeHoursPerDay() 
@@ -510,7 +510,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getJob() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_job, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_job, null, true);
     }
     
     public bool hasJob() 
@@ -527,7 +527,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getLanguage() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_language, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_language, null, true);
     }
     
     public bool hasLanguage() 
@@ -544,7 +544,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getEmployeeType() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_employeeType, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_employeeType, null, true);
     }
     
     public bool hasEmployeeType() 
@@ -561,7 +561,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getFiscalIdentification() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_fiscalIdentification, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_fiscalIdentification, null, true);
     }
     
     public bool hasFiscalIdentification() 
@@ -578,7 +578,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getDepartment() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_department, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_department, null, true);
     }
     
     public bool hasDepartment() 
@@ -595,7 +595,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getEmployeeCalendar() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_employeeCalendar, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_employeeCalendar, null, true);
     }
     
     public bool hasEmployeeCalendar() 
@@ -615,7 +615,7 @@ public class CreateRequestEmployee: BusinessObject
     /// </summary>
     public string getUseInPlanningIndicator() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_useInPlanningIndicator, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_useInPlanningIndicator, null, true);
     }
     
     public bool hasUseInPlanningIndicator() 
@@ -632,7 +632,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getForeman() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_foreman, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_foreman, null, true);
     }
     
     public bool hasForeman() 
@@ -649,7 +649,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getServiceArea() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_serviceArea, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_serviceArea, null, true);
     }
     
     public bool hasServiceArea() 
@@ -666,7 +666,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getServiceCar() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_serviceCar, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_serviceCar, null, true);
     }
     
     public bool hasServiceCar() 
@@ -683,7 +683,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getSearchKey() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_searchKey, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_searchKey, null, true);
     }
     
     public bool hasSearchKey() 
@@ -700,7 +700,7 @@ public class CreateRequestEmployee: BusinessObject
     
     public string getEmployeeText() //getMember for PrimalMember
     {
-        return (string)getPrimalMember(TypeCode.String, m_employeeText, (string)null, true);
+        return (string)getPrimalMember(TypeCode.String, m_employeeText, null, true);
     }
     
     public bool hasEmployeeText() 

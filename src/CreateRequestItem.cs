@@ -639,75 +639,75 @@ public class CreateRequestItem : BusinessObject
         // Member slots are numbered 0 to 33 in the order the fields are declared, and the series
         // list takes 34. Each slot number must be unique and below s_memberCount, because the
         // getters, setters and registerTagName all address data by this index.
-        m_itemCode = (int)0;
+        m_itemCode = 0;
 
-        m_itemType = (int)1;
+        m_itemType = 1;
 
-        m_itemGroup = (int)2;
+        m_itemGroup = 2;
 
-        m_baseUOM = (int)3;
+        m_baseUOM = 3;
 
-        m_defaultBOMBatchSizeQuantityValue = (int)4;
+        m_defaultBOMBatchSizeQuantityValue = 4;
 
-        m_description = (int)5;
+        m_description = 5;
 
-        m_derivedFromItem = (int)6;
+        m_derivedFromItem = 6;
 
-        m_firstAllowedOrderDate = (int)7;
+        m_firstAllowedOrderDate = 7;
 
-        m_lastAllowedOrderDate = (int)8;
+        m_lastAllowedOrderDate = 8;
 
-        m_generalSearchKey1 = (int)9;
+        m_generalSearchKey1 = 9;
 
-        m_generalSearchKey2 = (int)10;
+        m_generalSearchKey2 = 10;
 
-        m_itemText = (int)11;
+        m_itemText = 11;
 
-        m_itemSignal = (int)12;
+        m_itemSignal = 12;
 
-        m_locationSearchKey = (int)13;
+        m_locationSearchKey = 13;
 
-        m_manufacturer = (int)14;
+        m_manufacturer = 14;
 
-        m_material = (int)15;
+        m_material = 15;
 
-        m_orderPolicy = (int)16;
+        m_orderPolicy = 16;
 
-        m_productionSearchKey = (int)17;
+        m_productionSearchKey = 17;
 
-        m_productType = (int)18;
+        m_productType = 18;
 
-        m_purchaseSearchKey = (int)19;
+        m_purchaseSearchKey = 19;
 
-        m_revisionControlIndicator = (int)20;
+        m_revisionControlIndicator = 20;
 
-        m_salesSearchKey = (int)21;
+        m_salesSearchKey = 21;
 
-        m_selectionCode = (int)22;
+        m_selectionCode = 22;
 
-        m_serviceSearchKey = (int)23;
+        m_serviceSearchKey = 23;
 
-        m_size = (int)24;
+        m_size = 24;
 
-        m_standard = (int)25;
+        m_standard = 25;
 
-        m_UOMSet = (int)26;
+        m_UOMSet = 26;
 
-        m_weightValue = (int)27;
+        m_weightValue = 27;
 
-        m_weightUOM = (int)28;
+        m_weightUOM = 28;
 
-        m_estimatedCostPriceInItemCurrencyValue = (int)29;
+        m_estimatedCostPriceInItemCurrencyValue = 29;
 
-        m_estimatedCostPriceInRefCurrencyValue = (int)30;
+        m_estimatedCostPriceInRefCurrencyValue = 30;
 
-        m_estimatedCostPriceInRepCurrency1Value = (int)31;
+        m_estimatedCostPriceInRepCurrency1Value = 31;
 
-        m_estimatedCostPriceInRepCurrency2Value = (int)32;
+        m_estimatedCostPriceInRepCurrency2Value = 32;
 
-        m_environmentalCompliance = (int)33;
+        m_environmentalCompliance = 33;
 
-        m_CreateRequestSeries = (int)34;
+        m_CreateRequestSeries = 34;
 
         // v_CreateRequestSeries is the position of the series list among this type's vectors, and
         // c_CreateRequestSeries is the position of CreateRequestSeries in s_typeElements. Both are

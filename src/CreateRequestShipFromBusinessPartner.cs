@@ -36,7 +36,7 @@ public class CreateRequestShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busine
     public string getShipFromBusinessPartnerAddress() {
         // Reads slot 0 as a string; the null passed in is the value given back when the member has
         // not been set.
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerAddress, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerAddress, null, true);
     }
     public bool hasShipFromBusinessPartnerAddress() {
         // Tells an unset member apart from one that holds a value, which the getter alone cannot
@@ -46,43 +46,43 @@ public class CreateRequestShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busine
     public void setShipFromBusinessPartnerAddress(string p_shipFromBusinessPartnerAddress) {
         // The tag name goes in with the value so the member is written under
         // "shipFromBusinessPartnerAddress".
-        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerAddress, (object)p_shipFromBusinessPartnerAddress, TAG_shipFromBusinessPartnerAddress, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerAddress, p_shipFromBusinessPartnerAddress, TAG_shipFromBusinessPartnerAddress, true);
     }
     public string getShipFromBusinessPartnerContact() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerContact, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerContact, null, true);
     }
     public bool hasShipFromBusinessPartnerContact() {
         return base.hasMember(m_shipFromBusinessPartnerContact);
     }
     public void setShipFromBusinessPartnerContact(string p_shipFromBusinessPartnerContact) {
-        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerContact, (object)p_shipFromBusinessPartnerContact, TAG_shipFromBusinessPartnerContact, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerContact, p_shipFromBusinessPartnerContact, TAG_shipFromBusinessPartnerContact, true);
     }
     public string getShipFromBusinessPartnerLanguage() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerLanguage, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerLanguage, null, true);
     }
     public bool hasShipFromBusinessPartnerLanguage() {
         return base.hasMember(m_shipFromBusinessPartnerLanguage);
     }
     public void setShipFromBusinessPartnerLanguage(string p_shipFromBusinessPartnerLanguage) {
-        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerLanguage, (object)p_shipFromBusinessPartnerLanguage, TAG_shipFromBusinessPartnerLanguage, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerLanguage, p_shipFromBusinessPartnerLanguage, TAG_shipFromBusinessPartnerLanguage, true);
     }
     public string getShipFromBusinessPartnerCalendar() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerCalendar, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerCalendar, null, true);
     }
     public bool hasShipFromBusinessPartnerCalendar() {
         return base.hasMember(m_shipFromBusinessPartnerCalendar);
     }
     public void setShipFromBusinessPartnerCalendar(string p_shipFromBusinessPartnerCalendar) {
-        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerCalendar, (object)p_shipFromBusinessPartnerCalendar, TAG_shipFromBusinessPartnerCalendar, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerCalendar, p_shipFromBusinessPartnerCalendar, TAG_shipFromBusinessPartnerCalendar, true);
     }
     public string getShipFromBusinessPartnerStatus() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerStatus, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerStatus, null, true);
     }
     public bool hasShipFromBusinessPartnerStatus() {
         return base.hasMember(m_shipFromBusinessPartnerStatus);
     }
     public void setShipFromBusinessPartnerStatus(string p_shipFromBusinessPartnerStatus) {
-        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerStatus, (object)p_shipFromBusinessPartnerStatus, TAG_shipFromBusinessPartnerStatus, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerStatus, p_shipFromBusinessPartnerStatus, TAG_shipFromBusinessPartnerStatus, true);
     }
     /// <summary>
     /// Other classes call this to get this type as a dependency; calling it also makes sure the

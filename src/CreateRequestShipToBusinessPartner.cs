@@ -33,50 +33,50 @@ public class CreateRequestShipToBusinessPartner : OpenWorld.Adapter.Boi.Business
     }
     public string getShipToBusinessPartnerAddress() {
         // Reads slot 0 as a string; null is given back when the member has not been set.
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerAddress, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerAddress, null, true);
     }
     public bool hasShipToBusinessPartnerAddress() {
         // Use this to tell an unset member apart from one that holds a value.
         return base.hasMember(m_shipToBusinessPartnerAddress);
     }
     public void setShipToBusinessPartnerAddress(string p_shipToBusinessPartnerAddress) {
-        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerAddress, (object)p_shipToBusinessPartnerAddress, TAG_shipToBusinessPartnerAddress, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerAddress, p_shipToBusinessPartnerAddress, TAG_shipToBusinessPartnerAddress, true);
     }
     public string getShipToBusinessPartnerContact() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerContact, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerContact, null, true);
     }
     public bool hasShipToBusinessPartnerContact() {
         return base.hasMember(m_shipToBusinessPartnerContact);
     }
     public void setShipToBusinessPartnerContact(string p_shipToBusinessPartnerContact) {
-        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerContact, (object)p_shipToBusinessPartnerContact, TAG_shipToBusinessPartnerContact, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerContact, p_shipToBusinessPartnerContact, TAG_shipToBusinessPartnerContact, true);
     }
     public string getShipToBusinessPartnerLanguage() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerLanguage, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerLanguage, null, true);
     }
     public bool hasShipToBusinessPartnerLanguage() {
         return base.hasMember(m_shipToBusinessPartnerLanguage);
     }
     public void setShipToBusinessPartnerLanguage(string p_shipToBusinessPartnerLanguage) {
-        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerLanguage, (object)p_shipToBusinessPartnerLanguage, TAG_shipToBusinessPartnerLanguage, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerLanguage, p_shipToBusinessPartnerLanguage, TAG_shipToBusinessPartnerLanguage, true);
     }
     public string getShipToBusinessPartnerCalendar() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerCalendar, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerCalendar, null, true);
     }
     public bool hasShipToBusinessPartnerCalendar() {
         return base.hasMember(m_shipToBusinessPartnerCalendar);
     }
     public void setShipToBusinessPartnerCalendar(string p_shipToBusinessPartnerCalendar) {
-        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerCalendar, (object)p_shipToBusinessPartnerCalendar, TAG_shipToBusinessPartnerCalendar, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerCalendar, p_shipToBusinessPartnerCalendar, TAG_shipToBusinessPartnerCalendar, true);
     }
     public string getShipToBusinessPartnerStatus() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerStatus, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerStatus, null, true);
     }
     public bool hasShipToBusinessPartnerStatus() {
         return base.hasMember(m_shipToBusinessPartnerStatus);
     }
     public void setShipToBusinessPartnerStatus(string p_shipToBusinessPartnerStatus) {
-        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerStatus, (object)p_shipToBusinessPartnerStatus, TAG_shipToBusinessPartnerStatus, true);
+        base.setPrimalMember(System.TypeCode.String, m_shipToBusinessPartnerStatus, p_shipToBusinessPartnerStatus, TAG_shipToBusinessPartnerStatus, true);
     }
     /// <summary>
     /// Gives this type to callers as a dependency; calling it also makes sure the static

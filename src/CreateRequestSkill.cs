@@ -20,13 +20,13 @@ public class CreateRequestSkill : OpenWorld.Adapter.Boi.BusinessObject {
     public CreateRequestSkill(OpenWorld.Adapter.Boi.BusinessObject bo) : base(bo) {
     }
     public string getSkill() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_skill, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_skill, null, true);
     }
     public bool hasSkill() {
         return base.hasMember(m_skill);
     }
     public void setSkill(string p_skill) {
-        base.setPrimalMember(System.TypeCode.String, m_skill, (object)p_skill, TAG_skill, true);
+        base.setPrimalMember(System.TypeCode.String, m_skill, p_skill, TAG_skill, true);
     }
     /// <summary>
     /// Gives the number of children now held in vector 0, which is 0 when none have been added.
@@ -37,18 +37,18 @@ public class CreateRequestSkill : OpenWorld.Adapter.Boi.BusinessObject {
     public CreateRequestSkillBySerializedItem getCreateRequestSkillBySerializedItemAt(int index) {
         // Wraps the element at the given index in a new typed object; the index is checked by the
         // adapter.
-        return (CreateRequestSkillBySerializedItem)new CreateRequestSkillBySerializedItem(base.getMemberBusinessElementAt(v_CreateRequestSkillBySerializedItem, index));
+        return new CreateRequestSkillBySerializedItem(base.getMemberBusinessElementAt(v_CreateRequestSkillBySerializedItem, index));
     }
     public void addCreateRequestSkillBySerializedItem(CreateRequestSkillBySerializedItem p_CreateRequestSkillBySerializedItem) {
         // The member slot and the vector index are both passed because the list lives in slot 1
         // but is counted as vector 0.
-        base.addMemberBusinessElement(m_CreateRequestSkillBySerializedItem, (OpenWorld.Adapter.Boi.BusinessObject)p_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem);
+        base.addMemberBusinessElement(m_CreateRequestSkillBySerializedItem, p_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem);
     }
     public void setCreateRequestSkillBySerializedItemAt(CreateRequestSkillBySerializedItem p_CreateRequestSkillBySerializedItem, int index) {
-        base.setMemberBusinessElementAt(m_CreateRequestSkillBySerializedItem, (OpenWorld.Adapter.Boi.BusinessObject)p_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem, index);
+        base.setMemberBusinessElementAt(m_CreateRequestSkillBySerializedItem, p_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem, index);
     }
     public void insertCreateRequestSkillBySerializedItemAt(CreateRequestSkillBySerializedItem p_CreateRequestSkillBySerializedItem, int index) {
-        base.insertMemberBusinessElementAt(m_CreateRequestSkillBySerializedItem, (OpenWorld.Adapter.Boi.BusinessObject)p_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem, index);
+        base.insertMemberBusinessElementAt(m_CreateRequestSkillBySerializedItem, p_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem, index);
     }
     public void removeAllCreateRequestSkillBySerializedItem() {
         base.removeAllMemberBusinessElement(m_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem);
@@ -56,11 +56,11 @@ public class CreateRequestSkill : OpenWorld.Adapter.Boi.BusinessObject {
     public void removeCreateRequestSkillBySerializedItemAt(int index) {
         // The vector field name is passed as a string, which the adapter may use when it reports
         // an error.
-        base.removeMemberBusinessElementAt(m_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem, index, ((string)("v_CreateRequestSkillBySerializedItem")));
+        base.removeMemberBusinessElementAt(m_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem, index, "v_CreateRequestSkillBySerializedItem");
     }
     public bool removeCreateRequestSkillBySerializedItem(CreateRequestSkillBySerializedItem p_CreateRequestSkillBySerializedItem) {
         // Returns whether the adapter found and removed the given child.
-        return (bool)(object)base.removeMemberBusinessElement(m_CreateRequestSkillBySerializedItem, (OpenWorld.Adapter.Boi.BusinessObject)p_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem, ((string)("v_CreateRequestSkillBySerializedItem")));
+        return base.removeMemberBusinessElement(m_CreateRequestSkillBySerializedItem, p_CreateRequestSkillBySerializedItem, v_CreateRequestSkillBySerializedItem, "v_CreateRequestSkillBySerializedItem");
     }
     public static System.Type initializeClass () {
         return System.Type.GetType(_TYPE_NAME);

@@ -25,7 +25,7 @@ public class CreateRequestSkillBySerializedItem : OpenWorld.Adapter.Boi.Business
     public double getSkillFactor() {
         // The unboxing cast needs a boxed double; a null for an unset member would throw here, so
         // call hasSkillFactor first.
-        return (double)(object)base.getPrimalMember(System.TypeCode.Double, m_skillFactor, (string)null, true);
+        return (double)base.getPrimalMember(System.TypeCode.Double, m_skillFactor, null, true);
     }
     public bool hasSkillFactor() {
         return base.hasMember(m_skillFactor);
@@ -33,16 +33,16 @@ public class CreateRequestSkillBySerializedItem : OpenWorld.Adapter.Boi.Business
     public void setSkillFactor(double p_skillFactor) {
         // The value is boxed and tagged with TypeCode.Double so the adapter writes it as a number
         // and not as text.
-        base.setPrimalMember(System.TypeCode.Double, m_skillFactor, (object)p_skillFactor, TAG_skillFactor, true);
+        base.setPrimalMember(System.TypeCode.Double, m_skillFactor, p_skillFactor, TAG_skillFactor, true);
     }
     public string getSerializedItemGroup() {
-        return (string)(object)base.getPrimalMember(System.TypeCode.String, m_serializedItemGroup, (string)null, true);
+        return (string)base.getPrimalMember(System.TypeCode.String, m_serializedItemGroup, null, true);
     }
     public bool hasSerializedItemGroup() {
         return base.hasMember(m_serializedItemGroup);
     }
     public void setSerializedItemGroup(string p_serializedItemGroup) {
-        base.setPrimalMember(System.TypeCode.String, m_serializedItemGroup, (object)p_serializedItemGroup, TAG_serializedItemGroup, true);
+        base.setPrimalMember(System.TypeCode.String, m_serializedItemGroup, p_serializedItemGroup, TAG_serializedItemGroup, true);
     }
     /// <summary>
     /// CreateRequestSkill calls this to record this type as its vector element type.
