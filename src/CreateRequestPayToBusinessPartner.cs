@@ -189,8 +189,7 @@ class CreateRequestPayToBusinessPartner : OpenWorld.Adapter.Boi.BusinessObject
     /// </summary>
     static public Type initializeClass()
     {
-        Type t = Type.GetType(_TYPE_NAME);
-        return t;
+        return Type.GetType(_TYPE_NAME);
     }
 
 

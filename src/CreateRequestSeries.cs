@@ -116,8 +116,7 @@ class CreateRequestSeries : OpenWorld.Adapter.Boi.BusinessObject
 
     static public Type initializeClass()
     {
-        Type t = Type.GetType(_TYPE_NAME);
-        return t;
+        return Type.GetType(_TYPE_NAME);
     }
 
 

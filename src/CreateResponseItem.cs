@@ -29,8 +29,7 @@ public CreateResponseItem (
 public string getItemCode_2 ()
 {
 
-object val = getPrimalMember( TypeCode.String, m_itemCode_2, null, true );
-return (string) val;
+return (string) getPrimalMember( TypeCode.String, m_itemCode_2, null, true );
 
 }
 

@@ -56,8 +56,7 @@ public CreateResponseLaborLine (
 public string getLaborRateCode ()
 {
 
-object val = getPrimalMember( TypeCode.String, m_laborRateCode, null, true );
-return (string) val;
+return (string) getPrimalMember( TypeCode.String, m_laborRateCode, null, true );
 
 }
 
@@ -78,8 +77,7 @@ setPrimalMember( TypeCode.String, m_laborRateCode,p_laborRateCode, TAG_laborRate
 public string getLaborTypeActual ()
 {
 
-object val = getPrimalMember( TypeCode.String, m_laborTypeActual, null, true );
-return (string) val;
+return (string) getPrimalMember( TypeCode.String, m_laborTypeActual, null, true );
 
 }
 
@@ -100,8 +98,7 @@ setPrimalMember( TypeCode.String, m_laborTypeActual,p_laborTypeActual, TAG_labor
 public string getLaborTypeExpected ()
 {
 
-object val = getPrimalMember( TypeCode.String, m_laborTypeExpected, null, true );
-return (string) val;
+return (string) getPrimalMember( TypeCode.String, m_laborTypeExpected, null, true );
 
 }
 
@@ -126,8 +123,7 @@ setPrimalMember( TypeCode.String, m_laborTypeExpected,p_laborTypeExpected, TAG_l
 public double getNumberOfHeadsRequired ()
 {
 
-object val = getPrimalMember( TypeCode.Double, m_numberOfHeadsRequired, null, true );
-return (double) val;
+return (double) getPrimalMember( TypeCode.Double, m_numberOfHeadsRequired, null, true );
 
 }
 
@@ -148,8 +144,7 @@ setPrimalMember( TypeCode.Double, m_numberOfHeadsRequired,p_numberOfHeadsRequire
 public string getServiceLaborCostComponentCode ()
 {
 
-object val = getPrimalMember( TypeCode.String, m_serviceLaborCostComponentCode, null, true );
-return (string) val;
+return (string) getPrimalMember( TypeCode.String, m_serviceLaborCostComponentCode, null, true );
 
 }
 
@@ -173,8 +168,7 @@ setPrimalMember( TypeCode.String, m_serviceLaborCostComponentCode,p_serviceLabor
 public DateTime getServiceLaborCreationTime ()
 {
 
-object val = getPrimalMember( TypeCode.DateTime, m_serviceLaborCreationTime, null, true );
-return (DateTime) val;
+return (DateTime) getPrimalMember( TypeCode.DateTime, m_serviceLaborCreationTime, null, true );
 
 }
 
@@ -198,8 +192,7 @@ setPrimalMember( TypeCode.DateTime, m_serviceLaborCreationTime,p_serviceLaborCre
 public int getServiceLaborLineNumber ()
 {
 
-object val = getPrimalMember( TypeCode.Int32, m_serviceLaborLineNumber, null, true );
-return (int) val;
+return (int) getPrimalMember( TypeCode.Int32, m_serviceLaborLineNumber, null, true );
 
 }
 
@@ -220,8 +213,7 @@ setPrimalMember( TypeCode.Int32, m_serviceLaborLineNumber,p_serviceLaborLineNumb
 public string getServiceLaborLineStatus ()
 {
 
-object val = getPrimalMember( TypeCode.String, m_serviceLaborLineStatus, null, true );
-return (string) val;
+return (string) getPrimalMember( TypeCode.String, m_serviceLaborLineStatus, null, true );
 
 }
 
@@ -242,8 +234,7 @@ setPrimalMember( TypeCode.String, m_serviceLaborLineStatus,p_serviceLaborLineSta
 public string getTaskCode ()
 {
 
-object val = getPrimalMember( TypeCode.String, m_taskCode, null, true );
-return (string) val;
+return (string) getPrimalMember( TypeCode.String, m_taskCode, null, true );
 
 }
 
@@ -267,8 +258,7 @@ setPrimalMember( TypeCode.String, m_taskCode,p_taskCode, TAG_taskCode, true );
 public string getServiceLaborActualTimeDuration ()
 {
 
-object val = getPrimalMember( TypeCode.String, m_serviceLaborActualTimeDuration, null, true );
-return (string) val;
+return (string) getPrimalMember( TypeCode.String, m_serviceLaborActualTimeDuration, null, true );
 
 }
 
@@ -289,8 +279,7 @@ setPrimalMember( TypeCode.String, m_serviceLaborActualTimeDuration,p_serviceLabo
 public string getServiceLaborEstimatedTimeDuration ()
 {
 
-object val = getPrimalMember( TypeCode.String, m_serviceLaborEstimatedTimeDuration, null, true );
-return (string) val;
+return (string) getPrimalMember( TypeCode.String, m_serviceLaborEstimatedTimeDuration, null, true );
 
 }
 

@@ -1372,8 +1372,7 @@ public class CreateResponseServiceOrder: BusinessObject
 	 // Builds a new wrapper around the element at index on every call, so two calls give two
 	 // distinct wrapper objects. Valid indexes run from 0 to
 	 // sizeCreateResponseServiceOrderActivity() - 1.
-	 CreateResponseServiceOrderActivity  m_CreateResponseServiceOrderActivity = new  CreateResponseServiceOrderActivity ( getMemberBusinessElementAt(v_CreateResponseServiceOrderActivity, index));
-	 return  m_CreateResponseServiceOrderActivity;
+	 return new CreateResponseServiceOrderActivity ( getMemberBusinessElementAt(v_CreateResponseServiceOrderActivity, index));
 	}
 	
 	 /** add CreateResponseServiceOrderActivity member business element to end of member vector */
