@@ -487,12 +487,12 @@ public class CreateRequestMaterialLine : OpenWorld.Adapter.Boi.BusinessObject
         // values here.
         s_typeElements = new System.Type[s_typeCount];
 
-        Type w_clsType = Type.GetType(_TYPE_NAME);
+        Type classType = Type.GetType(_TYPE_NAME);
         
         // The type is registered under two names: the tag "MaterialLine" and the class name
         // "CreateRequestMaterialLine".
-        setNames(w_clsType, new String[] { _TAG_NAME, "CreateRequestMaterialLine" });
-        // Type.GetType(_TYPE_NAME) returns the same Type as w_clsType. The array passed here is
+        setNames(classType, new String[] { _TAG_NAME, "CreateRequestMaterialLine" });
+        // Type.GetType(_TYPE_NAME) returns the same Type as classType. The array passed here is
         // the empty s_typeElements.
         setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         // Type information is set up with the member and vector counts before any tag is

@@ -1226,14 +1226,14 @@ using OpenWorld.Adapter.Boi;
       // a sixth child needs s_typeCount set to 6 and a store at index 5.
       s_typeElements[4] = CreateResponseActivityEngineer.initializeClass();
 
-      Type b = Type.GetType(_TYPE_NAME);
+      Type classType = Type.GetType(_TYPE_NAME);
       // The two names recorded for the type are the XML element name and the class name. Here they
       // differ in length only by the prefix.
-      string[] a = new string[2];
-      a[0] = _TAG_NAME;
-      a[1] = "CreateResponseServiceOrderActivity";
+      string[] names = new string[2];
+      names[0] = _TAG_NAME;
+      names[1] = "CreateResponseServiceOrderActivity";
 
-      setNames(b, a);
+      setNames(classType, names);
 
       // The same five child types are passed as dependencies, so this type is set up with all of
       // them known.
