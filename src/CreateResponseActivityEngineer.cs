@@ -52,7 +52,7 @@ public class CreateResponseActivityEngineer : BusinessObject
 	private static string TAG_assignmentUpdateTime = "assignmentUpdateTime";
 
 
-	/* DOM Tags for members */
+	/* Member indexes */
 	private static int m_assignmentAcceptedTime = 0;
 	/// <summary>
 	/// Member indexes run from 0 with no gaps and no repeats; each getter, has and setter addresses

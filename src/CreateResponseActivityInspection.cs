@@ -52,7 +52,7 @@ public class CreateResponseActivityInspection : BusinessObject
 	private static string TAG_serviceInspectionRegistrationDate = "serviceInspectionRegistrationDate";
 
 
-	/* DOM Tags for members */
+	/* Member indexes */
 	private static int m_followUpActivityCode = 0;
 	/// <summary>
 	/// Indexes are dense from 0 to 12 and each is unique; getters, has-checks and setters refer to

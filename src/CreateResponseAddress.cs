@@ -39,7 +39,7 @@ public class CreateResponseAddress : BusinessObject
 	private static string TAG_addressCode = "addressCode";
 
 
-	/* DOM Tags for members */
+	/* Member indexes */
 	private static int m_addressCode = 0;
 
 
