@@ -84,14 +84,14 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     {
         // The second argument is this class's member slot, not a value. The result is cast to
         // Int32, so the stored value for this member must be an Int32.
-        return (Int32)getPrimalMember(System.TypeCode.Int32, (Int32)m_serviceOrderActivityLineNumber);
+        return (Int32)getPrimalMember(System.TypeCode.Int32, m_serviceOrderActivityLineNumber);
     }
 
     // Test to see if value was returned that was non-null and non-empty
     public Boolean hasServiceOrderActivityLineNumber()
     {
         // Checks the member's slot in the base object.
-        return hasMember((Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.m_serviceOrderActivityLineNumber);
+        return hasMember(GetEngineersOrdersDeltaResponseServiceOrderActivity.m_serviceOrderActivityLineNumber);
     }
 
     // Set member function for property 'serviceOrderActivityLineNumber'
@@ -99,7 +99,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     {
         // The value is boxed and stored under member slot 0, and the tag name is passed so the
         // member keeps its XML name.
-        setPrimalMember(System.TypeCode.Int32, (Int32)m_serviceOrderActivityLineNumber, (System.Object)p_serviceOrderActivityLineNumber, TAG_serviceOrderActivityLineNumber);
+        setPrimalMember(System.TypeCode.Int32, m_serviceOrderActivityLineNumber, p_serviceOrderActivityLineNumber, TAG_serviceOrderActivityLineNumber);
     }
 
     // Get member function for property 'activityStatus'
@@ -107,27 +107,27 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     {
         // The cast to String is a reference cast, so a member that was never set comes back as
         // whatever the base class holds for an absent member.
-        return (System.String)getPrimalMember(System.TypeCode.String, (Int32)m_activityStatus);
+        return (System.String)getPrimalMember(System.TypeCode.String, m_activityStatus);
     }
 
     // Test to see if value was returned that was non-null and non-empty
     public Boolean hasActivityStatus()
     {
-        return hasMember((Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.m_activityStatus);
+        return hasMember(GetEngineersOrdersDeltaResponseServiceOrderActivity.m_activityStatus);
     }
 
     // Set member function for property 'activityStatus'
     public void setActivityStatus(System.String p_activityStatus)
     {
         // Stored under member slot 1 with its XML tag name.
-        setPrimalMember(System.TypeCode.String, (Int32)m_activityStatus, (System.Object)p_activityStatus, TAG_activityStatus);
+        setPrimalMember(System.TypeCode.String, m_activityStatus, p_activityStatus, TAG_activityStatus);
     }
 
     // This function returns the number of elements which are present within this instance
     public Int32 sizeGetEngineersOrdersDeltaResponseOtherLine()
     {
         // Counts the entries in vector slot 0.
-        return sizeVectorElements((Int32)v_GetEngineersOrdersDeltaResponseOtherLine);
+        return sizeVectorElements(v_GetEngineersOrdersDeltaResponseOtherLine);
     }
 
     // This function returns a particular element described by the index provided
@@ -143,7 +143,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     {
         // Adding passes both the member slot and the vector slot. The two must belong to the same
         // list, or the element would be recorded under one member but stored in another vector.
-        addMemberBusinessElement((Int32)m_GetEngineersOrdersDeltaResponseOtherLine, (BusinessObject)p_GetEngineersOrdersDeltaResponseOtherLine, (Int32)v_GetEngineersOrdersDeltaResponseOtherLine);
+        addMemberBusinessElement(m_GetEngineersOrdersDeltaResponseOtherLine, (BusinessObject)p_GetEngineersOrdersDeltaResponseOtherLine, v_GetEngineersOrdersDeltaResponseOtherLine);
     }
 
     // This function will set the element at the index provided to the instance parameter.
@@ -188,7 +188,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     public Int32 sizeGetEngineersOrdersDeltaResponseMaterialLine()
     {
         // Counts the entries in vector slot 1.
-        return sizeVectorElements((Int32)v_GetEngineersOrdersDeltaResponseMaterialLine);
+        return sizeVectorElements(v_GetEngineersOrdersDeltaResponseMaterialLine);
     }
 
     // This function returns a particular element described by the index provided
@@ -201,7 +201,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     public void addGetEngineersOrdersDeltaResponseMaterialLine(GetEngineersOrdersDeltaResponseMaterialLine p_GetEngineersOrdersDeltaResponseMaterialLine)
     {
         // Member slot 3 is paired with vector slot 1.
-        addMemberBusinessElement((Int32)m_GetEngineersOrdersDeltaResponseMaterialLine, (BusinessObject)p_GetEngineersOrdersDeltaResponseMaterialLine, (Int32)v_GetEngineersOrdersDeltaResponseMaterialLine);
+        addMemberBusinessElement(m_GetEngineersOrdersDeltaResponseMaterialLine, (BusinessObject)p_GetEngineersOrdersDeltaResponseMaterialLine, v_GetEngineersOrdersDeltaResponseMaterialLine);
     }
 
     // This function will set the element at the index provided to the instance parameter.
@@ -240,7 +240,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     public Int32 sizeGetEngineersOrdersDeltaResponseLaborLine()
     {
         // Counts the entries in vector slot 2.
-        return sizeVectorElements((Int32)v_GetEngineersOrdersDeltaResponseLaborLine);
+        return sizeVectorElements(v_GetEngineersOrdersDeltaResponseLaborLine);
     }
 
     // This function returns a particular element described by the index provided
@@ -253,7 +253,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     public void addGetEngineersOrdersDeltaResponseLaborLine(GetEngineersOrdersDeltaResponseLaborLine p_GetEngineersOrdersDeltaResponseLaborLine)
     {
         // Member slot 4 is paired with vector slot 2.
-        addMemberBusinessElement((Int32)m_GetEngineersOrdersDeltaResponseLaborLine, (BusinessObject)p_GetEngineersOrdersDeltaResponseLaborLine, (Int32)v_GetEngineersOrdersDeltaResponseLaborLine);
+        addMemberBusinessElement(m_GetEngineersOrdersDeltaResponseLaborLine, (BusinessObject)p_GetEngineersOrdersDeltaResponseLaborLine, v_GetEngineersOrdersDeltaResponseLaborLine);
     }
 
     // This function will set the element at the index provided to the instance parameter.
@@ -290,7 +290,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     public Int32 sizeGetEngineersOrdersDeltaResponseServiceHoursLine()
     {
         // Counts the entries in vector slot 3.
-        return sizeVectorElements((Int32)v_GetEngineersOrdersDeltaResponseServiceHoursLine);
+        return sizeVectorElements(v_GetEngineersOrdersDeltaResponseServiceHoursLine);
     }
 
     // This function returns a particular element described by the index provided
@@ -303,7 +303,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     public void addGetEngineersOrdersDeltaResponseServiceHoursLine(GetEngineersOrdersDeltaResponseServiceHoursLine p_GetEngineersOrdersDeltaResponseServiceHoursLine)
     {
         // Member slot 5 is paired with vector slot 3.
-        addMemberBusinessElement((Int32)m_GetEngineersOrdersDeltaResponseServiceHoursLine, (BusinessObject)p_GetEngineersOrdersDeltaResponseServiceHoursLine, (Int32)v_GetEngineersOrdersDeltaResponseServiceHoursLine);
+        addMemberBusinessElement(m_GetEngineersOrdersDeltaResponseServiceHoursLine, (BusinessObject)p_GetEngineersOrdersDeltaResponseServiceHoursLine, v_GetEngineersOrdersDeltaResponseServiceHoursLine);
     }
 
     // This function will set the element at the index provided to the instance parameter.
@@ -340,7 +340,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     public Int32 sizeGetEngineersOrdersDeltaResponseActivityInspection()
     {
         // Counts the entries in vector slot 4.
-        return sizeVectorElements((Int32)v_GetEngineersOrdersDeltaResponseActivityInspection);
+        return sizeVectorElements(v_GetEngineersOrdersDeltaResponseActivityInspection);
     }
 
     // This function returns a particular element described by the index provided
@@ -353,7 +353,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     public void addGetEngineersOrdersDeltaResponseActivityInspection(GetEngineersOrdersDeltaResponseActivityInspection p_GetEngineersOrdersDeltaResponseActivityInspection)
     {
         // Member slot 6 is paired with vector slot 4.
-        addMemberBusinessElement((Int32)m_GetEngineersOrdersDeltaResponseActivityInspection, (BusinessObject)p_GetEngineersOrdersDeltaResponseActivityInspection, (Int32)v_GetEngineersOrdersDeltaResponseActivityInspection);
+        addMemberBusinessElement(m_GetEngineersOrdersDeltaResponseActivityInspection, (BusinessObject)p_GetEngineersOrdersDeltaResponseActivityInspection, v_GetEngineersOrdersDeltaResponseActivityInspection);
     }
 
     // This function will set the element at the index provided to the instance parameter.
@@ -390,7 +390,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     public Int32 sizeGetEngineersOrdersDeltaResponseActivityEngineer()
     {
         // Counts the entries in vector slot 5, the last list.
-        return sizeVectorElements((Int32)v_GetEngineersOrdersDeltaResponseActivityEngineer);
+        return sizeVectorElements(v_GetEngineersOrdersDeltaResponseActivityEngineer);
     }
 
     // This function returns a particular element described by the index provided
@@ -404,7 +404,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
     {
         // Member slot 7 is paired with vector slot 5. These are the highest slot numbers, so they
         // must stay below s_memberCount and s_vectorCount.
-        addMemberBusinessElement((Int32)m_GetEngineersOrdersDeltaResponseActivityEngineer, (BusinessObject)p_GetEngineersOrdersDeltaResponseActivityEngineer, (Int32)v_GetEngineersOrdersDeltaResponseActivityEngineer);
+        addMemberBusinessElement(m_GetEngineersOrdersDeltaResponseActivityEngineer, (BusinessObject)p_GetEngineersOrdersDeltaResponseActivityEngineer, v_GetEngineersOrdersDeltaResponseActivityEngineer);
     }
 
     // This function will set the element at the index provided to the instance parameter.
@@ -472,16 +472,16 @@ public class GetEngineersOrdersDeltaResponseServiceOrderActivity : BusinessObjec
 
         // The two scalar members pass -1 for both the vector index and the type index, which marks
         // them as single values rather than lists.
-        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_serviceOrderActivityLineNumber, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_serviceOrderActivityLineNumber, (Int32)(-1), (Int32)(-1));
-        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_activityStatus, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_activityStatus, (Int32)(-1), (Int32)(-1));
+        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_serviceOrderActivityLineNumber, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_serviceOrderActivityLineNumber, -1, -1);
+        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_activityStatus, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_activityStatus, -1, -1);
         // Each list member passes its vector slot (v_) and its slot in s_typeElements (c_). For
         // OtherLine, member 2 maps to vector 0 and type 0. The c_ value has to point at the entry
         // filled for the same child class above.
-        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseOtherLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseOtherLine, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseOtherLine, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseOtherLine);
-        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseMaterialLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseMaterialLine, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseMaterialLine, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseMaterialLine);
-        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseLaborLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseLaborLine, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseLaborLine, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseLaborLine);
-        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseServiceHoursLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseServiceHoursLine, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseServiceHoursLine, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseServiceHoursLine);
-        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseActivityInspection, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseActivityInspection, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseActivityInspection, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseActivityInspection);
-        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseActivityEngineer, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseActivityEngineer, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseActivityEngineer, (Int32)GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseActivityEngineer);
+        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseOtherLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseOtherLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseOtherLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseOtherLine);
+        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseMaterialLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseMaterialLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseMaterialLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseMaterialLine);
+        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseLaborLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseLaborLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseLaborLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseLaborLine);
+        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseServiceHoursLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseServiceHoursLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseServiceHoursLine, GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseServiceHoursLine);
+        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseActivityInspection, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseActivityInspection, GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseActivityInspection, GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseActivityInspection);
+        BusinessObject.registerTagName(GetEngineersOrdersDeltaResponseServiceOrderActivity._TYPE_NAME, GetEngineersOrdersDeltaResponseServiceOrderActivity.TAG_GetEngineersOrdersDeltaResponseActivityEngineer, GetEngineersOrdersDeltaResponseServiceOrderActivity.m_GetEngineersOrdersDeltaResponseActivityEngineer, GetEngineersOrdersDeltaResponseServiceOrderActivity.v_GetEngineersOrdersDeltaResponseActivityEngineer, GetEngineersOrdersDeltaResponseServiceOrderActivity.c_GetEngineersOrdersDeltaResponseActivityEngineer);
     }
 } // GetEngineersOrdersDeltaResponseServiceOrderActivity

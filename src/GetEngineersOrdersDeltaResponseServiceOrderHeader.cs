@@ -56,7 +56,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderHeader : BusinessObject
 
     public void setServiceOrderCode(String p_serviceOrderCode)
     {
-        setPrimalMember(System.TypeCode.String, m_serviceOrderCode, (object)p_serviceOrderCode, TAG_serviceOrderCode, true);
+        setPrimalMember(System.TypeCode.String, m_serviceOrderCode, p_serviceOrderCode, TAG_serviceOrderCode, true);
     }
 
     public String getOrderStatus()
@@ -71,7 +71,7 @@ public class GetEngineersOrdersDeltaResponseServiceOrderHeader : BusinessObject
 
     public void setOrderStatus(String p_orderStatus)
     {
-        setPrimalMember(System.TypeCode.String, m_orderStatus, (object)p_orderStatus, TAG_orderStatus, true);
+        setPrimalMember(System.TypeCode.String, m_orderStatus, p_orderStatus, TAG_orderStatus, true);
     }
 
     public int sizeGetEngineersOrdersDeltaResponseServiceOrderActivity()

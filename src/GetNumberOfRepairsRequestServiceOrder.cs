@@ -44,7 +44,7 @@ public class GetNumberOfRepairsRequestServiceOrder : BusinessObject
 
     public void setServiceOrderCode(String p_serviceOrderCode)
     {
-        setPrimalMember(System.TypeCode.String, m_serviceOrderCode, (object)p_serviceOrderCode, TAG_serviceOrderCode, true);
+        setPrimalMember(System.TypeCode.String, m_serviceOrderCode, p_serviceOrderCode, TAG_serviceOrderCode, true);
     }
 
     public equipmentDetailsType getEquipmentDetailsType()
