@@ -121,9 +121,9 @@ using OpenWorld.Adapter.Boi;
 										.initializeClass ();
 					System.Type btype = 
 				     System.Type.GetType("engineersOrdersDeltaType");
-			string [] estArray = {_TAG_NAME, 
+			string [] nameArray = {_TAG_NAME, 
 				"engineersOrdersDeltaType"};
-			BusinessObject.setNames(btype, estArray);
+			BusinessObject.setNames(btype, nameArray);
 
 			BusinessObject.setDependencies(
 					   System.Type.GetType (_TYPE_NAME), s_typeElements);

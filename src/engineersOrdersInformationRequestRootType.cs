@@ -200,9 +200,9 @@ using OpenWorld.Adapter.Boi;
 										.initializeClass ();
 					System.Type btype = 
 				     System.Type.GetType("engineersOrdersInformationRequestRootType");
-			string [] estArray = {_TAG_NAME, 
+			string [] nameArray = {_TAG_NAME, 
 				"engineersOrdersInformationRequestRootType"};
-			BusinessObject.setNames(btype, estArray);
+			BusinessObject.setNames(btype, nameArray);
 
 			BusinessObject.setDependencies(
 					   System.Type.GetType (_TYPE_NAME), s_typeElements);

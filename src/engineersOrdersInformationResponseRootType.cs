@@ -196,9 +196,9 @@ using OpenWorld.Adapter.Boi;
 										.initializeClass ();
 					System.Type btype = 
 				     System.Type.GetType("engineersOrdersInformationResponseRootType");
-			string [] estArray = {_TAG_NAME, 
+			string [] nameArray = {_TAG_NAME, 
 				"engineersOrdersInformationResponseRootType"};
-			BusinessObject.setNames(btype, estArray);
+			BusinessObject.setNames(btype, nameArray);
 
 			BusinessObject.setDependencies(
 					   System.Type.GetType (_TYPE_NAME), s_typeElements);
