@@ -593,8 +593,8 @@ public class GetEngineersOrdersDeltaRequestServiceOrderActivity : BusinessObject
     // Dependencies are declared before initializeTypeInfo and the tag registrations, in the same
     // order as the calls that follow.
     setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
-    // The last argument is false here. The member and vector totals must match the highest slots
-    // used, which are 7 members and 6 vectors.
+    // The last argument is false here. The member and vector totals must cover the slots used:
+    // 7 members and 6 vectors.
     initializeTypeInfo( _TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false );
     // The scalar line number has no vector and no element type, so -1 is passed for both.
     registerTagName( _TYPE_NAME, TAG_serviceOrderActivityLineNumber, m_serviceOrderActivityLineNumber, -1, -1 );

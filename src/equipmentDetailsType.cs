@@ -16,7 +16,7 @@ public class equipmentDetailsType : BusinessObject
 	/* Member Variable Slots */
 	private static int m_EquipmentHistoryRequestRootType;
 
-	/* Count of Elements - Used for Validation */
+	/* Element Type Slots - index into s_typeElements */
 	private static int c_EquipmentHistoryRequestRootType;
 
 	/* Initialize the class (add member tags, etc.) */
@@ -136,7 +136,7 @@ public class EquipmentHistoryInstanceType : BusinessObject
 	/* Anchor Slots - used to index variable length members */
 	private static int v_GetNumberOfRepairsResponseActivityEngineer;
 
-	/* Count of Elements - Used for Validation */
+	/* Element Type Slots - index into s_typeElements */
 	private static int c_GetNumberOfRepairsResponseActivityEngineer;
 
 	/* Initialize the class (add member tags, etc.) */
@@ -550,7 +550,7 @@ public class EquipmentHistoryResponseRootType : BusinessObject
 	/* Anchor Slots - used to index variable length members */
 	private static int v_EquipmentHistoryInstanceType;
 
-	/* Count of Elements - Used for Validation */
+	/* Element Type Slots - index into s_typeElements */
 	private static int c_EquipmentHistoryInstanceType;
 
 	/* Initialize the class (add member tags, etc.) */
@@ -659,7 +659,7 @@ public class equipmentHistoryType : BusinessObject
 	/* Member Variable Slots */
 	private static int m_EquipmentHistoryResponseRootType;
 
-	/* Count of Elements - Used for Validation */
+	/* Element Type Slots - index into s_typeElements */
 	private static int c_EquipmentHistoryResponseRootType;
 
 	/* Initialize the class (add member tags, etc.) */
