@@ -530,8 +530,7 @@ public partial class ListResponseItem:BusinessObject
 	{
 		// The (string)null argument is the default the getter passes to the base. The cast of the
 		// result to string gives null when the base returns null, with no exception.
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_itemCode,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_itemCode,(string)null,true);
 	}
 
 	/// <summary>
@@ -558,8 +557,7 @@ public partial class ListResponseItem:BusinessObject
 		// Every string getter follows the same pattern: the field's own index and TypeCode.String,
 		// a null default and the final flag set to true. A new field should copy the pattern with
 		// its own m_ index, not one shared with another field.
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_itemGroup,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_itemGroup,(string)null,true);
 	}
 
 	public bool hasItemGroup()
@@ -577,8 +575,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getItemType -----
 	public string getItemType()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_itemType,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_itemType,(string)null,true);
 	}
 
 	public bool hasItemType()
@@ -594,8 +591,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getAssayedItemIndicator -----
 	public string getAssayedItemIndicator()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_assayedItemIndicator,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_assayedItemIndicator,(string)null,true);
 	}
 
 	public bool hasAssayedItemIndicator()
@@ -613,8 +609,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getBaseUOM -----
 	public string getBaseUOM()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_baseUOM,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_baseUOM,(string)null,true);
 	}
 
 	public bool hasBaseUOM()
@@ -632,8 +627,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getBaseUOMDescription -----
 	public string getBaseUOMDescription()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_baseUOMDescription,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_baseUOMDescription,(string)null,true);
 	}
 
 	public bool hasBaseUOMDescription()
@@ -649,8 +643,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getBlanketAgreement -----
 	public string getBlanketAgreement()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_blanketAgreement,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_blanketAgreement,(string)null,true);
 	}
 
 	public bool hasBlanketAgreement()
@@ -666,8 +659,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getCarrier -----
 	public string getCarrier()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_carrier,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_carrier,(string)null,true);
 	}
 
 	public bool hasCarrier()
@@ -685,8 +677,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getCarrierDescription -----
 	public string getCarrierDescription()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_carrierDescription,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_carrierDescription,(string)null,true);
 	}
 
 	public bool hasCarrierDescription()
@@ -702,8 +693,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getCombinationCode -----
 	public string getCombinationCode()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_combinationCode,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_combinationCode,(string)null,true);
 	}
 
 	public bool hasCombinationCode()
@@ -719,8 +709,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getCombinationCodeDescription -----
 	public string getCombinationCodeDescription()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_combinationCodeDescription,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_combinationCodeDescription,(string)null,true);
 	}
 
 	public bool hasCombinationCodeDescription()
@@ -736,8 +725,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getConfigurationControlledIndicator -----
 	public string getConfigurationControlledIndicator()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_configurationControlledIndicator,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_configurationControlledIndicator,(string)null,true);
 	}
 
 	public bool hasConfigurationControlledIndicator()
@@ -753,8 +741,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getConsignmentPriorityIndicator -----
 	public string getConsignmentPriorityIndicator()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_consignmentPriorityIndicator,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_consignmentPriorityIndicator,(string)null,true);
 	}
 
 	public bool hasConsignmentPriorityIndicator()
@@ -770,8 +757,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getContractDiscountScheme -----
 	public string getContractDiscountScheme()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_contractDiscountScheme,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_contractDiscountScheme,(string)null,true);
 	}
 
 	public bool hasContractDiscountScheme()
@@ -787,8 +773,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getContractDiscountSchemeDescription -----
 	public string getContractDiscountSchemeDescription()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_contractDiscountSchemeDescription,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_contractDiscountSchemeDescription,(string)null,true);
 	}
 
 	public bool hasContractDiscountSchemeDescription()
@@ -806,8 +791,7 @@ public partial class ListResponseItem:BusinessObject
 	{
 		// Stored as a string, not a bool, so any text the peer sends is kept as is. Callers must
 		// compare against the exact value the peer uses.
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_coveredByContract,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_coveredByContract,(string)null,true);
 	}
 
 	public bool hasCoveredByContract()
@@ -826,8 +810,7 @@ public partial class ListResponseItem:BusinessObject
 		// This getter unboxes to double. If the base returns null for a missing value, the cast
 		// throws NullReferenceException, so call hasCostPriceInItemCurrencyValue first when the
 		// field may be absent.
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.Double,m_costPriceInItemCurrencyValue,(string)null,true);
-		return (double)temporaryReturnValue;
+		return (double)base.getPrimalMember(TypeCode.Double,m_costPriceInItemCurrencyValue,(string)null,true);
 	}
 
 	/// <summary>
@@ -854,8 +837,7 @@ public partial class ListResponseItem:BusinessObject
 	{
 		// The currency code is stored apart from the amount, and reading the amount does not
 		// supply it. Read it separately to interpret getCostPriceInItemCurrencyValue.
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_costPriceInItemCurrencyCurrency,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_costPriceInItemCurrencyCurrency,(string)null,true);
 	}
 
 	public bool hasCostPriceInItemCurrencyCurrency()
@@ -873,8 +855,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getCostPriceInItemCurrencyCurrencyDesc -----
 	public string getCostPriceInItemCurrencyCurrencyDesc()
 	{
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_costPriceInItemCurrencyCurrencyDesc,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_costPriceInItemCurrencyCurrencyDesc,(string)null,true);
 	}
 
 	public bool hasCostPriceInItemCurrencyCurrencyDesc()
@@ -892,8 +873,7 @@ public partial class ListResponseItem:BusinessObject
 	{
 		// The unit of measure the item-currency cost price refers to. An amount is only comparable
 		// with another when this UOM and the currency match.
-		object temporaryReturnValue=base.getPrimalMember(TypeCode.String,m_costPriceInItemCurrencyUOM,(string)null,true);
-		return (string)temporaryReturnValue;
+		return (string)base.getPrimalMember(TypeCode.String,m_costPriceInItemCurrencyUOM,(string)null,true);
 	}
 
 	public bool hasCostPriceInItemCurrencyUOM()
