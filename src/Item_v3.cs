@@ -256,7 +256,7 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// same index to AlternativeItemIterator, which makes the cast valid.
     /// </summary>
     public AlternativeItemIterator ListAlternativeItem() {
-        return (AlternativeItemIterator)(object)base.listComponents(223);
+        return (AlternativeItemIterator)base.listComponents(223);
     }
     /// <summary>
     /// Builds a child keyed by the given code and registers it with this item as a create. The
@@ -264,7 +264,7 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public AlternativeItem CreateAlternativeItem(string p_alternativeItemCode) {
         AlternativeItem component = new AlternativeItem(p_alternativeItemCode);
-        base.createComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.createComponent(component);
         return component;
     }
     /// <summary>
@@ -273,7 +273,7 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public AlternativeItem CreateAlternativeItem() {
         AlternativeItem component = new AlternativeItem();
-        base.createComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.createComponent(component);
         return component;
     }
     /// <summary>
@@ -282,7 +282,7 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public AlternativeItem ChangeAlternativeItem(string p_alternativeItemCode) {
         AlternativeItem component = new AlternativeItem(p_alternativeItemCode);
-        base.changeComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.changeComponent(component);
         return component;
     }
     /// <summary>
@@ -290,21 +290,21 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public void DeleteAlternativeItem(string p_alternativeItemCode) {
         AlternativeItem component = new AlternativeItem(p_alternativeItemCode);
-        base.deleteComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.deleteComponent(component);
     }
     /// <summary>
     /// Deletes a child object the caller already holds, for example one taken from
     /// ListAlternativeItem, rather than building a new one from a key.
     /// </summary>
     public void DeleteAlternativeItem(AlternativeItem componentToDelete) {
-        base.deleteExistingComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)componentToDelete);
+        base.deleteExistingComponent(componentToDelete);
     }
     /// <summary>
     /// 224 is the Location row in the metadata and the LocationIterator case in
     /// _createComponentIterator.
     /// </summary>
     public LocationIterator ListLocation() {
-        return (LocationIterator)(object)base.listComponents(224);
+        return (LocationIterator)base.listComponents(224);
     }
     /// <summary>
     /// Locations are keyed by warehouse code. The item's own defaultWarehouse field allows at most
@@ -312,12 +312,12 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public Location CreateLocation(string p_warehouse) {
         Location component = new Location(p_warehouse);
-        base.createComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.createComponent(component);
         return component;
     }
     public Location CreateLocation() {
         Location component = new Location();
-        base.createComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.createComponent(component);
         return component;
     }
     /// <summary>
@@ -326,7 +326,7 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public Location ChangeLocation(string p_warehouse) {
         Location component = new Location(p_warehouse);
-        base.changeComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.changeComponent(component);
         return component;
     }
     /// <summary>
@@ -334,17 +334,17 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public void DeleteLocation(string p_warehouse) {
         Location component = new Location(p_warehouse);
-        base.deleteComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.deleteComponent(component);
     }
     public void DeleteLocation(Location componentToDelete) {
-        base.deleteExistingComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)componentToDelete);
+        base.deleteExistingComponent(componentToDelete);
     }
     /// <summary>
     /// 225 is the PlanLocation row in the metadata and the PlanLocationIterator case in
     /// _createComponentIterator.
     /// </summary>
     public PlanLocationIterator ListPlanLocation() {
-        return (PlanLocationIterator)(object)base.listComponents(225);
+        return (PlanLocationIterator)base.listComponents(225);
     }
     /// <summary>
     /// Plan locations are keyed by warehouse, the same way as Location, but they are kept in a
@@ -352,12 +352,12 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public PlanLocation CreatePlanLocation(string p_planLocationWarehouse) {
         PlanLocation component = new PlanLocation(p_planLocationWarehouse);
-        base.createComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.createComponent(component);
         return component;
     }
     public PlanLocation CreatePlanLocation() {
         PlanLocation component = new PlanLocation();
-        base.createComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.createComponent(component);
         return component;
     }
     /// <summary>
@@ -366,7 +366,7 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public PlanLocation ChangePlanLocation(string p_planLocationWarehouse) {
         PlanLocation component = new PlanLocation(p_planLocationWarehouse);
-        base.changeComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.changeComponent(component);
         return component;
     }
     /// <summary>
@@ -374,29 +374,29 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public void DeletePlanLocation(string p_planLocationWarehouse) {
         PlanLocation component = new PlanLocation(p_planLocationWarehouse);
-        base.deleteComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.deleteComponent(component);
     }
     public void DeletePlanLocation(PlanLocation componentToDelete) {
-        base.deleteExistingComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)componentToDelete);
+        base.deleteExistingComponent(componentToDelete);
     }
     /// <summary>
     /// 226 is the Feature row in the metadata and the FeatureIterator case in
     /// _createComponentIterator.
     /// </summary>
     public FeatureIterator ListFeature() {
-        return (FeatureIterator)(object)base.listComponents(226);
+        return (FeatureIterator)base.listComponents(226);
     }
     /// <summary>
     /// Features are keyed by feature code.
     /// </summary>
     public Feature CreateFeature(string p_featureCode) {
         Feature component = new Feature(p_featureCode);
-        base.createComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.createComponent(component);
         return component;
     }
     public Feature CreateFeature() {
         Feature component = new Feature();
-        base.createComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.createComponent(component);
         return component;
     }
     /// <summary>
@@ -405,7 +405,7 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public Feature ChangeFeature(string p_featureCode) {
         Feature component = new Feature(p_featureCode);
-        base.changeComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.changeComponent(component);
         return component;
     }
     /// <summary>
@@ -413,10 +413,10 @@ public class Item_v3 : OpenWorld.Adapter.BdeImpl.BusinessDataEntity {
     /// </summary>
     public void DeleteFeature(string p_featureCode) {
         Feature component = new Feature(p_featureCode);
-        base.deleteComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)component);
+        base.deleteComponent(component);
     }
     public void DeleteFeature(Feature componentToDelete) {
-        base.deleteExistingComponent((OpenWorld.Adapter.BdeImpl.BusinessDataEntity)componentToDelete);
+        base.deleteExistingComponent(componentToDelete);
     }
     /// <summary>
     /// Index 1 is the EANCode row, a string with maxLength 14.

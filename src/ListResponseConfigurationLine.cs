@@ -446,7 +446,7 @@ public class ListResponseConfigurationLine : BusinessObject
 	{
 		// Each call wraps the stored element in a new ListResponseTermTotal. Two calls for the
 		// same index therefore return two distinct wrapper objects.
-		return new ListResponseTermTotal((BusinessObject)getMemberBusinessElementAt(v_ListResponseTermTotal,index));
+		return new ListResponseTermTotal(getMemberBusinessElementAt(v_ListResponseTermTotal,index));
 	}
 
 	/// <summary>
@@ -531,7 +531,7 @@ public class ListResponseConfigurationLine : BusinessObject
 	{
 		// Each call wraps the element in a new ListResponseCoverageTermView, just as for
 		// TermTotal.
-		return new ListResponseCoverageTermView((BusinessObject)getMemberBusinessElementAt(v_ListResponseCoverageTermView,index));
+		return new ListResponseCoverageTermView(getMemberBusinessElementAt(v_ListResponseCoverageTermView,index));
 	}
 
 	/// <summary>
