@@ -528,7 +528,7 @@ public partial class ListResponseItem:BusinessObject
 	// ----- getItemCode -----
 	public string getItemCode()
 	{
-		// The (string)null argument is the default the getter passes to the base. The cast of the
+		// The (string)null argument is the tag the getter passes to the base. The cast of the
 		// result to string gives null when the base returns null, with no exception.
 		return (string)base.getPrimalMember(TypeCode.String,m_itemCode,(string)null,true);
 	}
@@ -555,7 +555,7 @@ public partial class ListResponseItem:BusinessObject
 	public string getItemGroup()
 	{
 		// Every string getter follows the same pattern: the field's own index and TypeCode.String,
-		// a null default and the final flag set to true. A new field should copy the pattern with
+		// a null tag and the final flag set to true. A new field should copy the pattern with
 		// its own m_ index, not one shared with another field.
 		return (string)base.getPrimalMember(TypeCode.String,m_itemGroup,(string)null,true);
 	}
