@@ -174,9 +174,8 @@ public class ListRequestControlArea : BusinessObject {
 		s_typeElements[0] = SelectionType.initializeClass();
 		s_typeElements[1] = FilterType.initializeClass();
 		s_typeElements[2] = ListRequestApplicationControlData.initializeClass();
-		Type myType = Type.GetType(_TYPE_NAME);
 		// Registers both the XML tag and the class name as names for this type.
-		setNames(myType, new String[] {_TAG_NAME, "ListRequestControlArea"});
+		setNames(Type.GetType(_TYPE_NAME), new String[] {_TAG_NAME, "ListRequestControlArea"});
 		setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		// The -1 and the c_ index mark a nested business object member; the shorter overloads

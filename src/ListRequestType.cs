@@ -49,8 +49,7 @@ public class ListRequestType : BusinessObject {
 	static ListRequestType() {
 		s_typeElements = new Type[s_typeCount];
 		s_typeElements[0] = ListRequestControlArea.initializeClass();
-		Type myType = Type.GetType(_TYPE_NAME);
-		setNames(myType, new String[] {_TAG_NAME, "ListRequestType"});
+		setNames(Type.GetType(_TYPE_NAME), new String[] {_TAG_NAME, "ListRequestType"});
 		setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		// The single member is a nested object at slot 0 whose Type is s_typeElements[0].

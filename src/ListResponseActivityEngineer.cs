@@ -188,8 +188,7 @@ public class ListResponseActivityEngineer : BusinessObject {
 	/// </summary>
 	static ListResponseActivityEngineer() {
 		s_typeElements = new Type[s_typeCount];
-		Type myType = Type.GetType(_TYPE_NAME);
-		setNames(myType, new String[] {_TAG_NAME, "ListResponseActivityEngineer"});
+		setNames(Type.GetType(_TYPE_NAME), new String[] {_TAG_NAME, "ListResponseActivityEngineer"});
 		setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		// Each tag maps to the slot its getter and setter use; pairing a tag with the wrong slot

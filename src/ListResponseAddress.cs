@@ -1303,10 +1303,9 @@ public class ListResponseAddress : BusinessObject
 	static ListResponseAddress()
 	{
 		// Setup type names
-		Type type_this = Type.GetType(_TYPE_NAME);
 		// Registers both the XML element name "Address" and the class name for this type, so the
 		// record can be matched by either one.
-		setNames(type_this, new string[] {_TAG_NAME, "ListResponseAddress"});
+		setNames(Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "ListResponseAddress"});
 
 		// Setup dependencies
 		setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

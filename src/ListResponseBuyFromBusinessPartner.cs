@@ -483,8 +483,7 @@ public class ListResponseBuyFromBusinessPartner : BusinessObject
 		// Resolves through the assembly-qualified name stored by the static constructor;
 		// referencing _TYPE_NAME here triggers that constructor first, so the registration is done
 		// before the type is returned.
-		Type type = Type.GetType(_TYPE_NAME);
-		return type;
+		return Type.GetType(_TYPE_NAME);
 	}
 
 	/// <summary>
@@ -569,10 +568,9 @@ public class ListResponseBuyFromBusinessPartner : BusinessObject
 		// nested business object types.
 		s_typeElements = new Type[s_typeCount];
 
-		Type ListResponseBuyFromBusinessPartnerType = Type.GetType(_TYPE_NAME);
 		// Binds the runtime type to its XML element name, BuyFromBusinessPartner, and its class
 		// name.
-		BusinessObject.setNames(ListResponseBuyFromBusinessPartnerType, _TAG_NAME, "ListResponseBuyFromBusinessPartner");
+		BusinessObject.setNames(Type.GetType(_TYPE_NAME), _TAG_NAME, "ListResponseBuyFromBusinessPartner");
 		// Type.GetType(_TYPE_NAME) resolves by assembly-qualified name, so it finds this type
 		// wherever the caller is.
 		BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

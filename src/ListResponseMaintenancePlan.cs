@@ -596,8 +596,7 @@ public class ListResponseMaintenancePlan : OpenWorld.Adapter.Boi.BusinessObject
     {
         // _TYPE_NAME is assembly-qualified, so this lookup also succeeds from callers outside this
         // assembly.
-        Type type = Type.GetType(_TYPE_NAME);
-        return type;
+        return Type.GetType(_TYPE_NAME);
     }
     /// <summary>
     /// Static setup runs once, before any instance or static member is used. The base constructor
