@@ -37,9 +37,9 @@ public class GetQuoteRequestType : BusinessObject
 
 	public GetQuoteRequestDataArea getGetQuoteRequestDataArea()
 	{
-		BusinessObject m_bo = getMemberElement(m_GetQuoteRequestDataArea);
+		BusinessObject bo = getMemberElement(m_GetQuoteRequestDataArea);
 		// Returns null rather than an empty wrapper when no DataArea has been set.
-		if (m_bo != null) return new GetQuoteRequestDataArea(m_bo);
+		if (bo != null) return new GetQuoteRequestDataArea(bo);
 		return null;
 	}
 

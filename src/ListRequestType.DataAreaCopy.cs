@@ -177,7 +177,7 @@ public class ListRequestType : BusinessObject
 	BusinessObject.registerTagName (_TYPE_NAME,TAG_ListActionType ,m_ListActionType  ,-1 ,-1);
 	// Object members register with their member index and -1 for the vector index.
 	BusinessObject.registerTagName (_TYPE_NAME,TAG_DataArea ,m_DataArea  ,-1 ,0);
-	// Vectors register the other way round: -1 for the member index and the vector index in third
+	// Vectors register the other way round: -1 for the member index and the vector index in fourth
 	// place.
 	BusinessObject.registerTagName (_TYPE_NAME,TAG_Attributes  ,-1 ,v_Attributes   ,-1);
 	} // Static constructor

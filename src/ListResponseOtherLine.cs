@@ -565,7 +565,7 @@ public class ListResponseOtherLine : BusinessObject
         _TAG_NAME = "OtherLine";
         // Type.GetType with a bare name only finds this class because it sits in the global
         // namespace of the calling assembly. If the class is moved into a namespace or renamed
-        // without updating this string, GetType returns null, AccessingAssemblyQualifiedName
+        // without updating this string, GetType returns null, accessing AssemblyQualifiedName
         // throws, and the whole type fails to initialize with a TypeInitializationException.
         _TYPE_NAME = Type.GetType("ListResponseOtherLine").AssemblyQualifiedName;
         TAG_serviceOtherLineNumber = "serviceOtherLineNumber";
