@@ -1814,11 +1814,11 @@ public class ListResponseWarehouseWarehouses : BusinessObject
 
         // register type table with BO Library
         
-        Type thisType2 = Type.GetType(_TYPE_NAME);
+        Type thisType = Type.GetType(_TYPE_NAME);
         // The type is registered under two names: its message tag "Warehouses" and its class name.
         // This lets it be looked up by either one.
         string[] NameList = new string[] { _TAG_NAME, "ListResponseWarehouseWarehouses" };
-        setNames(thisType2, NameList);
+        setNames(thisType, NameList);
         // Records Locations and Zones as dependent types, so the library knows them when it
         // marshals the nested lists.
         setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

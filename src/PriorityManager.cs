@@ -98,53 +98,53 @@ public class PriorityManager
 			// Every call uses the same parameter layout: one input request, then the response
 			// output, then the "Result" output of MessageType. The order and names must match what
 			// the ERP method exchanges.
-			BaanDllCallParameterSpec[] scale =
+			BaanDllCallParameterSpec[] parameterSpecs =
 			{
 				new BaanDllCallParameterSpec( true, ScopeValue.IN, "UnpublishChangesRequest", "UnpublishChangesRequestType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "UnpublishChangesResponse", "UnpublishChangesResponseType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
-			s_bdc_UnpublishChanges.setParameters( scale );
+			s_bdc_UnpublishChanges.setParameters( parameterSpecs );
 		}	// static UnpublishChanges()
 
 		{
-			BaanDllCallParameterSpec[] scale =
+			BaanDllCallParameterSpec[] parameterSpecs =
 			{
 				new BaanDllCallParameterSpec( true, ScopeValue.IN, "ListRequest", "ListRequestType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "ListResponse", "ListResponseType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
-			s_bdc_List.setParameters( scale );
+			s_bdc_List.setParameters( parameterSpecs );
 		}	// static List()
 
 		{
-			BaanDllCallParameterSpec[] scale =
+			BaanDllCallParameterSpec[] parameterSpecs =
 			{
 				new BaanDllCallParameterSpec( true, ScopeValue.IN, "PublishChangesRequest", "PublishChangesRequestType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "PublishChangesResponse", "PublishChangesResponseType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
-			s_bdc_PublishChanges.setParameters( scale );
+			s_bdc_PublishChanges.setParameters( parameterSpecs );
 		}	// static PublishChanges()
 
 		{
-			BaanDllCallParameterSpec[] scale =
+			BaanDllCallParameterSpec[] parameterSpecs =
 			{
 				new BaanDllCallParameterSpec( true, ScopeValue.IN, "ShowRequest", "ShowRequestType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "ShowResponse", "ShowResponseType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
-			s_bdc_Show.setParameters( scale );
+			s_bdc_Show.setParameters( parameterSpecs );
 		}	// static Show()
 
 		{
-			BaanDllCallParameterSpec[] scale =
+			BaanDllCallParameterSpec[] parameterSpecs =
 			{
 				new BaanDllCallParameterSpec( true, ScopeValue.IN, "PublishListRequest", "PublishListRequestType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "PublishListResponse", "PublishListResponseType", null ),
 				new BaanDllCallParameterSpec( true, ScopeValue.OUT, "Result", "MessageType", null ),
 			};
-			s_bdc_PublishList.setParameters( scale );
+			s_bdc_PublishList.setParameters( parameterSpecs );
 		}	// static PublishList()
 	}	// static PriorityManager()
 
