@@ -28,10 +28,10 @@ public class ListReturn : BusinessObject
  /// <summary>
  /// The stored element is wrapped in a new ListResponseType on each call, or null when absent.
  /// </summary>
- public  ListResponseType getListResponseType() { BusinessObject obj = (BusinessObject)getMemberElement(m_ListResponseType); if (obj != null) return new ListResponseType(obj); else return null;}
+ public  ListResponseType getListResponseType() { BusinessObject obj = getMemberElement(m_ListResponseType); if (obj != null) return new ListResponseType(obj); else return null;}
  public  bool hasListResponseType() { return hasMember(m_ListResponseType);}
  public  void setListResponseType( ListResponseType p_ListResponseType) { setMemberBusinessElement(m_ListResponseType,p_ListResponseType); }
- public  MessageType getMessageType() { BusinessObject obj = (BusinessObject)getMemberElement(m_MessageType); if (obj != null) return new MessageType(obj); else return null;}
+ public  MessageType getMessageType() { BusinessObject obj = getMemberElement(m_MessageType); if (obj != null) return new MessageType(obj); else return null;}
  public  bool hasMessageType() { return hasMember(m_MessageType);}
  public  void setMessageType( MessageType p_MessageType) { setMemberBusinessElement(m_MessageType,p_MessageType); }
  static public Type initializeClass() { return Type.GetType(_TYPE_NAME);}

@@ -25,7 +25,7 @@ public class MaintenancePlanForACustomerRequestDataArea : BusinessObject
  /// <summary>
  /// Returns null when the request has no MaintenancePlan element.
  /// </summary>
- public  MaintenancePlanForACustomerRequestMaintenancePlan getMaintenancePlanForACustomerRequestMaintenancePlan() { BusinessObject obj = (BusinessObject)getMemberElement(m_MaintenancePlanForACustomerRequestMaintenancePlan); if (obj != null) return new MaintenancePlanForACustomerRequestMaintenancePlan(obj); else return null;}
+ public  MaintenancePlanForACustomerRequestMaintenancePlan getMaintenancePlanForACustomerRequestMaintenancePlan() { BusinessObject obj = getMemberElement(m_MaintenancePlanForACustomerRequestMaintenancePlan); if (obj != null) return new MaintenancePlanForACustomerRequestMaintenancePlan(obj); else return null;}
  public  bool hasMaintenancePlanForACustomerRequestMaintenancePlan() { return hasMember(m_MaintenancePlanForACustomerRequestMaintenancePlan);}
  public  void setMaintenancePlanForACustomerRequestMaintenancePlan( MaintenancePlanForACustomerRequestMaintenancePlan p_MaintenancePlanForACustomerRequestMaintenancePlan) { setMemberBusinessElement(m_MaintenancePlanForACustomerRequestMaintenancePlan,p_MaintenancePlanForACustomerRequestMaintenancePlan); }
  static public Type initializeClass() { return Type.GetType(_TYPE_NAME);}

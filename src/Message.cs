@@ -124,7 +124,7 @@ public class Message : BusinessObject
     {
         // The child block is stored untyped and wrapped here. A missing block yields null, not an
         // empty wrapper.
-        BusinessObject bo =  (BusinessObject)getMemberElement(m_MessageDetailsType);
+        BusinessObject bo = getMemberElement(m_MessageDetailsType);
         return (bo != null) ? new MessageDetailsType(bo) : null;
     }
     /// <summary>
@@ -315,7 +315,7 @@ public class Message : BusinessObject
     public MessageReferenceType getMessageReferenceType()
     {
         // Wrapped only when present; a missing reference yields null.
-        BusinessObject bo =  (BusinessObject)getMemberElement(m_MessageReferenceType);
+        BusinessObject bo = getMemberElement(m_MessageReferenceType);
         return (bo != null) ? new MessageReferenceType(bo) : null;
     }
     /// <summary>

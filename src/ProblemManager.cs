@@ -18,7 +18,7 @@ public class ProblemManager : BusinessObjectManager
 		// outgoing parameter; the response and Result parameters come back inside the returned
 		// object.
 		BusinessObject[] parameters = new BusinessObject[1];
-		parameters[0] = (BusinessObject)p_UnpublishChangesRequestType;
+		parameters[0] = p_UnpublishChangesRequestType;
 		// No environment values are passed, so an empty array is sent instead of null.
 		string[] environ = new string[0];
 		BusinessObject returnObject = baanDllCallBusinessObject(s_bdc_UnpublishChanges, environ, parameters);
@@ -44,7 +44,7 @@ public class ProblemManager : BusinessObjectManager
 	List(ListRequestType p_ListRequestType)
 	{
 		BusinessObject[] parameters = new BusinessObject[1];
-		parameters[0] = (BusinessObject)p_ListRequestType;
+		parameters[0] = p_ListRequestType;
 		string[] environ = new string[0];
 		BusinessObject returnObject = baanDllCallBusinessObject(s_bdc_List, environ, parameters);
 		if (returnObject != null) {
@@ -67,7 +67,7 @@ public class ProblemManager : BusinessObjectManager
 	PublishChanges(PublishChangesRequestType p_PublishChangesRequestType)
 	{
 		BusinessObject[] parameters = new BusinessObject[1];
-		parameters[0] = (BusinessObject)p_PublishChangesRequestType;
+		parameters[0] = p_PublishChangesRequestType;
 		string[] environ = new string[0];
 		BusinessObject returnObject = baanDllCallBusinessObject(s_bdc_PublishChanges, environ, parameters);
 		if (returnObject != null) {
@@ -90,7 +90,7 @@ public class ProblemManager : BusinessObjectManager
 	Show(ShowRequestType p_ShowRequestType)
 	{
 		BusinessObject[] parameters = new BusinessObject[1];
-		parameters[0] = (BusinessObject)p_ShowRequestType;
+		parameters[0] = p_ShowRequestType;
 		string[] environ = new string[0];
 		BusinessObject returnObject = baanDllCallBusinessObject(s_bdc_Show, environ, parameters);
 		if (returnObject != null) {
@@ -113,7 +113,7 @@ public class ProblemManager : BusinessObjectManager
 	PublishList(PublishListRequestType p_PublishListRequestType)
 	{
 		BusinessObject[] parameters = new BusinessObject[1];
-		parameters[0] = (BusinessObject)p_PublishListRequestType;
+		parameters[0] = p_PublishListRequestType;
 		string[] environ = new string[0];
 		BusinessObject returnObject = baanDllCallBusinessObject(s_bdc_PublishList, environ, parameters);
 		if (returnObject != null) {

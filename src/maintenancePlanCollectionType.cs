@@ -22,7 +22,7 @@ public class maintenancePlanCollectionType : BusinessObject
  /// Returns null when no header element is present; otherwise a fresh wrapper over the stored
  /// element.
  /// </summary>
- public  PlannedActivityHeaderType getPlannedActivityHeaderType() { BusinessObject obj = (BusinessObject)getMemberElement(m_PlannedActivityHeaderType); if (obj != null) return new PlannedActivityHeaderType(obj); else return null;}
+ public  PlannedActivityHeaderType getPlannedActivityHeaderType() { BusinessObject obj = getMemberElement(m_PlannedActivityHeaderType); if (obj != null) return new PlannedActivityHeaderType(obj); else return null;}
  public  bool hasPlannedActivityHeaderType() { return hasMember(m_PlannedActivityHeaderType);}
  public  void setPlannedActivityHeaderType( PlannedActivityHeaderType p_PlannedActivityHeaderType) { setMemberBusinessElement(m_PlannedActivityHeaderType,p_PlannedActivityHeaderType); }
  static public Type initializeClass() { return Type.GetType(_TYPE_NAME);}
