@@ -106,8 +106,7 @@ public class ListResponseServicePriorityTimeScale : BusinessObject {
         public static System.Type initializeClass()
         {
                 // Returns null if the name cannot be resolved.
-                System.Type proxyType = System.Type.GetType(_TYPE_NAME);
-                return proxyType;
+                return System.Type.GetType(_TYPE_NAME);
         } // end initializeClass()
 
         // The static constructor
