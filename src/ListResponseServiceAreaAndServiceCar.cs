@@ -59,7 +59,7 @@ public class ListResponseServiceArea : OpenWorld.Adapter.Boi.BusinessObject
 	/// </summary>
 	private static int s_vectorCount = 0;
 	private static int s_typeCount = 0;
-	private static System.Type[] s_typeElements = new System.Type[0];
+	private static System.Type[] s_typeElements = new System.Type[s_typeCount];
 	/// <summary>
 	/// Creates an empty object of this registered type. Base members see it under _TYPE_NAME.
 	/// </summary>
@@ -333,7 +333,7 @@ public class ListResponseServiceCar : OpenWorld.Adapter.Boi.BusinessObject
 	private static int s_memberCount = 8;
 	private static int s_vectorCount = 0;
 	private static int s_typeCount = 0;
-	private static System.Type[] s_typeElements = new System.Type[0];
+	private static System.Type[] s_typeElements = new System.Type[s_typeCount];
 	public ListResponseServiceCar()
 		 : base(_TYPE_NAME)
 	{

@@ -2661,81 +2661,77 @@ public class ListResponseServiceOrder: BusinessObject
 							false
 							);
 
-		// Each scalar column is registered with a literal offset and -1 for its vector and class
-		// offsets, since scalar columns belong to no collection. The literals are written out
-		// separately from the m_ fields, so moving a column means changing both its m_ field and
-		// its literal here. If only one changes, the tag name and the accessor will point at
-		// different slots.
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderCode, 00, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_actualTravelStartTime, 01, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_blocked, 02, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_cancelDate, 03, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_cancelReasonCode, 04, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_consolidatedTravelCosts, 05, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_customerOrderReference, 06, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_description1, 07, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_description2, 08, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_exchangeRateType, 09, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_installationClusterCode, 10, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_interruptionReasonCode, 11, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_invoiceAtOnceYesNo, 12, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_invoiceToAddressCode, 13, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_invoiceToBusinessPartnerCode, 14, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_invoiceToContact, 15, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_lineOfBusinessCode, 16, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_loginCode, 17, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderInterruptedYesNo, 18, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderPriority, 19, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderSalesCurrency, 20, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderServiceEngineer, 21, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderStatus, 22, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderTime, 23, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_overTimeYesNo, 24, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_payFromAddressCode, 25, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_payFromBusinessPartnerCode, 26, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_payFromContact, 27, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_projectCode, 28, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_readyForRelease, 29, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_salesPriceListCode, 30, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_salesRepresentative, 31, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceAreaCode, 32, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceCarCode, 33, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceCenter, 34, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderAppointmentIndicator, 35, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderCoverageTime, 36, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderCoverageTypeCode, 37, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderEarliestStartTime, 38, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderExecutionFinishTime, 39, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderExecutionStartTime, 40, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderLatestFinishTime, 41, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderPlannedFinishTime, 42, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderPlannedStartTime, 43, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderServiceTypeCode, 44, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderText, 45, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderQuotationCode, 46, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderReleaseTime, 47, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderServiceContractCode, 48, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_shipToAddressCode, 49, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_shipToBusinessPartnerCode, 50, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_shipToContact, 51, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_siteAddressCode, 52, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_soldToAddressCode, 53, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_soldToBusinessPartnerCode, 54, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_soldToContact, 55, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_taxYesNo, 56, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_termsOfPaymentCode, 57, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderDuration, 58, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_travelDuration, 59, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_soldToBusinessPartnerName, 60, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderCoverageTypeDesc, 61, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_SOHInstallationClusterDesc, 62, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderServiceTypeDesc, 63, -1, -1 );
-		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderUpdateTime, 64, -1, -1 );
+		// Each scalar column is registered with its m_ offset and -1 for its vector and class
+		// offsets, since scalar columns belong to no collection.
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderCode, m_serviceOrderCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_actualTravelStartTime, m_actualTravelStartTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_blocked, m_blocked, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_cancelDate, m_cancelDate, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_cancelReasonCode, m_cancelReasonCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_consolidatedTravelCosts, m_consolidatedTravelCosts, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_customerOrderReference, m_customerOrderReference, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_description1, m_description1, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_description2, m_description2, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_exchangeRateType, m_exchangeRateType, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_installationClusterCode, m_installationClusterCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_interruptionReasonCode, m_interruptionReasonCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_invoiceAtOnceYesNo, m_invoiceAtOnceYesNo, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_invoiceToAddressCode, m_invoiceToAddressCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_invoiceToBusinessPartnerCode, m_invoiceToBusinessPartnerCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_invoiceToContact, m_invoiceToContact, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_lineOfBusinessCode, m_lineOfBusinessCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_loginCode, m_loginCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderInterruptedYesNo, m_orderInterruptedYesNo, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderPriority, m_orderPriority, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderSalesCurrency, m_orderSalesCurrency, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderServiceEngineer, m_orderServiceEngineer, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderStatus, m_orderStatus, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderTime, m_orderTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_overTimeYesNo, m_overTimeYesNo, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_payFromAddressCode, m_payFromAddressCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_payFromBusinessPartnerCode, m_payFromBusinessPartnerCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_payFromContact, m_payFromContact, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_projectCode, m_projectCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_readyForRelease, m_readyForRelease, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_salesPriceListCode, m_salesPriceListCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_salesRepresentative, m_salesRepresentative, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceAreaCode, m_serviceAreaCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceCarCode, m_serviceCarCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceCenter, m_serviceCenter, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderAppointmentIndicator, m_serviceOrderAppointmentIndicator, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderCoverageTime, m_serviceOrderHeaderCoverageTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderCoverageTypeCode, m_serviceOrderHeaderCoverageTypeCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderEarliestStartTime, m_serviceOrderHeaderEarliestStartTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderExecutionFinishTime, m_serviceOrderHeaderExecutionFinishTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderExecutionStartTime, m_serviceOrderHeaderExecutionStartTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderLatestFinishTime, m_serviceOrderHeaderLatestFinishTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderPlannedFinishTime, m_serviceOrderHeaderPlannedFinishTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderPlannedStartTime, m_serviceOrderHeaderPlannedStartTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderServiceTypeCode, m_serviceOrderHeaderServiceTypeCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderText, m_serviceOrderHeaderText, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderQuotationCode, m_serviceOrderQuotationCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderReleaseTime, m_serviceOrderReleaseTime, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderServiceContractCode, m_serviceOrderServiceContractCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_shipToAddressCode, m_shipToAddressCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_shipToBusinessPartnerCode, m_shipToBusinessPartnerCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_shipToContact, m_shipToContact, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_siteAddressCode, m_siteAddressCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_soldToAddressCode, m_soldToAddressCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_soldToBusinessPartnerCode, m_soldToBusinessPartnerCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_soldToContact, m_soldToContact, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_taxYesNo, m_taxYesNo, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_termsOfPaymentCode, m_termsOfPaymentCode, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_orderDuration, m_orderDuration, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_travelDuration, m_travelDuration, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_soldToBusinessPartnerName, m_soldToBusinessPartnerName, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderCoverageTypeDesc, m_serviceOrderHeaderCoverageTypeDesc, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_SOHInstallationClusterDesc, m_SOHInstallationClusterDesc, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderHeaderServiceTypeDesc, m_serviceOrderHeaderServiceTypeDesc, -1, -1 );
+		BusinessObject.registerTagName( _TYPE_NAME, TAG_serviceOrderUpdateTime, m_serviceOrderUpdateTime, -1, -1 );
 
-		// The collection is the only registration that uses the fields rather than literals. The
-		// call passes member offset 65, vector offset 0 and class offset 0. Class offset 0 matches
-		// the activity type's slot in s_typeElements, and vector offset 0 is the index used by
-		// every collection accessor.
+		// The collection passes member offset 65, vector offset 0 and class offset 0. Class offset
+		// 0 matches the activity type's slot in s_typeElements, and vector offset 0 is the index
+		// used by every collection accessor.
 		BusinessObject.registerTagName( _TYPE_NAME, TAG_ListResponseServiceOrderActivity, m_ListResponseServiceOrderActivity, v_ListResponseServiceOrderActivity, c_ListResponseServiceOrderActivity );
 	}
 
