@@ -72,7 +72,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentLineNumber);
   }
   public void setAssignmentLineNumber(int p_assignmentLineNumber) {
-    setPrimalMember(System.TypeCode.Int32, m_assignmentLineNumber, (int) p_assignmentLineNumber, TAG_assignmentLineNumber, true);
+    setPrimalMember(System.TypeCode.Int32, m_assignmentLineNumber, p_assignmentLineNumber, TAG_assignmentLineNumber, true);
   }
   /// <summary>
   /// Gets the date/time value of the AssignmentAcceptedTime member.
@@ -88,7 +88,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentAcceptedTime);
   }
   public void setAssignmentAcceptedTime(System.DateTime p_assignmentAcceptedTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_assignmentAcceptedTime, (System.DateTime) p_assignmentAcceptedTime, TAG_assignmentAcceptedTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_assignmentAcceptedTime, p_assignmentAcceptedTime, TAG_assignmentAcceptedTime, true);
   }
   /// <summary>
   /// Gets the date/time value of the AssignmentActualFinishTime member.
@@ -102,7 +102,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentActualFinishTime);
   }
   public void setAssignmentActualFinishTime(System.DateTime p_assignmentActualFinishTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_assignmentActualFinishTime, (System.DateTime) p_assignmentActualFinishTime, TAG_assignmentActualFinishTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_assignmentActualFinishTime, p_assignmentActualFinishTime, TAG_assignmentActualFinishTime, true);
   }
   /// <summary>
   /// Gets the date/time value of the AssignmentActualStartTime member.
@@ -116,7 +116,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentActualStartTime);
   }
   public void setAssignmentActualStartTime(System.DateTime p_assignmentActualStartTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_assignmentActualStartTime, (System.DateTime) p_assignmentActualStartTime, TAG_assignmentActualStartTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_assignmentActualStartTime, p_assignmentActualStartTime, TAG_assignmentActualStartTime, true);
   }
   /// <summary>
   /// Gets the date/time value of the AssignmentUpdateTime member.
@@ -130,7 +130,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentUpdateTime);
   }
   public void setAssignmentUpdateTime(System.DateTime p_assignmentUpdateTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_assignmentUpdateTime, (System.DateTime) p_assignmentUpdateTime, TAG_assignmentUpdateTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_assignmentUpdateTime, p_assignmentUpdateTime, TAG_assignmentUpdateTime, true);
   }
   /// <summary>
   /// Gets the string value of the AssignmentText member.
@@ -146,7 +146,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentText);
   }
   public void setAssignmentText(string p_assignmentText) {
-    setPrimalMember(System.TypeCode.String, m_assignmentText, (string) p_assignmentText, TAG_assignmentText, true);
+    setPrimalMember(System.TypeCode.String, m_assignmentText, p_assignmentText, TAG_assignmentText, true);
   }
   /// <summary>
   /// Gets the date/time value of the AssignmentRejectionTime member.
@@ -160,7 +160,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentRejectionTime);
   }
   public void setAssignmentRejectionTime(System.DateTime p_assignmentRejectionTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_assignmentRejectionTime, (System.DateTime) p_assignmentRejectionTime, TAG_assignmentRejectionTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_assignmentRejectionTime, p_assignmentRejectionTime, TAG_assignmentRejectionTime, true);
   }
   /// <summary>
   /// Gets the string value of the AssignmentRejectionReason member.
@@ -174,7 +174,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentRejectionReason);
   }
   public void setAssignmentRejectionReason(string p_assignmentRejectionReason) {
-    setPrimalMember(System.TypeCode.String, m_assignmentRejectionReason, (string) p_assignmentRejectionReason, TAG_assignmentRejectionReason, true);
+    setPrimalMember(System.TypeCode.String, m_assignmentRejectionReason, p_assignmentRejectionReason, TAG_assignmentRejectionReason, true);
   }
   /// <summary>
   /// Gets the date/time value of the AssignmentPlannedStartTime member.
@@ -188,7 +188,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentPlannedStartTime);
   }
   public void setAssignmentPlannedStartTime(System.DateTime p_assignmentPlannedStartTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_assignmentPlannedStartTime, (System.DateTime) p_assignmentPlannedStartTime, TAG_assignmentPlannedStartTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_assignmentPlannedStartTime, p_assignmentPlannedStartTime, TAG_assignmentPlannedStartTime, true);
   }
   /// <summary>
   /// Gets the date/time value of the AssignmentPlannedFinishTime member.
@@ -202,7 +202,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentPlannedFinishTime);
   }
   public void setAssignmentPlannedFinishTime(System.DateTime p_assignmentPlannedFinishTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_assignmentPlannedFinishTime, (System.DateTime) p_assignmentPlannedFinishTime, TAG_assignmentPlannedFinishTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_assignmentPlannedFinishTime, p_assignmentPlannedFinishTime, TAG_assignmentPlannedFinishTime, true);
   }
   /// <summary>
   /// Gets the string value of the AssignmentEngineer member.
@@ -216,7 +216,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentEngineer);
   }
   public void setAssignmentEngineer(string p_assignmentEngineer) {
-    setPrimalMember(System.TypeCode.String, m_assignmentEngineer, (string) p_assignmentEngineer, TAG_assignmentEngineer, true);
+    setPrimalMember(System.TypeCode.String, m_assignmentEngineer, p_assignmentEngineer, TAG_assignmentEngineer, true);
   }
   /// <summary>
   /// Gets the date/time value of the AssignmentGroupCompletionTime member.
@@ -230,7 +230,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentGroupCompletionTime);
   }
   public void setAssignmentGroupCompletionTime(System.DateTime p_assignmentGroupCompletionTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_assignmentGroupCompletionTime, (System.DateTime) p_assignmentGroupCompletionTime, TAG_assignmentGroupCompletionTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_assignmentGroupCompletionTime, p_assignmentGroupCompletionTime, TAG_assignmentGroupCompletionTime, true);
   }
   /// <summary>
   /// Gets the date/time value of the AssignmentIntimatedTime member.
@@ -244,7 +244,7 @@ public class ShowResponseActivityEngineer : OpenWorld.Adapter.Boi.BusinessObject
     return hasMember(m_assignmentIntimatedTime);
   }
   public void setAssignmentIntimatedTime(System.DateTime p_assignmentIntimatedTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_assignmentIntimatedTime, (System.DateTime) p_assignmentIntimatedTime, TAG_assignmentIntimatedTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_assignmentIntimatedTime, p_assignmentIntimatedTime, TAG_assignmentIntimatedTime, true);
   }
   /// <summary>
   /// Initializes the class so that it can be used.

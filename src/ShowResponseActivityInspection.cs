@@ -71,7 +71,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_installationSerialNumber);
   }
   public void setInstallationSerialNumber(string p_installationSerialNumber) {
-    setPrimalMember(System.TypeCode.String, m_installationSerialNumber, (string) p_installationSerialNumber, TAG_installationSerialNumber, true);
+    setPrimalMember(System.TypeCode.String, m_installationSerialNumber, p_installationSerialNumber, TAG_installationSerialNumber, true);
   }
   /// <summary>
   /// Gets the string value of the ServiceInspectionForInstallationItem member.
@@ -85,7 +85,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_serviceInspectionForInstallationItem);
   }
   public void setServiceInspectionForInstallationItem(string p_serviceInspectionForInstallationItem) {
-    setPrimalMember(System.TypeCode.String, m_serviceInspectionForInstallationItem, (string) p_serviceInspectionForInstallationItem, TAG_serviceInspectionForInstallationItem, true);
+    setPrimalMember(System.TypeCode.String, m_serviceInspectionForInstallationItem, p_serviceInspectionForInstallationItem, TAG_serviceInspectionForInstallationItem, true);
   }
   /// <summary>
   /// Gets the string value of the ServiceInspectionLineActivityTemplate member.
@@ -99,7 +99,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_serviceInspectionLineActivityTemplate);
   }
   public void setServiceInspectionLineActivityTemplate(string p_serviceInspectionLineActivityTemplate) {
-    setPrimalMember(System.TypeCode.String, m_serviceInspectionLineActivityTemplate, (string) p_serviceInspectionLineActivityTemplate, TAG_serviceInspectionLineActivityTemplate, true);
+    setPrimalMember(System.TypeCode.String, m_serviceInspectionLineActivityTemplate, p_serviceInspectionLineActivityTemplate, TAG_serviceInspectionLineActivityTemplate, true);
   }
   /// <summary>
   /// Gets the number value of the ServiceInspectionMeasurementLineNumber member.
@@ -114,7 +114,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_serviceInspectionMeasurementLineNumber);
   }
   public void setServiceInspectionMeasurementLineNumber(int p_serviceInspectionMeasurementLineNumber) {
-    setPrimalMember(System.TypeCode.Int32, m_serviceInspectionMeasurementLineNumber, (int) p_serviceInspectionMeasurementLineNumber, TAG_serviceInspectionMeasurementLineNumber, true);
+    setPrimalMember(System.TypeCode.Int32, m_serviceInspectionMeasurementLineNumber, p_serviceInspectionMeasurementLineNumber, TAG_serviceInspectionMeasurementLineNumber, true);
   }
   /// <summary>
   /// Gets the string value of the ServiceInspectionLineMeasurementCode member.
@@ -128,7 +128,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_serviceInspectionLineMeasurementCode);
   }
   public void setServiceInspectionLineMeasurementCode(string p_serviceInspectionLineMeasurementCode) {
-    setPrimalMember(System.TypeCode.String, m_serviceInspectionLineMeasurementCode, (string) p_serviceInspectionLineMeasurementCode, TAG_serviceInspectionLineMeasurementCode, true);
+    setPrimalMember(System.TypeCode.String, m_serviceInspectionLineMeasurementCode, p_serviceInspectionLineMeasurementCode, TAG_serviceInspectionLineMeasurementCode, true);
   }
   /// <summary>
   /// Gets the date/time value of the ServiceInspectionRegistrationDate member.
@@ -144,7 +144,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_serviceInspectionRegistrationDate);
   }
   public void setServiceInspectionRegistrationDate(System.DateTime p_serviceInspectionRegistrationDate) {
-    setPrimalMember(System.TypeCode.DateTime, m_serviceInspectionRegistrationDate, (System.DateTime) p_serviceInspectionRegistrationDate, TAG_serviceInspectionRegistrationDate, true);
+    setPrimalMember(System.TypeCode.DateTime, m_serviceInspectionRegistrationDate, p_serviceInspectionRegistrationDate, TAG_serviceInspectionRegistrationDate, true);
   }
   /// <summary>
   /// Gets the string value of the ServiceInspectionHandlingEngineer member.
@@ -158,7 +158,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_serviceInspectionHandlingEngineer);
   }
   public void setServiceInspectionHandlingEngineer(string p_serviceInspectionHandlingEngineer) {
-    setPrimalMember(System.TypeCode.String, m_serviceInspectionHandlingEngineer, (string) p_serviceInspectionHandlingEngineer, TAG_serviceInspectionHandlingEngineer, true);
+    setPrimalMember(System.TypeCode.String, m_serviceInspectionHandlingEngineer, p_serviceInspectionHandlingEngineer, TAG_serviceInspectionHandlingEngineer, true);
   }
   /// <summary>
   /// Gets the string value of the ServiceInspectionFreeText member.
@@ -172,7 +172,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_serviceInspectionFreeText);
   }
   public void setServiceInspectionFreeText(string p_serviceInspectionFreeText) {
-    setPrimalMember(System.TypeCode.String, m_serviceInspectionFreeText, (string) p_serviceInspectionFreeText, TAG_serviceInspectionFreeText, true);
+    setPrimalMember(System.TypeCode.String, m_serviceInspectionFreeText, p_serviceInspectionFreeText, TAG_serviceInspectionFreeText, true);
   }
   /// <summary>
   /// Gets the date/time value of the ServiceInspectionCreationTime member.
@@ -186,7 +186,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_serviceInspectionCreationTime);
   }
   public void setServiceInspectionCreationTime(System.DateTime p_serviceInspectionCreationTime) {
-    setPrimalMember(System.TypeCode.DateTime, m_serviceInspectionCreationTime, (System.DateTime) p_serviceInspectionCreationTime, TAG_serviceInspectionCreationTime, true);
+    setPrimalMember(System.TypeCode.DateTime, m_serviceInspectionCreationTime, p_serviceInspectionCreationTime, TAG_serviceInspectionCreationTime, true);
   }
   /// <summary>
   /// Gets the string value of the ReasonCodeForFollowUpActivity member.
@@ -200,7 +200,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_reasonCodeForFollowUpActivity);
   }
   public void setReasonCodeForFollowUpActivity(string p_reasonCodeForFollowUpActivity) {
-    setPrimalMember(System.TypeCode.String, m_reasonCodeForFollowUpActivity, (string) p_reasonCodeForFollowUpActivity, TAG_reasonCodeForFollowUpActivity, true);
+    setPrimalMember(System.TypeCode.String, m_reasonCodeForFollowUpActivity, p_reasonCodeForFollowUpActivity, TAG_reasonCodeForFollowUpActivity, true);
   }
   /// <summary>
   /// Gets the number value of the MeasuredIndependValueInIndependUOMValue member.
@@ -216,7 +216,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_measuredIndependValueInIndependUOMValue);
   }
   public void setMeasuredIndependValueInIndependUOMValue(double p_measuredIndependValueInIndependUOMValue) {
-    setPrimalMember(System.TypeCode.Double, m_measuredIndependValueInIndependUOMValue, (double) p_measuredIndependValueInIndependUOMValue, TAG_measuredIndependValueInIndependUOMValue, true);
+    setPrimalMember(System.TypeCode.Double, m_measuredIndependValueInIndependUOMValue, p_measuredIndependValueInIndependUOMValue, TAG_measuredIndependValueInIndependUOMValue, true);
   }
   /// <summary>
   /// Gets the number value of the MeasuredDependValueInDependUOMValue member.
@@ -230,7 +230,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_measuredDependValueInDependUOMValue);
   }
   public void setMeasuredDependValueInDependUOMValue(double p_measuredDependValueInDependUOMValue) {
-    setPrimalMember(System.TypeCode.Double, m_measuredDependValueInDependUOMValue, (double) p_measuredDependValueInDependUOMValue, TAG_measuredDependValueInDependUOMValue, true);
+    setPrimalMember(System.TypeCode.Double, m_measuredDependValueInDependUOMValue, p_measuredDependValueInDependUOMValue, TAG_measuredDependValueInDependUOMValue, true);
   }
   /// <summary>
   /// Gets the string value of the FollowUpActivityCode member.
@@ -244,7 +244,7 @@ public class ShowResponseActivityInspection : OpenWorld.Adapter.Boi.BusinessObje
     return hasMember(m_followUpActivityCode);
   }
   public void setFollowUpActivityCode(string p_followUpActivityCode) {
-    setPrimalMember(System.TypeCode.String, m_followUpActivityCode, (string) p_followUpActivityCode, TAG_followUpActivityCode, true);
+    setPrimalMember(System.TypeCode.String, m_followUpActivityCode, p_followUpActivityCode, TAG_followUpActivityCode, true);
   }
   /// <summary>
   /// Initializes the class so that it can be used.

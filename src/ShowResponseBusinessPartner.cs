@@ -126,7 +126,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setBusinessPartnerCode(String p_businessPartnerCode)
 	{
-		 setPrimalMember(System.TypeCode.String, m_businessPartnerCode, (String)p_businessPartnerCode, TAG_businessPartnerCode, true);
+		 setPrimalMember(System.TypeCode.String, m_businessPartnerCode, p_businessPartnerCode, TAG_businessPartnerCode, true);
 	}
 	public String getBusinessPartnerRole()
 	{
@@ -138,7 +138,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setBusinessPartnerRole(String p_businessPartnerRole)
 	{
-		 setPrimalMember(System.TypeCode.String, m_businessPartnerRole, (String)p_businessPartnerRole, TAG_businessPartnerRole, true);
+		 setPrimalMember(System.TypeCode.String, m_businessPartnerRole, p_businessPartnerRole, TAG_businessPartnerRole, true);
 	}
 	public String getName()
 	{
@@ -150,7 +150,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setName(String p_name)
 	{
-		 setPrimalMember(System.TypeCode.String, m_name, (String)p_name, TAG_name, true);
+		 setPrimalMember(System.TypeCode.String, m_name, p_name, TAG_name, true);
 	}
 	public String getSearchKey()
 	{
@@ -162,7 +162,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setSearchKey(String p_searchKey)
 	{
-		 setPrimalMember(System.TypeCode.String, m_searchKey, (String)p_searchKey, TAG_searchKey, true);
+		 setPrimalMember(System.TypeCode.String, m_searchKey, p_searchKey, TAG_searchKey, true);
 	}
 	public String getAddress()
 	{
@@ -174,7 +174,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAddress(String p_address)
 	{
-		 setPrimalMember(System.TypeCode.String, m_address, (String)p_address, TAG_address, true);
+		 setPrimalMember(System.TypeCode.String, m_address, p_address, TAG_address, true);
 	}
 	public String getAddressName()
 	{
@@ -186,7 +186,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAddressName(String p_addressName)
 	{
-		 setPrimalMember(System.TypeCode.String, m_addressName, (String)p_addressName, TAG_addressName, true);
+		 setPrimalMember(System.TypeCode.String, m_addressName, p_addressName, TAG_addressName, true);
 	}
 	public String getAddressStreetName()
 	{
@@ -198,7 +198,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAddressStreetName(String p_addressStreetName)
 	{
-		 setPrimalMember(System.TypeCode.String, m_addressStreetName, (String)p_addressStreetName, TAG_addressStreetName, true);
+		 setPrimalMember(System.TypeCode.String, m_addressStreetName, p_addressStreetName, TAG_addressStreetName, true);
 	}
 	public String getAddressHouseNumber()
 	{
@@ -210,7 +210,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAddressHouseNumber(String p_addressHouseNumber)
 	{
-		 setPrimalMember(System.TypeCode.String, m_addressHouseNumber, (String)p_addressHouseNumber, TAG_addressHouseNumber, true);
+		 setPrimalMember(System.TypeCode.String, m_addressHouseNumber, p_addressHouseNumber, TAG_addressHouseNumber, true);
 	}
 	public String getAddressPostalCode()
 	{
@@ -222,7 +222,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAddressPostalCode(String p_addressPostalCode)
 	{
-		 setPrimalMember(System.TypeCode.String, m_addressPostalCode, (String)p_addressPostalCode, TAG_addressPostalCode, true);
+		 setPrimalMember(System.TypeCode.String, m_addressPostalCode, p_addressPostalCode, TAG_addressPostalCode, true);
 	}
 	public String getAddressCityDescription()
 	{
@@ -234,7 +234,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAddressCityDescription(String p_addressCityDescription)
 	{
-		 setPrimalMember(System.TypeCode.String, m_addressCityDescription, (String)p_addressCityDescription, TAG_addressCityDescription, true);
+		 setPrimalMember(System.TypeCode.String, m_addressCityDescription, p_addressCityDescription, TAG_addressCityDescription, true);
 	}
 	public String getAddressCountry()
 	{
@@ -246,7 +246,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAddressCountry(String p_addressCountry)
 	{
-		 setPrimalMember(System.TypeCode.String, m_addressCountry, (String)p_addressCountry, TAG_addressCountry, true);
+		 setPrimalMember(System.TypeCode.String, m_addressCountry, p_addressCountry, TAG_addressCountry, true);
 	}
 	public String getAddressStateOrProvince()
 	{
@@ -258,7 +258,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAddressStateOrProvince(String p_addressStateOrProvince)
 	{
-		 setPrimalMember(System.TypeCode.String, m_addressStateOrProvince, (String)p_addressStateOrProvince, TAG_addressStateOrProvince, true);
+		 setPrimalMember(System.TypeCode.String, m_addressStateOrProvince, p_addressStateOrProvince, TAG_addressStateOrProvince, true);
 	}
 	public String getContact()
 	{
@@ -270,7 +270,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setContact(String p_contact)
 	{
-		 setPrimalMember(System.TypeCode.String, m_contact, (String)p_contact, TAG_contact, true);
+		 setPrimalMember(System.TypeCode.String, m_contact, p_contact, TAG_contact, true);
 	}
 	public String getContactFamilyName()
 	{
@@ -282,7 +282,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setContactFamilyName(String p_contactFamilyName)
 	{
-		 setPrimalMember(System.TypeCode.String, m_contactFamilyName, (String)p_contactFamilyName, TAG_contactFamilyName, true);
+		 setPrimalMember(System.TypeCode.String, m_contactFamilyName, p_contactFamilyName, TAG_contactFamilyName, true);
 	}
 	public String getLanguage()
 	{
@@ -294,7 +294,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setLanguage(String p_language)
 	{
-		 setPrimalMember(System.TypeCode.String, m_language, (String)p_language, TAG_language, true);
+		 setPrimalMember(System.TypeCode.String, m_language, p_language, TAG_language, true);
 	}
 	public String getLanguageDescription()
 	{
@@ -306,7 +306,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setLanguageDescription(String p_languageDescription)
 	{
-		 setPrimalMember(System.TypeCode.String, m_languageDescription, (String)p_languageDescription, TAG_languageDescription, true);
+		 setPrimalMember(System.TypeCode.String, m_languageDescription, p_languageDescription, TAG_languageDescription, true);
 	}
 	public String getTaxCode()
 	{
@@ -318,7 +318,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setTaxCode(String p_taxCode)
 	{
-		 setPrimalMember(System.TypeCode.String, m_taxCode, (String)p_taxCode, TAG_taxCode, true);
+		 setPrimalMember(System.TypeCode.String, m_taxCode, p_taxCode, TAG_taxCode, true);
 	}
 	public String getCurrency()
 	{
@@ -330,7 +330,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setCurrency(String p_currency)
 	{
-		 setPrimalMember(System.TypeCode.String, m_currency, (String)p_currency, TAG_currency, true);
+		 setPrimalMember(System.TypeCode.String, m_currency, p_currency, TAG_currency, true);
 	}
 	public String getCurrencyDescription()
 	{
@@ -342,7 +342,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setCurrencyDescription(String p_currencyDescription)
 	{
-		 setPrimalMember(System.TypeCode.String, m_currencyDescription, (String)p_currencyDescription, TAG_currencyDescription, true);
+		 setPrimalMember(System.TypeCode.String, m_currencyDescription, p_currencyDescription, TAG_currencyDescription, true);
 	}
 	public String getAffiliatedBusinessPartner()
 	{
@@ -354,7 +354,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAffiliatedBusinessPartner(String p_affiliatedBusinessPartner)
 	{
-		 setPrimalMember(System.TypeCode.String, m_affiliatedBusinessPartner, (String)p_affiliatedBusinessPartner, TAG_affiliatedBusinessPartner, true);
+		 setPrimalMember(System.TypeCode.String, m_affiliatedBusinessPartner, p_affiliatedBusinessPartner, TAG_affiliatedBusinessPartner, true);
 	}
 	public String getAffiliatedSite()
 	{
@@ -366,7 +366,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setAffiliatedSite(String p_affiliatedSite)
 	{
-		 setPrimalMember(System.TypeCode.String, m_affiliatedSite, (String)p_affiliatedSite, TAG_affiliatedSite, true);
+		 setPrimalMember(System.TypeCode.String, m_affiliatedSite, p_affiliatedSite, TAG_affiliatedSite, true);
 	}
 	public String getInternal1()
 	{
@@ -378,7 +378,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setInternal1(String p_internal1)
 	{
-		 setPrimalMember(System.TypeCode.String, m_internal1, (String)p_internal1, TAG_internal1, true);
+		 setPrimalMember(System.TypeCode.String, m_internal1, p_internal1, TAG_internal1, true);
 	}
 	public DateTime getLastChangeDate()
 	{
@@ -393,7 +393,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setLastChangeDate(DateTime p_lastChangeDate)
 	{
-		 setPrimalMember(System.TypeCode.DateTime, m_lastChangeDate, (DateTime)p_lastChangeDate, TAG_lastChangeDate, true);
+		 setPrimalMember(System.TypeCode.DateTime, m_lastChangeDate, p_lastChangeDate, TAG_lastChangeDate, true);
 	}
 	public String getStatus()
 	{
@@ -405,7 +405,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setStatus(String p_status)
 	{
-		 setPrimalMember(System.TypeCode.String, m_status, (String)p_status, TAG_status, true);
+		 setPrimalMember(System.TypeCode.String, m_status, p_status, TAG_status, true);
 	}
 	public ShowResponseSoldToBusinessPartner getShowResponseSoldToBusinessPartner()
 	{
@@ -425,7 +425,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	{
 		// The argument is passed to the base class as given, so a null argument is handled by
 		// setMemberBusinessElement.
-		setMemberBusinessElement(m_ShowResponseSoldToBusinessPartner, (BusinessObject)p_ShowResponseSoldToBusinessPartner);
+		setMemberBusinessElement(m_ShowResponseSoldToBusinessPartner, p_ShowResponseSoldToBusinessPartner);
 	}
 	public ShowResponseShipToBusinessPartner getShowResponseShipToBusinessPartner()
 	{
@@ -441,7 +441,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setShowResponseShipToBusinessPartner(ShowResponseShipToBusinessPartner p_ShowResponseShipToBusinessPartner)
 	{
-		setMemberBusinessElement(m_ShowResponseShipToBusinessPartner, (BusinessObject)p_ShowResponseShipToBusinessPartner);
+		setMemberBusinessElement(m_ShowResponseShipToBusinessPartner, p_ShowResponseShipToBusinessPartner);
 	}
 	public ShowResponseBuyFromBusinessPartner getShowResponseBuyFromBusinessPartner()
 	{
@@ -457,7 +457,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setShowResponseBuyFromBusinessPartner(ShowResponseBuyFromBusinessPartner p_ShowResponseBuyFromBusinessPartner)
 	{
-		setMemberBusinessElement(m_ShowResponseBuyFromBusinessPartner, (BusinessObject)p_ShowResponseBuyFromBusinessPartner);
+		setMemberBusinessElement(m_ShowResponseBuyFromBusinessPartner, p_ShowResponseBuyFromBusinessPartner);
 	}
 	public ShowResponseShipFromBusinessPartner getShowResponseShipFromBusinessPartner()
 	{
@@ -473,7 +473,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public void setShowResponseShipFromBusinessPartner(ShowResponseShipFromBusinessPartner p_ShowResponseShipFromBusinessPartner)
 	{
-		setMemberBusinessElement(m_ShowResponseShipFromBusinessPartner, (BusinessObject)p_ShowResponseShipFromBusinessPartner);
+		setMemberBusinessElement(m_ShowResponseShipFromBusinessPartner, p_ShowResponseShipFromBusinessPartner);
 	}
 	public int sizeShowResponseInvoiceToBusinessPartner()
 	{
@@ -484,21 +484,21 @@ public class ShowResponseBusinessPartner : BusinessObject
 		// Unlike the single-partner getters, there is no null check here. The index must lie
 		// between 0 and sizeShowResponseInvoiceToBusinessPartner() - 1, and out-of-range handling
 		// is left to the base class.
-		return (ShowResponseInvoiceToBusinessPartner) new ShowResponseInvoiceToBusinessPartner(getMemberBusinessElementAt(v_ShowResponseInvoiceToBusinessPartner, index));
+		return new ShowResponseInvoiceToBusinessPartner(getMemberBusinessElementAt(v_ShowResponseInvoiceToBusinessPartner, index));
 	}
 	public void addShowResponseInvoiceToBusinessPartner(ShowResponseInvoiceToBusinessPartner p_ShowResponseInvoiceToBusinessPartner)
 	{
 		// Takes both the member slot and the vector index, because the element is stored under
 		// slot 28 in list 0.
-		addMemberBusinessElement(m_ShowResponseInvoiceToBusinessPartner, (BusinessObject)p_ShowResponseInvoiceToBusinessPartner, v_ShowResponseInvoiceToBusinessPartner);
+		addMemberBusinessElement(m_ShowResponseInvoiceToBusinessPartner, p_ShowResponseInvoiceToBusinessPartner, v_ShowResponseInvoiceToBusinessPartner);
 	}
 	public void setShowResponseInvoiceToBusinessPartnerAt(ShowResponseInvoiceToBusinessPartner p_ShowResponseInvoiceToBusinessPartner, int index)
 	{
-		setMemberBusinessElementAt(m_ShowResponseInvoiceToBusinessPartner,(BusinessObject)p_ShowResponseInvoiceToBusinessPartner, v_ShowResponseInvoiceToBusinessPartner, index);
+		setMemberBusinessElementAt(m_ShowResponseInvoiceToBusinessPartner,p_ShowResponseInvoiceToBusinessPartner, v_ShowResponseInvoiceToBusinessPartner, index);
 	}
 	public void insertShowResponseInvoiceToBusinessPartnerAt(ShowResponseInvoiceToBusinessPartner p_ShowResponseInvoiceToBusinessPartner, int index)
 	{
-		insertMemberBusinessElementAt(m_ShowResponseInvoiceToBusinessPartner,(BusinessObject)p_ShowResponseInvoiceToBusinessPartner, v_ShowResponseInvoiceToBusinessPartner, index);
+		insertMemberBusinessElementAt(m_ShowResponseInvoiceToBusinessPartner,p_ShowResponseInvoiceToBusinessPartner, v_ShowResponseInvoiceToBusinessPartner, index);
 	}
 	public void removeAllShowResponseInvoiceToBusinessPartner()
 	{
@@ -513,7 +513,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	public bool removeShowResponseInvoiceToBusinessPartner(ShowResponseInvoiceToBusinessPartner p_ShowResponseInvoiceToBusinessPartner)
 	{
 		// Returns the base class result. False is expected when the object is not in the list.
-		return removeMemberBusinessElement(m_ShowResponseInvoiceToBusinessPartner,(BusinessObject)p_ShowResponseInvoiceToBusinessPartner, v_ShowResponseInvoiceToBusinessPartner, "v_ShowResponseInvoiceToBusinessPartner");
+		return removeMemberBusinessElement(m_ShowResponseInvoiceToBusinessPartner,p_ShowResponseInvoiceToBusinessPartner, v_ShowResponseInvoiceToBusinessPartner, "v_ShowResponseInvoiceToBusinessPartner");
 	}
 	public int sizeShowResponsePayByBusinessPartner()
 	{
@@ -521,19 +521,19 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public ShowResponsePayByBusinessPartner getShowResponsePayByBusinessPartnerAt(int index)
 	{
-		return (ShowResponsePayByBusinessPartner) new ShowResponsePayByBusinessPartner(getMemberBusinessElementAt(v_ShowResponsePayByBusinessPartner, index));
+		return new ShowResponsePayByBusinessPartner(getMemberBusinessElementAt(v_ShowResponsePayByBusinessPartner, index));
 	}
 	public void addShowResponsePayByBusinessPartner(ShowResponsePayByBusinessPartner p_ShowResponsePayByBusinessPartner)
 	{
-		addMemberBusinessElement(m_ShowResponsePayByBusinessPartner, (BusinessObject)p_ShowResponsePayByBusinessPartner, v_ShowResponsePayByBusinessPartner);
+		addMemberBusinessElement(m_ShowResponsePayByBusinessPartner, p_ShowResponsePayByBusinessPartner, v_ShowResponsePayByBusinessPartner);
 	}
 	public void setShowResponsePayByBusinessPartnerAt(ShowResponsePayByBusinessPartner p_ShowResponsePayByBusinessPartner, int index)
 	{
-		setMemberBusinessElementAt(m_ShowResponsePayByBusinessPartner,(BusinessObject)p_ShowResponsePayByBusinessPartner, v_ShowResponsePayByBusinessPartner, index);
+		setMemberBusinessElementAt(m_ShowResponsePayByBusinessPartner,p_ShowResponsePayByBusinessPartner, v_ShowResponsePayByBusinessPartner, index);
 	}
 	public void insertShowResponsePayByBusinessPartnerAt(ShowResponsePayByBusinessPartner p_ShowResponsePayByBusinessPartner, int index)
 	{
-		insertMemberBusinessElementAt(m_ShowResponsePayByBusinessPartner,(BusinessObject)p_ShowResponsePayByBusinessPartner, v_ShowResponsePayByBusinessPartner, index);
+		insertMemberBusinessElementAt(m_ShowResponsePayByBusinessPartner,p_ShowResponsePayByBusinessPartner, v_ShowResponsePayByBusinessPartner, index);
 	}
 	public void removeAllShowResponsePayByBusinessPartner()
 	{
@@ -545,7 +545,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public bool removeShowResponsePayByBusinessPartner(ShowResponsePayByBusinessPartner p_ShowResponsePayByBusinessPartner)
 	{
-		return removeMemberBusinessElement(m_ShowResponsePayByBusinessPartner,(BusinessObject)p_ShowResponsePayByBusinessPartner, v_ShowResponsePayByBusinessPartner, "v_ShowResponsePayByBusinessPartner");
+		return removeMemberBusinessElement(m_ShowResponsePayByBusinessPartner,p_ShowResponsePayByBusinessPartner, v_ShowResponsePayByBusinessPartner, "v_ShowResponsePayByBusinessPartner");
 	}
 	public int sizeShowResponseInvoiceFromBusinessPartner()
 	{
@@ -553,19 +553,19 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public ShowResponseInvoiceFromBusinessPartner getShowResponseInvoiceFromBusinessPartnerAt(int index)
 	{
-		return (ShowResponseInvoiceFromBusinessPartner) new ShowResponseInvoiceFromBusinessPartner(getMemberBusinessElementAt(v_ShowResponseInvoiceFromBusinessPartner, index));
+		return new ShowResponseInvoiceFromBusinessPartner(getMemberBusinessElementAt(v_ShowResponseInvoiceFromBusinessPartner, index));
 	}
 	public void addShowResponseInvoiceFromBusinessPartner(ShowResponseInvoiceFromBusinessPartner p_ShowResponseInvoiceFromBusinessPartner)
 	{
-		addMemberBusinessElement(m_ShowResponseInvoiceFromBusinessPartner, (BusinessObject)p_ShowResponseInvoiceFromBusinessPartner, v_ShowResponseInvoiceFromBusinessPartner);
+		addMemberBusinessElement(m_ShowResponseInvoiceFromBusinessPartner, p_ShowResponseInvoiceFromBusinessPartner, v_ShowResponseInvoiceFromBusinessPartner);
 	}
 	public void setShowResponseInvoiceFromBusinessPartnerAt(ShowResponseInvoiceFromBusinessPartner p_ShowResponseInvoiceFromBusinessPartner, int index)
 	{
-		setMemberBusinessElementAt(m_ShowResponseInvoiceFromBusinessPartner,(BusinessObject)p_ShowResponseInvoiceFromBusinessPartner, v_ShowResponseInvoiceFromBusinessPartner, index);
+		setMemberBusinessElementAt(m_ShowResponseInvoiceFromBusinessPartner,p_ShowResponseInvoiceFromBusinessPartner, v_ShowResponseInvoiceFromBusinessPartner, index);
 	}
 	public void insertShowResponseInvoiceFromBusinessPartnerAt(ShowResponseInvoiceFromBusinessPartner p_ShowResponseInvoiceFromBusinessPartner, int index)
 	{
-		insertMemberBusinessElementAt(m_ShowResponseInvoiceFromBusinessPartner,(BusinessObject)p_ShowResponseInvoiceFromBusinessPartner, v_ShowResponseInvoiceFromBusinessPartner, index);
+		insertMemberBusinessElementAt(m_ShowResponseInvoiceFromBusinessPartner,p_ShowResponseInvoiceFromBusinessPartner, v_ShowResponseInvoiceFromBusinessPartner, index);
 	}
 	public void removeAllShowResponseInvoiceFromBusinessPartner()
 	{
@@ -577,7 +577,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public bool removeShowResponseInvoiceFromBusinessPartner(ShowResponseInvoiceFromBusinessPartner p_ShowResponseInvoiceFromBusinessPartner)
 	{
-		return removeMemberBusinessElement(m_ShowResponseInvoiceFromBusinessPartner,(BusinessObject)p_ShowResponseInvoiceFromBusinessPartner, v_ShowResponseInvoiceFromBusinessPartner, "v_ShowResponseInvoiceFromBusinessPartner");
+		return removeMemberBusinessElement(m_ShowResponseInvoiceFromBusinessPartner,p_ShowResponseInvoiceFromBusinessPartner, v_ShowResponseInvoiceFromBusinessPartner, "v_ShowResponseInvoiceFromBusinessPartner");
 	}
 	public int sizeShowResponsePayToBusinessPartner()
 	{
@@ -585,19 +585,19 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public ShowResponsePayToBusinessPartner getShowResponsePayToBusinessPartnerAt(int index)
 	{
-		return (ShowResponsePayToBusinessPartner) new ShowResponsePayToBusinessPartner(getMemberBusinessElementAt(v_ShowResponsePayToBusinessPartner, index));
+		return new ShowResponsePayToBusinessPartner(getMemberBusinessElementAt(v_ShowResponsePayToBusinessPartner, index));
 	}
 	public void addShowResponsePayToBusinessPartner(ShowResponsePayToBusinessPartner p_ShowResponsePayToBusinessPartner)
 	{
-		addMemberBusinessElement(m_ShowResponsePayToBusinessPartner, (BusinessObject)p_ShowResponsePayToBusinessPartner, v_ShowResponsePayToBusinessPartner);
+		addMemberBusinessElement(m_ShowResponsePayToBusinessPartner, p_ShowResponsePayToBusinessPartner, v_ShowResponsePayToBusinessPartner);
 	}
 	public void setShowResponsePayToBusinessPartnerAt(ShowResponsePayToBusinessPartner p_ShowResponsePayToBusinessPartner, int index)
 	{
-		setMemberBusinessElementAt(m_ShowResponsePayToBusinessPartner,(BusinessObject)p_ShowResponsePayToBusinessPartner, v_ShowResponsePayToBusinessPartner, index);
+		setMemberBusinessElementAt(m_ShowResponsePayToBusinessPartner,p_ShowResponsePayToBusinessPartner, v_ShowResponsePayToBusinessPartner, index);
 	}
 	public void insertShowResponsePayToBusinessPartnerAt(ShowResponsePayToBusinessPartner p_ShowResponsePayToBusinessPartner, int index)
 	{
-		insertMemberBusinessElementAt(m_ShowResponsePayToBusinessPartner,(BusinessObject)p_ShowResponsePayToBusinessPartner, v_ShowResponsePayToBusinessPartner, index);
+		insertMemberBusinessElementAt(m_ShowResponsePayToBusinessPartner,p_ShowResponsePayToBusinessPartner, v_ShowResponsePayToBusinessPartner, index);
 	}
 	public void removeAllShowResponsePayToBusinessPartner()
 	{
@@ -609,7 +609,7 @@ public class ShowResponseBusinessPartner : BusinessObject
 	}
 	public bool removeShowResponsePayToBusinessPartner(ShowResponsePayToBusinessPartner p_ShowResponsePayToBusinessPartner)
 	{
-		return removeMemberBusinessElement(m_ShowResponsePayToBusinessPartner,(BusinessObject)p_ShowResponsePayToBusinessPartner, v_ShowResponsePayToBusinessPartner, "v_ShowResponsePayToBusinessPartner");
+		return removeMemberBusinessElement(m_ShowResponsePayToBusinessPartner,p_ShowResponsePayToBusinessPartner, v_ShowResponsePayToBusinessPartner, "v_ShowResponsePayToBusinessPartner");
 	}
 	/// <summary>
 	/// Returns the runtime Type for this class. The call itself forces the static constructor to
