@@ -68,9 +68,7 @@ public class ShowRequestServiceMeasurementUnit : BusinessObject
     {
         // The final true argument matches the one passed by the setter. A missing member comes
         // back through the cast as whatever the base returns.
-        object occ = 
-          getPrimalMember(TypeCode.String, m_measurementUnitCode, null, true);
-        return (String)occ;
+        return (String)getPrimalMember(TypeCode.String, m_measurementUnitCode, null, true);
     }
 
     public bool hasMeasurementUnitCode()

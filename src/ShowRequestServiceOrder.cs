@@ -65,9 +65,7 @@ public class ShowRequestServiceOrder : BusinessObject
 
     public String getServiceOrderCode()
     {
-        object occ = 
-          getPrimalMember(TypeCode.String, m_serviceOrderCode, null, true);
-        return (String)occ;
+        return (String)getPrimalMember(TypeCode.String, m_serviceOrderCode, null, true);
     }
 
     public bool hasServiceOrderCode()

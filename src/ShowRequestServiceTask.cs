@@ -65,9 +65,7 @@ public class ShowRequestServiceTask : BusinessObject
 
     public String getServiceTaskCode()
     {
-        object occ = 
-          getPrimalMember(TypeCode.String, m_serviceTaskCode, null, true);
-        return (String)occ;
+        return (String)getPrimalMember(TypeCode.String, m_serviceTaskCode, null, true);
     }
 
     public bool hasServiceTaskCode()

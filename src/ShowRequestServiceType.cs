@@ -63,9 +63,7 @@ public class ShowRequestServiceType : BusinessObject
 
     public String getServiceTypeCode()
     {
-        object occ = 
-          getPrimalMember(TypeCode.String, m_serviceTypeCode, null, true);
-        return (String)occ;
+        return (String)getPrimalMember(TypeCode.String, m_serviceTypeCode, null, true);
     }
 
     public bool hasServiceTypeCode()

@@ -63,9 +63,7 @@ public class ShowRequestSkill : BusinessObject
 
     public String getSkillCode()
     {
-        object occ = 
-          getPrimalMember(TypeCode.String, m_skillCode, null, true);
-        return (String)occ;
+        return (String)getPrimalMember(TypeCode.String, m_skillCode, null, true);
     }
 
     public bool hasSkillCode()

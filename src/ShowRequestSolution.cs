@@ -64,9 +64,7 @@ public class ShowRequestSolution : BusinessObject
 
     public String getSolutionCode()
     {
-        object occ = 
-          getPrimalMember(TypeCode.String, m_solutionCode, null, true);
-        return (String)occ;
+        return (String)getPrimalMember(TypeCode.String, m_solutionCode, null, true);
     }
 
     public bool hasSolutionCode()

@@ -63,9 +63,7 @@ public class ShowRequestUOM_v1 : BusinessObject
 
     public String getUOMCode()
     {
-        object occ = 
-          getPrimalMember(TypeCode.String, m_UOMCode, null, true);
-        return (String)occ;
+        return (String)getPrimalMember(TypeCode.String, m_UOMCode, null, true);
     }
 
     public bool hasUOMCode()

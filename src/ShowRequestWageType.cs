@@ -64,9 +64,7 @@ public class ShowRequestWageType : BusinessObject
 
     public String getWageTypeCode()
     {
-        object occ = 
-          getPrimalMember(TypeCode.String, m_wageTypeCode, null, true);
-        return (String)occ;
+        return (String)getPrimalMember(TypeCode.String, m_wageTypeCode, null, true);
     }
 
     public bool hasWageTypeCode()

@@ -64,9 +64,7 @@ public class ShowRequestWarehouse : BusinessObject
 
     public String getWarehouse()
     {
-        object occ = 
-          getPrimalMember(TypeCode.String, m_warehouse, null, true);
-        return (String)occ;
+        return (String)getPrimalMember(TypeCode.String, m_warehouse, null, true);
     }
 
     public bool hasWarehouse()
