@@ -42,8 +42,7 @@ public class SelectionType : BusinessObject
     {
 
         // The index is into the vector of attributes. Any range check is left to the framework.
-        string str = (string)getPrimalMemberAt(System.TypeCode.String, v_selectionAttribute, index);
-        return str;
+        return (string)getPrimalMemberAt(System.TypeCode.String, v_selectionAttribute, index);
     }
 
     public void addSelectionAttribute(string p_selectionAttribute)

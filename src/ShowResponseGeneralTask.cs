@@ -75,8 +75,7 @@ public class ShowResponseGeneralTask : BusinessObject {
 	/// area does with Message.
 	/// </summary>
 	public static Type initializeClass(){
-	    Type thisClass = Type.GetType(_TYPE_NAME);
-		return thisClass;
+		return Type.GetType(_TYPE_NAME);
 	}
 
 

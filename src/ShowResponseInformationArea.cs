@@ -52,8 +52,7 @@ public class ShowResponseInformationArea : BusinessObject {
 
 
 	public static Type initializeClass(){
-	    Type thisClass = Type.GetType(_TYPE_NAME);
-		return thisClass;
+		return Type.GetType(_TYPE_NAME);
 	}
 
 

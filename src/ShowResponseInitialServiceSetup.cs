@@ -127,8 +127,7 @@ public class ShowResponseInitialServiceSetup : BusinessObject {
 	/// Returns this type so another class could list it as a nested element type.
 	/// </summary>
 	public static Type initializeClass(){
-	    Type thisClass = Type.GetType(_TYPE_NAME);
-		return thisClass;
+		return Type.GetType(_TYPE_NAME);
 	}
 
 
