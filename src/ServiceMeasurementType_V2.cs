@@ -185,7 +185,7 @@ public class ServiceMeasurementType_V2 : BusinessDataEntity
 	{
 		try
 		{
-			return (String)s_metaData[ItemIndex][ProperyIndex];
+			return s_metaData[ItemIndex][ProperyIndex];
 		}
 		catch (Exception)
 		{

@@ -24,13 +24,13 @@ public class ServiceOrder_V3Manager:BdeManager
 	public void SubscribeEvent(IPublishControl publishControl) {
 		// The same publish control is cast to an entity and passed with an operation name; the
 		// three subscribe methods differ only in that string.
-		base._specific((BusinessDataEntity)(object)publishControl, "SubscribeEvent");
+		base._specific((BusinessDataEntity)publishControl, "SubscribeEvent");
 	}
 	public void UnSubscribeEvent(IPublishControl publishControl) {
-		base._specific((BusinessDataEntity)(object)publishControl, "UnSubscribeEvent");
+		base._specific((BusinessDataEntity)publishControl, "UnSubscribeEvent");
 	}
 	public void SubscribeList(IPublishControl publishControl) {
-		base._specific((BusinessDataEntity)(object)publishControl, "SubscribeList");
+		base._specific((BusinessDataEntity)publishControl, "SubscribeList");
 	}
 	public void Create(ServiceOrder_V3 p_bde) {
 		base.create(p_bde);
