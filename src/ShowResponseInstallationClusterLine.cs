@@ -233,11 +233,9 @@ s_memberCount = 8;
    s_typeCount = 0;
    // No nested list types, so the dependency array is empty but not null.
    s_typeElements = new System.Type[s_typeCount];
-   System.Type t;
-   t = System.Type.GetType(_TYPE_NAME);
    // The registration calls below all key on _TYPE_NAME, so it and the counts must be set before
    // them.
-   setNames(t, new string[]{_TAG_NAME, "ShowResponseInstallationClusterLine"});
+   setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "ShowResponseInstallationClusterLine"});
    setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
    initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, 
                                   s_typeElements, false);

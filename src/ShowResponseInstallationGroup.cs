@@ -240,9 +240,7 @@ public class ShowResponseInstallationGroup : BusinessObject
    // registers them as dependencies.
    s_typeElements[0] = ShowResponseSolutionByInstallationGroup.initializeClass();
    s_typeElements[1] = ShowResponseProblemByInstallationGroup.initializeClass();
-   System.Type t;
-   t = System.Type.GetType(_TYPE_NAME);
-   setNames(t, new string[]{_TAG_NAME, "ShowResponseInstallationGroup"});
+   setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "ShowResponseInstallationGroup"});
    // The child types are set as dependencies before type info and tags are registered, so the list
    // tags below can refer to them by type index.
    setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
