@@ -27,7 +27,7 @@ public class ServiceOrderManager : BusinessObjectManager
   private static BaanDllCallSpec s_bdc_CompleteOrder;
   private static BaanDllCallSpec s_bdc_List;
 
-  // itemtypes for which BOMs located
+  // return types of the calls below
   private static System.Type[] s_businessObjectTypes = { typeof(ChangeReturn)
     ,typeof(PublishChangesReturn)
     ,typeof(ListReturn)

@@ -17,7 +17,7 @@ public class ServicePriorityTimeScaleManager : BusinessObjectManager
   private static BaanDllCallSpec s_bdc_PublishChanges;
   private static BaanDllCallSpec s_bdc_PublishList;
 
-  // itemtypes for which BOMs located
+  // return types of the calls below
   private static System.Type[] s_businessObjectTypes = { typeof(PublishChangesReturn)
     ,typeof(ListReturn)
     ,typeof(UnpublishChangesReturn)

@@ -133,7 +133,7 @@ public class ShowResponseAddress : BusinessObject
     /// <summary>
     /// The same pattern repeats for every string member. The getter reads the slot by index, the
     /// has method reports presence, and the setter also passes the tag so the value is written
-    /// under its exchange name. The final true argument is the same in all 96 accessors.
+    /// under its exchange name. The final true argument is the same in every getter and setter.
     /// </summary>
     public string getAddressCode()
     {

@@ -465,7 +465,7 @@ public class ShowResponseDepartment : BusinessObject
 	/// <summary>
 	/// The static constructor runs once, before the first instance is built or any static member is
 	/// used, so every tag string and slot index is set before an accessor can read it. Steps that
-	/// pass _TYPE_NAME need line 429 to have run first.
+	/// pass _TYPE_NAME need the _TYPE_NAME assignment below to have run first.
 	/// </summary>
 	static ShowResponseDepartment()
 	{

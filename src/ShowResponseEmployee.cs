@@ -141,7 +141,7 @@ public class ShowResponseEmployee : BusinessObject {
 	// Vector ordinal positions
 	private static int v_ShowResponseSkill = 0;
 
-	// Vector capacity settings
+	// Type element indexes
 	private static int c_ShowResponseSkill = 0;
 
 	/// <summary>
@@ -869,7 +869,7 @@ public class ShowResponseEmployee : BusinessObject {
 		registerTagName(_TYPE_NAME, TAG_serviceCarDescription, m_serviceCarDescription,-1,-1);
 		registerTagName(_TYPE_NAME, TAG_searchKey, m_searchKey,-1,-1);
 		registerTagName(_TYPE_NAME, TAG_employeeText, m_employeeText,-1,-1);
-		// Only the Skill list is registered with a vector slot and capacity; every scalar tag
+		// Only the Skill list is registered with a vector slot and type index; every scalar tag
 		// passes -1 for both, which marks it as a single value rather than a list.
 		registerTagName(_TYPE_NAME, TAG_ShowResponseSkill, m_ShowResponseSkill, v_ShowResponseSkill, c_ShowResponseSkill);
 	}

@@ -45,7 +45,7 @@ public class ShowResponseInstallationClusterLine : BusinessObject
  }
 
  /// <summary>
- /// Wraps an existing BusinessObject, as the group class does when it returns a child element from
+ /// Wraps an existing BusinessObject, as the cluster class does when it returns a child element from
  /// its list.
  /// </summary>
  public ShowResponseInstallationClusterLine(BusinessObject bo) : base(bo)
