@@ -86,8 +86,7 @@ public class ReasonManager : BusinessObjectManager
     static ReasonManager()
     {
 
-        Type[] businessObjectTypes = {Type.GetType("PublishChangesReturn"), Type.GetType("ListReturn"), Type.GetType("UnpublishChangesReturn"), Type.GetType("ShowReturn"), Type.GetType("PublishListReturn")};
-        ReasonManager.s_businessObjectTypes = businessObjectTypes;
+        ReasonManager.s_businessObjectTypes = new Type[] {Type.GetType("PublishChangesReturn"), Type.GetType("ListReturn"), Type.GetType("UnpublishChangesReturn"), Type.GetType("ShowReturn"), Type.GetType("PublishListReturn")};
         ReasonManager.s_bdc_UnpublishChanges = new BaanDllCallSpec("Reason", "UnpublishChanges", (string)null, (string)null, Type.GetType("UnpublishChangesReturn"));
         // The parameter order is request, response, then Result. The names and type names must
         // match the document tags registered in the BOD classes.

@@ -80,8 +80,7 @@ public class ResponseTimeManager : BusinessObjectManager
     {
         // The bare type names resolve only when these classes live in the global namespace of the
         // assembly doing the lookup.
-        Type[] businessObjectTypes = { Type.GetType("PublishChangesReturn"), Type.GetType("ListReturn"), Type.GetType("UnpublishChangesReturn"), Type.GetType("ShowReturn"), Type.GetType("PublishListReturn") };
-        ResponseTimeManager.s_businessObjectTypes = businessObjectTypes;
+        ResponseTimeManager.s_businessObjectTypes = new Type[] { Type.GetType("PublishChangesReturn"), Type.GetType("ListReturn"), Type.GetType("UnpublishChangesReturn"), Type.GetType("ShowReturn"), Type.GetType("PublishListReturn") };
 
         // The first argument selects the business object, and the second selects the method called
         // on it.
