@@ -965,7 +965,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     {
         // Every call wraps the stored element in a new ShowResponseOtherLine. Two calls with the
         // same index therefore return different references, so compare contents, not references.
-        return (ShowResponseOtherLine)new ShowResponseOtherLine(getMemberBusinessElementAt(v_ShowResponseOtherLine, index));
+        return new ShowResponseOtherLine(getMemberBusinessElementAt(v_ShowResponseOtherLine, index));
     }
     public void addShowResponseOtherLine(ShowResponseOtherLine p_ShowResponseOtherLine)
     {
@@ -1002,7 +1002,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     public ShowResponseMaterialLine getShowResponseMaterialLineAt(int index)
     {
         // Every call returns a new wrapper, so reference equality between calls is never true.
-        return (ShowResponseMaterialLine)new ShowResponseMaterialLine(getMemberBusinessElementAt(v_ShowResponseMaterialLine, index));
+        return new ShowResponseMaterialLine(getMemberBusinessElementAt(v_ShowResponseMaterialLine, index));
     }
     public void addShowResponseMaterialLine(ShowResponseMaterialLine p_ShowResponseMaterialLine)
     {
@@ -1037,7 +1037,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     public ShowResponseLaborLine getShowResponseLaborLineAt(int index)
     {
         // Every call returns a new wrapper around the stored element.
-        return (ShowResponseLaborLine)new ShowResponseLaborLine(getMemberBusinessElementAt(v_ShowResponseLaborLine, index));
+        return new ShowResponseLaborLine(getMemberBusinessElementAt(v_ShowResponseLaborLine, index));
     }
     public void addShowResponseLaborLine(ShowResponseLaborLine p_ShowResponseLaborLine)
     {
@@ -1072,7 +1072,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     public ShowResponseActivityInspection getShowResponseActivityInspectionAt(int index)
     {
         // Every call returns a new wrapper around the stored element.
-        return (ShowResponseActivityInspection)new ShowResponseActivityInspection(getMemberBusinessElementAt(v_ShowResponseActivityInspection, index));
+        return new ShowResponseActivityInspection(getMemberBusinessElementAt(v_ShowResponseActivityInspection, index));
     }
     public void addShowResponseActivityInspection(ShowResponseActivityInspection p_ShowResponseActivityInspection)
     {
@@ -1107,7 +1107,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     public ShowResponseActivityEngineer getShowResponseActivityEngineerAt(int index)
     {
         // Every call returns a new wrapper around the stored element.
-        return (ShowResponseActivityEngineer)new ShowResponseActivityEngineer(getMemberBusinessElementAt(v_ShowResponseActivityEngineer, index));
+        return new ShowResponseActivityEngineer(getMemberBusinessElementAt(v_ShowResponseActivityEngineer, index));
     }
     public void addShowResponseActivityEngineer(ShowResponseActivityEngineer p_ShowResponseActivityEngineer)
     {
