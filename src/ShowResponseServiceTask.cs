@@ -46,8 +46,7 @@ public class ShowResponseServiceTask : OpenWorld.Adapter.Boi.BusinessObject
     {
         // The slot index selects the value. The tag name is not used here, so a wrong index reads
         // another field silently.
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_serviceTaskCode, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_serviceTaskCode, null, true);
     }
 
     public bool hasServiceTaskCode()
@@ -64,8 +63,7 @@ public class ShowResponseServiceTask : OpenWorld.Adapter.Boi.BusinessObject
 
     public string getCostComponentCode()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_costComponentCode, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_costComponentCode, null, true);
     }
 
     public bool hasCostComponentCode()
@@ -80,8 +78,7 @@ public class ShowResponseServiceTask : OpenWorld.Adapter.Boi.BusinessObject
 
     public string getDescription()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_description, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_description, null, true);
     }
 
     public bool hasDescription()
@@ -96,8 +93,7 @@ public class ShowResponseServiceTask : OpenWorld.Adapter.Boi.BusinessObject
 
     public string getLaborRateCode()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_laborRateCode, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_laborRateCode, null, true);
     }
 
     public bool hasLaborRateCode()
@@ -114,8 +110,7 @@ public class ShowResponseServiceTask : OpenWorld.Adapter.Boi.BusinessObject
     {
         // This cast unboxes, so it only succeeds on a boxed double. A null, or a value boxed as
         // another numeric type, throws instead of converting.
-        var result = (double)(object)getPrimalMember(System.TypeCode.Double, m_numberOfHeadsRequired, null, true);
-        return result;
+        return (double)getPrimalMember(System.TypeCode.Double, m_numberOfHeadsRequired, null, true);
     }
 
     public bool hasNumberOfHeadsRequired()
@@ -132,8 +127,7 @@ public class ShowResponseServiceTask : OpenWorld.Adapter.Boi.BusinessObject
 
     public string getTaskDuration()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_taskDuration, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_taskDuration, null, true);
     }
 
     public bool hasTaskDuration()

@@ -38,8 +38,7 @@ public class ShowResponseServiceType : OpenWorld.Adapter.Boi.BusinessObject
 
     public string getServiceTypeCode()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_serviceTypeCode, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_serviceTypeCode, null, true);
     }
 
     public bool hasServiceTypeCode()
@@ -56,8 +55,7 @@ public class ShowResponseServiceType : OpenWorld.Adapter.Boi.BusinessObject
 
     public string getAvailabilityTypeCode()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_availabilityTypeCode, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_availabilityTypeCode, null, true);
     }
 
     public bool hasAvailabilityTypeCode()
@@ -72,8 +70,7 @@ public class ShowResponseServiceType : OpenWorld.Adapter.Boi.BusinessObject
 
     public string getCoverageTypeCode()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_coverageTypeCode, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_coverageTypeCode, null, true);
     }
 
     public bool hasCoverageTypeCode()
@@ -88,8 +85,7 @@ public class ShowResponseServiceType : OpenWorld.Adapter.Boi.BusinessObject
 
     public string getDescription()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_description, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_description, null, true);
     }
 
     public bool hasDescription()
@@ -104,8 +100,7 @@ public class ShowResponseServiceType : OpenWorld.Adapter.Boi.BusinessObject
 
     public string getServicePriority()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_servicePriority, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_servicePriority, null, true);
     }
 
     public bool hasServicePriority()

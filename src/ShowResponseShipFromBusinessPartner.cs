@@ -65,8 +65,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
         // All fifteen accessors follow one pattern. The getter reads by slot index, and the setter
         // passes both that index and the matching tag. A mismatch between them would read or write
         // a different field without any error.
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerAddress, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerAddress, null, true);
     }
 
     /// <summary>
@@ -87,8 +86,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromAddressName()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromAddressName, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromAddressName, null, true);
     }
 
     public bool hasShipFromAddressName()
@@ -103,8 +101,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromAddressStreetName()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromAddressStreetName, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromAddressStreetName, null, true);
     }
 
     public bool hasShipFromAddressStreetName()
@@ -119,8 +116,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromAddressHouseNumber()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromAddressHouseNumber, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromAddressHouseNumber, null, true);
     }
 
     public bool hasShipFromAddressHouseNumber()
@@ -135,8 +131,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromAddressPostalCode()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromAddressPostalCode, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromAddressPostalCode, null, true);
     }
 
     public bool hasShipFromAddressPostalCode()
@@ -151,8 +146,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromAddressCityDescription()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromAddressCityDescription, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromAddressCityDescription, null, true);
     }
 
     public bool hasShipFromAddressCityDescription()
@@ -167,8 +161,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromAddressCountry()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromAddressCountry, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromAddressCountry, null, true);
     }
 
     public bool hasShipFromAddressCountry()
@@ -183,8 +176,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromAddressStateOrProvince()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromAddressStateOrProvince, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromAddressStateOrProvince, null, true);
     }
 
     public bool hasShipFromAddressStateOrProvince()
@@ -199,8 +191,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromBusinessPartnerContact()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerContact, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerContact, null, true);
     }
 
     public bool hasShipFromBusinessPartnerContact()
@@ -215,8 +206,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromContactFamilyName()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromContactFamilyName, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromContactFamilyName, null, true);
     }
 
     public bool hasShipFromContactFamilyName()
@@ -231,8 +221,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromBusinessPartnerCalendar()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerCalendar, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerCalendar, null, true);
     }
 
     public bool hasShipFromBusinessPartnerCalendar()
@@ -247,8 +236,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromCalendarDescription()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromCalendarDescription, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromCalendarDescription, null, true);
     }
 
     public bool hasShipFromCalendarDescription()
@@ -263,8 +251,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromBusinessPartnerLanguage()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerLanguage, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerLanguage, null, true);
     }
 
     public bool hasShipFromBusinessPartnerLanguage()
@@ -279,8 +266,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromLanguageDescription()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromLanguageDescription, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromLanguageDescription, null, true);
     }
 
     public bool hasShipFromLanguageDescription()
@@ -295,8 +281,7 @@ public class ShowResponseShipFromBusinessPartner : OpenWorld.Adapter.Boi.Busines
 
     public string getShipFromBusinessPartnerStatus()
     {
-        var result = (string)(object)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerStatus, null, true);
-        return result;
+        return (string)getPrimalMember(System.TypeCode.String, m_shipFromBusinessPartnerStatus, null, true);
     }
 
     public bool hasShipFromBusinessPartnerStatus()
