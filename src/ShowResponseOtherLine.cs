@@ -677,8 +677,8 @@ public class ShowResponseOtherLine : BusinessObject
         s_typeElements = new Type[s_typeCount];
         // Two names are registered for the type: the XML tag "OtherLine" and the class name
         // "ShowResponseOtherLine".
-        String[] t_cNames = new String[2] { _TAG_NAME, "ShowResponseOtherLine" };
-        BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), t_cNames);
+        String[] names = new String[2] { _TAG_NAME, "ShowResponseOtherLine" };
+        BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), names);
         BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
         // initializeTypeInfo is called before any registerTagName call below, so each type's info
         // is set up before its tags are added.

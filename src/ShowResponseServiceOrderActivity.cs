@@ -1327,13 +1327,13 @@ public class ShowResponseServiceOrderActivity : BusinessObject
         s_typeElements[2] = ShowResponseLaborLine.initializeClass();
         s_typeElements[3] = ShowResponseActivityInspection.initializeClass();
         s_typeElements[4] = ShowResponseActivityEngineer.initializeClass();
-        Type t1 = Type.GetType(_TYPE_NAME);
+        Type thisType = Type.GetType(_TYPE_NAME);
         // This type is registered under two names: the message tag "ServiceOrderActivity" and the
         // class name.
         string[] names = new string[2];
         names[0] = _TAG_NAME;
         names[1] = "ShowResponseServiceOrderActivity";
-        BusinessObject.setNames(t1, names);
+        BusinessObject.setNames(thisType, names);
         BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         // Type information is set up here, after the names and dependencies and before any tag is
         // registered. The tag registrations below depend on this type already being known under

@@ -1539,10 +1539,10 @@ public class ShowResponseWarehouseWarehouses : OpenWorld.Adapter.Boi.BusinessObj
         // Their type info therefore exists before this class declares its dependency on them.
         s_typeElements[0] = ShowResponseWarehouseLocations.initializeClass();
         s_typeElements[1] = ShowResponseWarehouseZones.initializeClass();
-        Type _this = Type.GetType(_TYPE_NAME);
+        Type thisType = Type.GetType(_TYPE_NAME);
         // The class is registered under two names: the element name "Warehouses" and the class
         // name itself.
-        setNames(_this, new string[] {
+        setNames(thisType, new string[] {
             _TAG_NAME,
             "ShowResponseWarehouseWarehouses"});
         setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
