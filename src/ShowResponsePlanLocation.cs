@@ -3,10 +3,10 @@ using OpenWorld.Adapter.Boi;
 
 //Title:        ShowResponsePlanLocation
 //Version:      3.0
-//Description:  Defines the DalsaLin for the ShowResponsePlanLocation BOI for ERPLN
+//Description:  Defines the class for the ShowResponsePlanLocation BOI for ERPLN
 
 /// <summary>
-/// The BOI DalsaLin for the PlanLocation
+/// The BOI class for the PlanLocation
 /// </summary>
 [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
 public class ShowResponsePlanLocation : BusinessObject
@@ -119,7 +119,7 @@ public class ShowResponsePlanLocation : BusinessObject
 
 
     /// <summary>
-    /// Constructor - Uses the base class constructor to create the object from the type name of this DalsaLin
+    /// Constructor - Uses the base class constructor to create the object from the type name of this class
     /// </summary>
     public ShowResponsePlanLocation():base(_TYPE_NAME)
     {
@@ -990,7 +990,7 @@ public class ShowResponsePlanLocation : BusinessObject
     }
 
     /// <summary>
-    /// Returns the type of this DalsaLin by calling the System.Type.GetType method.
+    /// Returns the type of this class by calling the System.Type.GetType method.
     /// </summary>
     /// <returns></returns>
     public static System.Type initializeClass()

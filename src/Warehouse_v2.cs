@@ -2,7 +2,7 @@ using System;
 using OpenWorld.Adapter.BdeImpl;
 
 /// <summary>
-/// POCO class for Warehouse_v2.
+/// BDE class for Warehouse_v2.
 /// </summary>
 public class Warehouse_v2 : BusinessDataEntity {
     /// <summary>Meta data information for this BDE class.</summary>
