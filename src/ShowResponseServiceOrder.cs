@@ -237,7 +237,7 @@ public class ShowResponseServiceOrder : BusinessObject
     public void setActualTravelStartTime(DateTime p_actualTravelStartTime) 
     {
         // The TAG_ is passed along with the index, so the value is written under that tag.
-        setPrimalMember(TypeCode.DateTime,m_actualTravelStartTime,(object)p_actualTravelStartTime,TAG_actualTravelStartTime,true);
+        setPrimalMember(TypeCode.DateTime,m_actualTravelStartTime,p_actualTravelStartTime,TAG_actualTravelStartTime,true);
     }
 
     public String getExchangeRateType() 
@@ -252,7 +252,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setExchangeRateType(string p_exchangeRateType) 
     {
-        setPrimalMember(TypeCode.String,m_exchangeRateType,(object)p_exchangeRateType,TAG_exchangeRateType,true);
+        setPrimalMember(TypeCode.String,m_exchangeRateType,p_exchangeRateType,TAG_exchangeRateType,true);
     }
 
     public String getDescription2() 
@@ -267,7 +267,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setDescription2(string p_description2) 
     {
-        setPrimalMember(TypeCode.String,m_description2,(object)p_description2,TAG_description2,true);
+        setPrimalMember(TypeCode.String,m_description2,p_description2,TAG_description2,true);
     }
 
     public String getDescription1() 
@@ -282,7 +282,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setDescription1(string p_description1) 
     {
-        setPrimalMember(TypeCode.String,m_description1,(object)p_description1,TAG_description1,true);
+        setPrimalMember(TypeCode.String,m_description1,p_description1,TAG_description1,true);
     }
 
     public String getCustomerOrderReference() 
@@ -297,7 +297,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setCustomerOrderReference(string p_customerOrderReference) 
     {
-        setPrimalMember(TypeCode.String,m_customerOrderReference,(object)p_customerOrderReference,TAG_customerOrderReference,true);
+        setPrimalMember(TypeCode.String,m_customerOrderReference,p_customerOrderReference,TAG_customerOrderReference,true);
     }
 
     public String getConsolidatedTravelCosts() 
@@ -312,7 +312,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setConsolidatedTravelCosts(string p_consolidatedTravelCosts) 
     {
-        setPrimalMember(TypeCode.String,m_consolidatedTravelCosts,(object)p_consolidatedTravelCosts,TAG_consolidatedTravelCosts,true);
+        setPrimalMember(TypeCode.String,m_consolidatedTravelCosts,p_consolidatedTravelCosts,TAG_consolidatedTravelCosts,true);
     }
 
     public String getLineOfBusinessCode() 
@@ -327,7 +327,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setLineOfBusinessCode(string p_lineOfBusinessCode) 
     {
-        setPrimalMember(TypeCode.String,m_lineOfBusinessCode,(object)p_lineOfBusinessCode,TAG_lineOfBusinessCode,true);
+        setPrimalMember(TypeCode.String,m_lineOfBusinessCode,p_lineOfBusinessCode,TAG_lineOfBusinessCode,true);
     }
 
     public String getLoginCode() 
@@ -342,7 +342,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setLoginCode(string p_loginCode) 
     {
-        setPrimalMember(TypeCode.String,m_loginCode,(object)p_loginCode,TAG_loginCode,true);
+        setPrimalMember(TypeCode.String,m_loginCode,p_loginCode,TAG_loginCode,true);
     }
 
     public String getInvoiceToContact() 
@@ -357,7 +357,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setInvoiceToContact(string p_invoiceToContact) 
     {
-        setPrimalMember(TypeCode.String,m_invoiceToContact,(object)p_invoiceToContact,TAG_invoiceToContact,true);
+        setPrimalMember(TypeCode.String,m_invoiceToContact,p_invoiceToContact,TAG_invoiceToContact,true);
     }
 
     public String getInvoiceToBusinessPartnerCode() 
@@ -372,7 +372,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setInvoiceToBusinessPartnerCode(string p_invoiceToBusinessPartnerCode) 
     {
-        setPrimalMember(TypeCode.String,m_invoiceToBusinessPartnerCode,(object)p_invoiceToBusinessPartnerCode,TAG_invoiceToBusinessPartnerCode,true);
+        setPrimalMember(TypeCode.String,m_invoiceToBusinessPartnerCode,p_invoiceToBusinessPartnerCode,TAG_invoiceToBusinessPartnerCode,true);
     }
 
     public String getInvoiceToAddressCode() 
@@ -387,7 +387,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setInvoiceToAddressCode(string p_invoiceToAddressCode) 
     {
-        setPrimalMember(TypeCode.String,m_invoiceToAddressCode,(object)p_invoiceToAddressCode,TAG_invoiceToAddressCode,true);
+        setPrimalMember(TypeCode.String,m_invoiceToAddressCode,p_invoiceToAddressCode,TAG_invoiceToAddressCode,true);
     }
 
     public String getPayFromAddressCode() 
@@ -402,7 +402,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setPayFromAddressCode(string p_payFromAddressCode) 
     {
-        setPrimalMember(TypeCode.String,m_payFromAddressCode,(object)p_payFromAddressCode,TAG_payFromAddressCode,true);
+        setPrimalMember(TypeCode.String,m_payFromAddressCode,p_payFromAddressCode,TAG_payFromAddressCode,true);
     }
 
     public String getOverTimeYesNo() 
@@ -417,7 +417,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setOverTimeYesNo(string p_overTimeYesNo) 
     {
-        setPrimalMember(TypeCode.String,m_overTimeYesNo,(object)p_overTimeYesNo,TAG_overTimeYesNo,true);
+        setPrimalMember(TypeCode.String,m_overTimeYesNo,p_overTimeYesNo,TAG_overTimeYesNo,true);
     }
 
     public DateTime getOrderTime() 
@@ -434,7 +434,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setOrderTime(DateTime p_orderTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_orderTime,(object)p_orderTime,TAG_orderTime,true);
+        setPrimalMember(TypeCode.DateTime,m_orderTime,p_orderTime,TAG_orderTime,true);
     }
 
     public String getOrderStatus() 
@@ -449,7 +449,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setOrderStatus(string p_orderStatus) 
     {
-        setPrimalMember(TypeCode.String,m_orderStatus,(object)p_orderStatus,TAG_orderStatus,true);
+        setPrimalMember(TypeCode.String,m_orderStatus,p_orderStatus,TAG_orderStatus,true);
     }
 
     public String getOrderServiceEngineer() 
@@ -464,7 +464,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setOrderServiceEngineer(string p_orderServiceEngineer) 
     {
-        setPrimalMember(TypeCode.String,m_orderServiceEngineer,(object)p_orderServiceEngineer,TAG_orderServiceEngineer,true);
+        setPrimalMember(TypeCode.String,m_orderServiceEngineer,p_orderServiceEngineer,TAG_orderServiceEngineer,true);
     }
 
     public String getOrderSalesCurrency() 
@@ -479,7 +479,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setOrderSalesCurrency(string p_orderSalesCurrency) 
     {
-        setPrimalMember(TypeCode.String,m_orderSalesCurrency,(object)p_orderSalesCurrency,TAG_orderSalesCurrency,true);
+        setPrimalMember(TypeCode.String,m_orderSalesCurrency,p_orderSalesCurrency,TAG_orderSalesCurrency,true);
     }
 
     public String getOrderPriority() 
@@ -494,7 +494,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setOrderPriority(string p_orderPriority) 
     {
-        setPrimalMember(TypeCode.String,m_orderPriority,(object)p_orderPriority,TAG_orderPriority,true);
+        setPrimalMember(TypeCode.String,m_orderPriority,p_orderPriority,TAG_orderPriority,true);
     }
 
     public String getServiceCarCode() 
@@ -509,7 +509,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceCarCode(string p_serviceCarCode) 
     {
-        setPrimalMember(TypeCode.String,m_serviceCarCode,(object)p_serviceCarCode,TAG_serviceCarCode,true);
+        setPrimalMember(TypeCode.String,m_serviceCarCode,p_serviceCarCode,TAG_serviceCarCode,true);
     }
 
     public String getServiceAreaCode() 
@@ -524,7 +524,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceAreaCode(string p_serviceAreaCode) 
     {
-        setPrimalMember(TypeCode.String,m_serviceAreaCode,(object)p_serviceAreaCode,TAG_serviceAreaCode,true);
+        setPrimalMember(TypeCode.String,m_serviceAreaCode,p_serviceAreaCode,TAG_serviceAreaCode,true);
     }
 
     public String getSalesRepresentative() 
@@ -539,7 +539,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setSalesRepresentative(string p_salesRepresentative) 
     {
-        setPrimalMember(TypeCode.String,m_salesRepresentative,(object)p_salesRepresentative,TAG_salesRepresentative,true);
+        setPrimalMember(TypeCode.String,m_salesRepresentative,p_salesRepresentative,TAG_salesRepresentative,true);
     }
 
     public String getSalesPriceListCode() 
@@ -554,7 +554,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setSalesPriceListCode(string p_salesPriceListCode) 
     {
-        setPrimalMember(TypeCode.String,m_salesPriceListCode,(object)p_salesPriceListCode,TAG_salesPriceListCode,true);
+        setPrimalMember(TypeCode.String,m_salesPriceListCode,p_salesPriceListCode,TAG_salesPriceListCode,true);
     }
 
     public String getTermsOfPaymentCode() 
@@ -569,7 +569,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setTermsOfPaymentCode(string p_termsOfPaymentCode) 
     {
-        setPrimalMember(TypeCode.String,m_termsOfPaymentCode,(object)p_termsOfPaymentCode,TAG_termsOfPaymentCode,true);
+        setPrimalMember(TypeCode.String,m_termsOfPaymentCode,p_termsOfPaymentCode,TAG_termsOfPaymentCode,true);
     }
 
     public String getTaxYesNo() 
@@ -584,7 +584,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setTaxYesNo(string p_taxYesNo) 
     {
-        setPrimalMember(TypeCode.String,m_taxYesNo,(object)p_taxYesNo,TAG_taxYesNo,true);
+        setPrimalMember(TypeCode.String,m_taxYesNo,p_taxYesNo,TAG_taxYesNo,true);
     }
 
     public String getSoldToContact() 
@@ -599,7 +599,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setSoldToContact(string p_soldToContact) 
     {
-        setPrimalMember(TypeCode.String,m_soldToContact,(object)p_soldToContact,TAG_soldToContact,true);
+        setPrimalMember(TypeCode.String,m_soldToContact,p_soldToContact,TAG_soldToContact,true);
     }
 
     public String getSoldToBusinessPartnerCode() 
@@ -614,7 +614,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setSoldToBusinessPartnerCode(string p_soldToBusinessPartnerCode) 
     {
-        setPrimalMember(TypeCode.String,m_soldToBusinessPartnerCode,(object)p_soldToBusinessPartnerCode,TAG_soldToBusinessPartnerCode,true);
+        setPrimalMember(TypeCode.String,m_soldToBusinessPartnerCode,p_soldToBusinessPartnerCode,TAG_soldToBusinessPartnerCode,true);
     }
 
     public String getSoldToBusinessPartnerName() 
@@ -629,7 +629,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setSoldToBusinessPartnerName(string p_soldToBusinessPartnerName) 
     {
-        setPrimalMember(TypeCode.String,m_soldToBusinessPartnerName,(object)p_soldToBusinessPartnerName,TAG_soldToBusinessPartnerName,true);
+        setPrimalMember(TypeCode.String,m_soldToBusinessPartnerName,p_soldToBusinessPartnerName,TAG_soldToBusinessPartnerName,true);
     }
 
     public String getSoldToAddressCode() 
@@ -644,7 +644,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setSoldToAddressCode(string p_soldToAddressCode) 
     {
-        setPrimalMember(TypeCode.String,m_soldToAddressCode,(object)p_soldToAddressCode,TAG_soldToAddressCode,true);
+        setPrimalMember(TypeCode.String,m_soldToAddressCode,p_soldToAddressCode,TAG_soldToAddressCode,true);
     }
 
     public String getSiteAddressCode() 
@@ -659,7 +659,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setSiteAddressCode(string p_siteAddressCode) 
     {
-        setPrimalMember(TypeCode.String,m_siteAddressCode,(object)p_siteAddressCode,TAG_siteAddressCode,true);
+        setPrimalMember(TypeCode.String,m_siteAddressCode,p_siteAddressCode,TAG_siteAddressCode,true);
     }
 
     public String getShipToContact() 
@@ -674,7 +674,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setShipToContact(string p_shipToContact) 
     {
-        setPrimalMember(TypeCode.String,m_shipToContact,(object)p_shipToContact,TAG_shipToContact,true);
+        setPrimalMember(TypeCode.String,m_shipToContact,p_shipToContact,TAG_shipToContact,true);
     }
 
     public String getShipToBusinessPartnerCode() 
@@ -689,7 +689,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setShipToBusinessPartnerCode(string p_shipToBusinessPartnerCode) 
     {
-        setPrimalMember(TypeCode.String,m_shipToBusinessPartnerCode,(object)p_shipToBusinessPartnerCode,TAG_shipToBusinessPartnerCode,true);
+        setPrimalMember(TypeCode.String,m_shipToBusinessPartnerCode,p_shipToBusinessPartnerCode,TAG_shipToBusinessPartnerCode,true);
     }
 
     public String getShipToAddressCode() 
@@ -704,7 +704,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setShipToAddressCode(string p_shipToAddressCode) 
     {
-        setPrimalMember(TypeCode.String,m_shipToAddressCode,(object)p_shipToAddressCode,TAG_shipToAddressCode,true);
+        setPrimalMember(TypeCode.String,m_shipToAddressCode,p_shipToAddressCode,TAG_shipToAddressCode,true);
     }
 
     public String getServiceOrderServiceContractCode() 
@@ -719,7 +719,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderServiceContractCode(string p_serviceOrderServiceContractCode) 
     {
-        setPrimalMember(TypeCode.String,m_serviceOrderServiceContractCode,(object)p_serviceOrderServiceContractCode,TAG_serviceOrderServiceContractCode,true);
+        setPrimalMember(TypeCode.String,m_serviceOrderServiceContractCode,p_serviceOrderServiceContractCode,TAG_serviceOrderServiceContractCode,true);
     }
 
     public DateTime getServiceOrderReleaseTime() 
@@ -734,7 +734,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderReleaseTime(DateTime p_serviceOrderReleaseTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_serviceOrderReleaseTime,(object)p_serviceOrderReleaseTime,TAG_serviceOrderReleaseTime,true);
+        setPrimalMember(TypeCode.DateTime,m_serviceOrderReleaseTime,p_serviceOrderReleaseTime,TAG_serviceOrderReleaseTime,true);
     }
 
     public String getServiceOrderQuotationCode() 
@@ -749,7 +749,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderQuotationCode(string p_serviceOrderQuotationCode) 
     {
-        setPrimalMember(TypeCode.String,m_serviceOrderQuotationCode,(object)p_serviceOrderQuotationCode,TAG_serviceOrderQuotationCode,true);
+        setPrimalMember(TypeCode.String,m_serviceOrderQuotationCode,p_serviceOrderQuotationCode,TAG_serviceOrderQuotationCode,true);
     }
 
     public String getServiceOrderHeaderText() 
@@ -764,7 +764,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderText(string p_serviceOrderHeaderText) 
     {
-        setPrimalMember(TypeCode.String,m_serviceOrderHeaderText,(object)p_serviceOrderHeaderText,TAG_serviceOrderHeaderText,true);
+        setPrimalMember(TypeCode.String,m_serviceOrderHeaderText,p_serviceOrderHeaderText,TAG_serviceOrderHeaderText,true);
     }
 
     public String getServiceOrderHeaderServiceTypeCode() 
@@ -779,7 +779,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderServiceTypeCode(string p_serviceOrderHeaderServiceTypeCode) 
     {
-        setPrimalMember(TypeCode.String,m_serviceOrderHeaderServiceTypeCode,(object)p_serviceOrderHeaderServiceTypeCode,TAG_serviceOrderHeaderServiceTypeCode,true);
+        setPrimalMember(TypeCode.String,m_serviceOrderHeaderServiceTypeCode,p_serviceOrderHeaderServiceTypeCode,TAG_serviceOrderHeaderServiceTypeCode,true);
     }
 
     public DateTime getServiceOrderHeaderPlannedStartTime() 
@@ -794,7 +794,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderPlannedStartTime(DateTime p_serviceOrderHeaderPlannedStartTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderPlannedStartTime,(object)p_serviceOrderHeaderPlannedStartTime,TAG_serviceOrderHeaderPlannedStartTime,true);
+        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderPlannedStartTime,p_serviceOrderHeaderPlannedStartTime,TAG_serviceOrderHeaderPlannedStartTime,true);
     }
 
     public DateTime getServiceOrderHeaderPlannedFinishTime() 
@@ -809,7 +809,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderPlannedFinishTime(DateTime p_serviceOrderHeaderPlannedFinishTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderPlannedFinishTime,(object)p_serviceOrderHeaderPlannedFinishTime,TAG_serviceOrderHeaderPlannedFinishTime,true);
+        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderPlannedFinishTime,p_serviceOrderHeaderPlannedFinishTime,TAG_serviceOrderHeaderPlannedFinishTime,true);
     }
 
     public DateTime getServiceOrderHeaderLatestFinishTime() 
@@ -824,7 +824,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderLatestFinishTime(DateTime p_serviceOrderHeaderLatestFinishTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderLatestFinishTime,(object)p_serviceOrderHeaderLatestFinishTime,TAG_serviceOrderHeaderLatestFinishTime,true);
+        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderLatestFinishTime,p_serviceOrderHeaderLatestFinishTime,TAG_serviceOrderHeaderLatestFinishTime,true);
     }
 
     public DateTime getServiceOrderHeaderExecutionStartTime() 
@@ -839,7 +839,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderExecutionStartTime(DateTime p_serviceOrderHeaderExecutionStartTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderExecutionStartTime,(object)p_serviceOrderHeaderExecutionStartTime,TAG_serviceOrderHeaderExecutionStartTime,true);
+        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderExecutionStartTime,p_serviceOrderHeaderExecutionStartTime,TAG_serviceOrderHeaderExecutionStartTime,true);
     }
 
     public DateTime getServiceOrderHeaderExecutionFinishTime() 
@@ -854,7 +854,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderExecutionFinishTime(DateTime p_serviceOrderHeaderExecutionFinishTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderExecutionFinishTime,(object)p_serviceOrderHeaderExecutionFinishTime,TAG_serviceOrderHeaderExecutionFinishTime,true);
+        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderExecutionFinishTime,p_serviceOrderHeaderExecutionFinishTime,TAG_serviceOrderHeaderExecutionFinishTime,true);
     }
 
     public DateTime getServiceOrderHeaderEarliestStartTime() 
@@ -869,7 +869,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderEarliestStartTime(DateTime p_serviceOrderHeaderEarliestStartTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderEarliestStartTime,(object)p_serviceOrderHeaderEarliestStartTime,TAG_serviceOrderHeaderEarliestStartTime,true);
+        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderEarliestStartTime,p_serviceOrderHeaderEarliestStartTime,TAG_serviceOrderHeaderEarliestStartTime,true);
     }
 
     public String getServiceOrderHeaderCoverageTypeCode() 
@@ -884,7 +884,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderCoverageTypeCode(string p_serviceOrderHeaderCoverageTypeCode) 
     {
-        setPrimalMember(TypeCode.String,m_serviceOrderHeaderCoverageTypeCode,(object)p_serviceOrderHeaderCoverageTypeCode,TAG_serviceOrderHeaderCoverageTypeCode,true);
+        setPrimalMember(TypeCode.String,m_serviceOrderHeaderCoverageTypeCode,p_serviceOrderHeaderCoverageTypeCode,TAG_serviceOrderHeaderCoverageTypeCode,true);
     }
 
     public DateTime getServiceOrderHeaderCoverageTime() 
@@ -899,7 +899,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderCoverageTime(DateTime p_serviceOrderHeaderCoverageTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderCoverageTime,(object)p_serviceOrderHeaderCoverageTime,TAG_serviceOrderHeaderCoverageTime,true);
+        setPrimalMember(TypeCode.DateTime,m_serviceOrderHeaderCoverageTime,p_serviceOrderHeaderCoverageTime,TAG_serviceOrderHeaderCoverageTime,true);
     }
 
     public String getServiceOrderCode() 
@@ -914,7 +914,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderCode(string p_serviceOrderCode) 
     {
-        setPrimalMember(TypeCode.String,m_serviceOrderCode,(object)p_serviceOrderCode,TAG_serviceOrderCode,true);
+        setPrimalMember(TypeCode.String,m_serviceOrderCode,p_serviceOrderCode,TAG_serviceOrderCode,true);
     }
 
     public String getServiceOrderAppointmentIndicator() 
@@ -929,7 +929,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderAppointmentIndicator(string p_serviceOrderAppointmentIndicator) 
     {
-        setPrimalMember(TypeCode.String,m_serviceOrderAppointmentIndicator,(object)p_serviceOrderAppointmentIndicator,TAG_serviceOrderAppointmentIndicator,true);
+        setPrimalMember(TypeCode.String,m_serviceOrderAppointmentIndicator,p_serviceOrderAppointmentIndicator,TAG_serviceOrderAppointmentIndicator,true);
     }
 
     public String getServiceCenter() 
@@ -944,7 +944,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceCenter(string p_serviceCenter) 
     {
-        setPrimalMember(TypeCode.String,m_serviceCenter,(object)p_serviceCenter,TAG_serviceCenter,true);
+        setPrimalMember(TypeCode.String,m_serviceCenter,p_serviceCenter,TAG_serviceCenter,true);
     }
 
     public String getProjectCode() 
@@ -959,7 +959,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setProjectCode(string p_projectCode) 
     {
-        setPrimalMember(TypeCode.String,m_projectCode,(object)p_projectCode,TAG_projectCode,true);
+        setPrimalMember(TypeCode.String,m_projectCode,p_projectCode,TAG_projectCode,true);
     }
 
     public String getReadyForRelease() 
@@ -974,7 +974,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setReadyForRelease(string p_readyForRelease) 
     {
-        setPrimalMember(TypeCode.String,m_readyForRelease,(object)p_readyForRelease,TAG_readyForRelease,true);
+        setPrimalMember(TypeCode.String,m_readyForRelease,p_readyForRelease,TAG_readyForRelease,true);
     }
 
     public String getPayFromContact() 
@@ -989,7 +989,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setPayFromContact(string p_payFromContact) 
     {
-        setPrimalMember(TypeCode.String,m_payFromContact,(object)p_payFromContact,TAG_payFromContact,true);
+        setPrimalMember(TypeCode.String,m_payFromContact,p_payFromContact,TAG_payFromContact,true);
     }
 
     public String getPayFromBusinessPartnerCode() 
@@ -1004,7 +1004,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setPayFromBusinessPartnerCode(string p_payFromBusinessPartnerCode) 
     {
-        setPrimalMember(TypeCode.String,m_payFromBusinessPartnerCode,(object)p_payFromBusinessPartnerCode,TAG_payFromBusinessPartnerCode,true);
+        setPrimalMember(TypeCode.String,m_payFromBusinessPartnerCode,p_payFromBusinessPartnerCode,TAG_payFromBusinessPartnerCode,true);
     }
 
     public String getOrderInterruptedYesNo() 
@@ -1019,7 +1019,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setOrderInterruptedYesNo(string p_orderInterruptedYesNo) 
     {
-        setPrimalMember(TypeCode.String,m_orderInterruptedYesNo,(object)p_orderInterruptedYesNo,TAG_orderInterruptedYesNo,true);
+        setPrimalMember(TypeCode.String,m_orderInterruptedYesNo,p_orderInterruptedYesNo,TAG_orderInterruptedYesNo,true);
     }
 
     public String getInvoiceAtOnceYesNo() 
@@ -1034,7 +1034,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setInvoiceAtOnceYesNo(string p_invoiceAtOnceYesNo) 
     {
-        setPrimalMember(TypeCode.String,m_invoiceAtOnceYesNo,(object)p_invoiceAtOnceYesNo,TAG_invoiceAtOnceYesNo,true);
+        setPrimalMember(TypeCode.String,m_invoiceAtOnceYesNo,p_invoiceAtOnceYesNo,TAG_invoiceAtOnceYesNo,true);
     }
 
     public String getInterruptionReasonCode() 
@@ -1049,7 +1049,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setInterruptionReasonCode(string p_interruptionReasonCode) 
     {
-        setPrimalMember(TypeCode.String,m_interruptionReasonCode,(object)p_interruptionReasonCode,TAG_interruptionReasonCode,true);
+        setPrimalMember(TypeCode.String,m_interruptionReasonCode,p_interruptionReasonCode,TAG_interruptionReasonCode,true);
     }
 
     public String getInstallationClusterCode() 
@@ -1064,7 +1064,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setInstallationClusterCode(string p_installationClusterCode) 
     {
-        setPrimalMember(TypeCode.String,m_installationClusterCode,(object)p_installationClusterCode,TAG_installationClusterCode,true);
+        setPrimalMember(TypeCode.String,m_installationClusterCode,p_installationClusterCode,TAG_installationClusterCode,true);
     }
 
     public String getCancelReasonCode() 
@@ -1079,7 +1079,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setCancelReasonCode(string p_cancelReasonCode) 
     {
-        setPrimalMember(TypeCode.String,m_cancelReasonCode,(object)p_cancelReasonCode,TAG_cancelReasonCode,true);
+        setPrimalMember(TypeCode.String,m_cancelReasonCode,p_cancelReasonCode,TAG_cancelReasonCode,true);
     }
 
     /// <summary>
@@ -1098,7 +1098,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setCancelDate(string p_cancelDate) 
     {
-        setPrimalMember(TypeCode.String,m_cancelDate,(object)p_cancelDate,TAG_cancelDate,true);
+        setPrimalMember(TypeCode.String,m_cancelDate,p_cancelDate,TAG_cancelDate,true);
     }
 
     public String getBlocked() 
@@ -1113,7 +1113,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setBlocked(string p_blocked) 
     {
-        setPrimalMember(TypeCode.String,m_blocked,(object)p_blocked,TAG_blocked,true);
+        setPrimalMember(TypeCode.String,m_blocked,p_blocked,TAG_blocked,true);
     }
 
     /// <summary>
@@ -1131,7 +1131,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setOrderDuration(string p_orderDuration) 
     {
-        setPrimalMember(TypeCode.String,m_orderDuration,(object)p_orderDuration,TAG_orderDuration,true);
+        setPrimalMember(TypeCode.String,m_orderDuration,p_orderDuration,TAG_orderDuration,true);
     }
 
     public String getTravelDuration() 
@@ -1146,7 +1146,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setTravelDuration(string p_travelDuration) 
     {
-        setPrimalMember(TypeCode.String,m_travelDuration,(object)p_travelDuration,TAG_travelDuration,true);
+        setPrimalMember(TypeCode.String,m_travelDuration,p_travelDuration,TAG_travelDuration,true);
     }
 
     public String getServiceOrderHeaderCoverageTypeDesc() 
@@ -1161,7 +1161,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderCoverageTypeDesc(string p_serviceOrderHeaderCoverageTypeDesc) 
     {
-        setPrimalMember(TypeCode.String,m_serviceOrderHeaderCoverageTypeDesc,(object)p_serviceOrderHeaderCoverageTypeDesc,TAG_serviceOrderHeaderCoverageTypeDesc,true);
+        setPrimalMember(TypeCode.String,m_serviceOrderHeaderCoverageTypeDesc,p_serviceOrderHeaderCoverageTypeDesc,TAG_serviceOrderHeaderCoverageTypeDesc,true);
     }
 
     public String getSOHInstallationClusterDesc() 
@@ -1176,7 +1176,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setSOHInstallationClusterDesc(string p_SOHInstallationClusterDesc) 
     {
-        setPrimalMember(TypeCode.String,m_SOHInstallationClusterDesc,(object)p_SOHInstallationClusterDesc,TAG_SOHInstallationClusterDesc,true);
+        setPrimalMember(TypeCode.String,m_SOHInstallationClusterDesc,p_SOHInstallationClusterDesc,TAG_SOHInstallationClusterDesc,true);
     }
 
     public String getServiceOrderHeaderServiceTypeDesc() 
@@ -1191,7 +1191,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderHeaderServiceTypeDesc(string p_serviceOrderHeaderServiceTypeDesc) 
     {
-        setPrimalMember(TypeCode.String,m_serviceOrderHeaderServiceTypeDesc,(object)p_serviceOrderHeaderServiceTypeDesc,TAG_serviceOrderHeaderServiceTypeDesc,true);
+        setPrimalMember(TypeCode.String,m_serviceOrderHeaderServiceTypeDesc,p_serviceOrderHeaderServiceTypeDesc,TAG_serviceOrderHeaderServiceTypeDesc,true);
     }
 
     public DateTime getServiceOrderUpdateTime() 
@@ -1206,7 +1206,7 @@ public class ShowResponseServiceOrder : BusinessObject
 
     public void setServiceOrderUpdateTime(DateTime p_serviceOrderUpdateTime) 
     {
-        setPrimalMember(TypeCode.DateTime,m_serviceOrderUpdateTime,(object)p_serviceOrderUpdateTime,TAG_serviceOrderUpdateTime,true);
+        setPrimalMember(TypeCode.DateTime,m_serviceOrderUpdateTime,p_serviceOrderUpdateTime,TAG_serviceOrderUpdateTime,true);
     }
 
     // Vector: ShowResponseServiceOrderActivity
@@ -1229,19 +1229,19 @@ public class ShowResponseServiceOrder : BusinessObject
     public void addShowResponseServiceOrderActivity(ShowResponseServiceOrderActivity p_ShowResponseServiceOrderActivity) 
     {
         // Appends to the end of the list. Order follows the order of the add and insert calls.
-        addMemberBusinessElement(m_ShowResponseServiceOrderActivity,(BusinessObject)p_ShowResponseServiceOrderActivity,v_ShowResponseServiceOrderActivity);
+        addMemberBusinessElement(m_ShowResponseServiceOrderActivity,p_ShowResponseServiceOrderActivity,v_ShowResponseServiceOrderActivity);
     }
 
     public void setShowResponseServiceOrderActivityAt(ShowResponseServiceOrderActivity p_ShowResponseServiceOrderActivity,int index) 
     {
         // Replaces the entry at index. The index refers to the current list positions.
-        setMemberBusinessElementAt(m_ShowResponseServiceOrderActivity,(BusinessObject)p_ShowResponseServiceOrderActivity,v_ShowResponseServiceOrderActivity,index);
+        setMemberBusinessElementAt(m_ShowResponseServiceOrderActivity,p_ShowResponseServiceOrderActivity,v_ShowResponseServiceOrderActivity,index);
     }
 
     public void insertShowResponseServiceOrderActivityAt(ShowResponseServiceOrderActivity p_ShowResponseServiceOrderActivity, int index) 
     {
         // Shifts later entries one position up.
-        insertMemberBusinessElementAt(m_ShowResponseServiceOrderActivity,(BusinessObject)p_ShowResponseServiceOrderActivity,v_ShowResponseServiceOrderActivity,index);
+        insertMemberBusinessElementAt(m_ShowResponseServiceOrderActivity,p_ShowResponseServiceOrderActivity,v_ShowResponseServiceOrderActivity,index);
     }
 
     public void removeAllShowResponseServiceOrderActivity() 
@@ -1260,7 +1260,7 @@ public class ShowResponseServiceOrder : BusinessObject
     public Boolean removeShowResponseServiceOrderActivity(ShowResponseServiceOrderActivity p_ShowResponseServiceOrderActivity) 
     {
         // The return value reports whether the given activity was found and removed.
-        return removeMemberBusinessElement(m_ShowResponseServiceOrderActivity,(BusinessObject)p_ShowResponseServiceOrderActivity,v_ShowResponseServiceOrderActivity, "v_ShowResponseServiceOrderActivity");
+        return removeMemberBusinessElement(m_ShowResponseServiceOrderActivity,p_ShowResponseServiceOrderActivity,v_ShowResponseServiceOrderActivity, "v_ShowResponseServiceOrderActivity");
     }
     
     /// <summary>

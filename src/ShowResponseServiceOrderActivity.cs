@@ -971,15 +971,15 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     {
         // The member slot and the list position are passed together and must belong to the same
         // list.
-        addMemberBusinessElement(m_ShowResponseOtherLine, (BusinessObject)p_ShowResponseOtherLine, v_ShowResponseOtherLine);
+        addMemberBusinessElement(m_ShowResponseOtherLine, p_ShowResponseOtherLine, v_ShowResponseOtherLine);
     }
     public void setShowResponseOtherLineAt(ShowResponseOtherLine p_ShowResponseOtherLine, int index)
     {
-        setMemberBusinessElementAt(m_ShowResponseOtherLine, (BusinessObject)p_ShowResponseOtherLine, v_ShowResponseOtherLine, index);
+        setMemberBusinessElementAt(m_ShowResponseOtherLine, p_ShowResponseOtherLine, v_ShowResponseOtherLine, index);
     }
     public void insertShowResponseOtherLineAt(ShowResponseOtherLine p_ShowResponseOtherLine, int index)
     {
-        insertMemberBusinessElementAt(m_ShowResponseOtherLine, (BusinessObject)p_ShowResponseOtherLine, v_ShowResponseOtherLine, index);
+        insertMemberBusinessElementAt(m_ShowResponseOtherLine, p_ShowResponseOtherLine, v_ShowResponseOtherLine, index);
     }
     public void removeAllShowResponseOtherLine()
     {
@@ -993,7 +993,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     }
     public bool removeShowResponseOtherLine(ShowResponseOtherLine p_ShowResponseOtherLine)
     {
-        return removeMemberBusinessElement(m_ShowResponseOtherLine, (BusinessObject)p_ShowResponseOtherLine, v_ShowResponseOtherLine, "v_ShowResponseOtherLine");
+        return removeMemberBusinessElement(m_ShowResponseOtherLine, p_ShowResponseOtherLine, v_ShowResponseOtherLine, "v_ShowResponseOtherLine");
     }
     public int sizeShowResponseMaterialLine()
     {
@@ -1006,15 +1006,15 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     }
     public void addShowResponseMaterialLine(ShowResponseMaterialLine p_ShowResponseMaterialLine)
     {
-        addMemberBusinessElement(m_ShowResponseMaterialLine, (BusinessObject)p_ShowResponseMaterialLine, v_ShowResponseMaterialLine);
+        addMemberBusinessElement(m_ShowResponseMaterialLine, p_ShowResponseMaterialLine, v_ShowResponseMaterialLine);
     }
     public void setShowResponseMaterialLineAt(ShowResponseMaterialLine p_ShowResponseMaterialLine, int index)
     {
-        setMemberBusinessElementAt(m_ShowResponseMaterialLine, (BusinessObject)p_ShowResponseMaterialLine, v_ShowResponseMaterialLine, index);
+        setMemberBusinessElementAt(m_ShowResponseMaterialLine, p_ShowResponseMaterialLine, v_ShowResponseMaterialLine, index);
     }
     public void insertShowResponseMaterialLineAt(ShowResponseMaterialLine p_ShowResponseMaterialLine, int index)
     {
-        insertMemberBusinessElementAt(m_ShowResponseMaterialLine, (BusinessObject)p_ShowResponseMaterialLine, v_ShowResponseMaterialLine, index);
+        insertMemberBusinessElementAt(m_ShowResponseMaterialLine, p_ShowResponseMaterialLine, v_ShowResponseMaterialLine, index);
     }
     public void removeAllShowResponseMaterialLine()
     {
@@ -1028,7 +1028,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     }
     public bool removeShowResponseMaterialLine(ShowResponseMaterialLine p_ShowResponseMaterialLine)
     {
-        return removeMemberBusinessElement(m_ShowResponseMaterialLine, (BusinessObject)p_ShowResponseMaterialLine, v_ShowResponseMaterialLine, "v_ShowResponseMaterialLine");
+        return removeMemberBusinessElement(m_ShowResponseMaterialLine, p_ShowResponseMaterialLine, v_ShowResponseMaterialLine, "v_ShowResponseMaterialLine");
     }
     public int sizeShowResponseLaborLine()
     {
@@ -1041,15 +1041,15 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     }
     public void addShowResponseLaborLine(ShowResponseLaborLine p_ShowResponseLaborLine)
     {
-        addMemberBusinessElement(m_ShowResponseLaborLine, (BusinessObject)p_ShowResponseLaborLine, v_ShowResponseLaborLine);
+        addMemberBusinessElement(m_ShowResponseLaborLine, p_ShowResponseLaborLine, v_ShowResponseLaborLine);
     }
     public void setShowResponseLaborLineAt(ShowResponseLaborLine p_ShowResponseLaborLine, int index)
     {
-        setMemberBusinessElementAt(m_ShowResponseLaborLine, (BusinessObject)p_ShowResponseLaborLine, v_ShowResponseLaborLine, index);
+        setMemberBusinessElementAt(m_ShowResponseLaborLine, p_ShowResponseLaborLine, v_ShowResponseLaborLine, index);
     }
     public void insertShowResponseLaborLineAt(ShowResponseLaborLine p_ShowResponseLaborLine, int index)
     {
-        insertMemberBusinessElementAt(m_ShowResponseLaborLine, (BusinessObject)p_ShowResponseLaborLine, v_ShowResponseLaborLine, index);
+        insertMemberBusinessElementAt(m_ShowResponseLaborLine, p_ShowResponseLaborLine, v_ShowResponseLaborLine, index);
     }
     public void removeAllShowResponseLaborLine()
     {
@@ -1063,7 +1063,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     }
     public bool removeShowResponseLaborLine(ShowResponseLaborLine p_ShowResponseLaborLine)
     {
-        return removeMemberBusinessElement(m_ShowResponseLaborLine, (BusinessObject)p_ShowResponseLaborLine, v_ShowResponseLaborLine, "v_ShowResponseLaborLine");
+        return removeMemberBusinessElement(m_ShowResponseLaborLine, p_ShowResponseLaborLine, v_ShowResponseLaborLine, "v_ShowResponseLaborLine");
     }
     public int sizeShowResponseActivityInspection()
     {
@@ -1076,15 +1076,15 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     }
     public void addShowResponseActivityInspection(ShowResponseActivityInspection p_ShowResponseActivityInspection)
     {
-        addMemberBusinessElement(m_ShowResponseActivityInspection, (BusinessObject)p_ShowResponseActivityInspection, v_ShowResponseActivityInspection);
+        addMemberBusinessElement(m_ShowResponseActivityInspection, p_ShowResponseActivityInspection, v_ShowResponseActivityInspection);
     }
     public void setShowResponseActivityInspectionAt(ShowResponseActivityInspection p_ShowResponseActivityInspection, int index)
     {
-        setMemberBusinessElementAt(m_ShowResponseActivityInspection, (BusinessObject)p_ShowResponseActivityInspection, v_ShowResponseActivityInspection, index);
+        setMemberBusinessElementAt(m_ShowResponseActivityInspection, p_ShowResponseActivityInspection, v_ShowResponseActivityInspection, index);
     }
     public void insertShowResponseActivityInspectionAt(ShowResponseActivityInspection p_ShowResponseActivityInspection, int index)
     {
-        insertMemberBusinessElementAt(m_ShowResponseActivityInspection, (BusinessObject)p_ShowResponseActivityInspection, v_ShowResponseActivityInspection, index);
+        insertMemberBusinessElementAt(m_ShowResponseActivityInspection, p_ShowResponseActivityInspection, v_ShowResponseActivityInspection, index);
     }
     public void removeAllShowResponseActivityInspection()
     {
@@ -1098,7 +1098,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     }
     public bool removeShowResponseActivityInspection(ShowResponseActivityInspection p_ShowResponseActivityInspection)
     {
-        return removeMemberBusinessElement(m_ShowResponseActivityInspection, (BusinessObject)p_ShowResponseActivityInspection, v_ShowResponseActivityInspection, "v_ShowResponseActivityInspection");
+        return removeMemberBusinessElement(m_ShowResponseActivityInspection, p_ShowResponseActivityInspection, v_ShowResponseActivityInspection, "v_ShowResponseActivityInspection");
     }
     public int sizeShowResponseActivityEngineer()
     {
@@ -1111,15 +1111,15 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     }
     public void addShowResponseActivityEngineer(ShowResponseActivityEngineer p_ShowResponseActivityEngineer)
     {
-        addMemberBusinessElement(m_ShowResponseActivityEngineer, (BusinessObject)p_ShowResponseActivityEngineer, v_ShowResponseActivityEngineer);
+        addMemberBusinessElement(m_ShowResponseActivityEngineer, p_ShowResponseActivityEngineer, v_ShowResponseActivityEngineer);
     }
     public void setShowResponseActivityEngineerAt(ShowResponseActivityEngineer p_ShowResponseActivityEngineer, int index)
     {
-        setMemberBusinessElementAt(m_ShowResponseActivityEngineer, (BusinessObject)p_ShowResponseActivityEngineer, v_ShowResponseActivityEngineer, index);
+        setMemberBusinessElementAt(m_ShowResponseActivityEngineer, p_ShowResponseActivityEngineer, v_ShowResponseActivityEngineer, index);
     }
     public void insertShowResponseActivityEngineerAt(ShowResponseActivityEngineer p_ShowResponseActivityEngineer, int index)
     {
-        insertMemberBusinessElementAt(m_ShowResponseActivityEngineer, (BusinessObject)p_ShowResponseActivityEngineer, v_ShowResponseActivityEngineer, index);
+        insertMemberBusinessElementAt(m_ShowResponseActivityEngineer, p_ShowResponseActivityEngineer, v_ShowResponseActivityEngineer, index);
     }
     public void removeAllShowResponseActivityEngineer()
     {
@@ -1133,7 +1133,7 @@ public class ShowResponseServiceOrderActivity : BusinessObject
     }
     public bool removeShowResponseActivityEngineer(ShowResponseActivityEngineer p_ShowResponseActivityEngineer)
     {
-        return removeMemberBusinessElement(m_ShowResponseActivityEngineer, (BusinessObject)p_ShowResponseActivityEngineer, v_ShowResponseActivityEngineer, "v_ShowResponseActivityEngineer");
+        return removeMemberBusinessElement(m_ShowResponseActivityEngineer, p_ShowResponseActivityEngineer, v_ShowResponseActivityEngineer, "v_ShowResponseActivityEngineer");
     }
     /// <summary>
     /// A caller invokes this mainly to trigger this class's static constructor. For example, a
