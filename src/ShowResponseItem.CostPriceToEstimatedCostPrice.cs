@@ -20,7 +20,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// tell an absent member apart from a value that is present.
 	/// </summary>
 	public string getCostPriceInRefCurrencyCurrency () {
-		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRefCurrencyCurrency, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRefCurrencyCurrency, null, true);
 	}
 	
 	/// <summary>
@@ -40,7 +40,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// it in, and the two can disagree if only one is updated.
 	/// </summary>
 	public string getCostPriceInRefCurrencyCurrencyDesc () {
-		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRefCurrencyCurrencyDesc, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRefCurrencyCurrencyDesc, null, true);
 	}
 	
 	public bool hasCostPriceInRefCurrencyCurrencyDesc() {
@@ -52,7 +52,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getCostPriceInRefCurrencyUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRefCurrencyUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRefCurrencyUOM, null, true);
 	}
 	
 	public bool hasCostPriceInRefCurrencyUOM() {
@@ -68,7 +68,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// only after hasCostPriceInRepCurrency1Value returns true.
 	/// </summary>
 	public double getCostPriceInRepCurrency1Value () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_costPriceInRepCurrency1Value, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_costPriceInRepCurrency1Value, null, true);
 	}
 	
 	public bool hasCostPriceInRepCurrency1Value() {
@@ -84,7 +84,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getCostPriceInRepCurrency1Currency () {
-		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency1Currency, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency1Currency, null, true);
 	}
 	
 	public bool hasCostPriceInRepCurrency1Currency() {
@@ -96,7 +96,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getCostPriceInRepCurrency1CurrencyDesc () {
-		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency1CurrencyDesc, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency1CurrencyDesc, null, true);
 	}
 	
 	public bool hasCostPriceInRepCurrency1CurrencyDesc() {
@@ -108,7 +108,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getCostPriceInRepCurrency1UOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency1UOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency1UOM, null, true);
 	}
 	
 	public bool hasCostPriceInRepCurrency1UOM() {
@@ -124,7 +124,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// hasCostPriceInRepCurrency2Value before reading, since the default passed in is null.
 	/// </summary>
 	public double getCostPriceInRepCurrency2Value () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_costPriceInRepCurrency2Value, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_costPriceInRepCurrency2Value, null, true);
 	}
 	
 	public bool hasCostPriceInRepCurrency2Value() {
@@ -136,7 +136,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getCostPriceInRepCurrency2Currency () {
-		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency2Currency, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency2Currency, null, true);
 	}
 	
 	public bool hasCostPriceInRepCurrency2Currency() {
@@ -148,7 +148,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getCostPriceInRepCurrency2CurrencyDesc () {
-		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency2CurrencyDesc, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency2CurrencyDesc, null, true);
 	}
 	
 	public bool hasCostPriceInRepCurrency2CurrencyDesc() {
@@ -160,7 +160,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getCostPriceInRepCurrency2UOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency2UOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_costPriceInRepCurrency2UOM, null, true);
 	}
 	
 	public bool hasCostPriceInRepCurrency2UOM() {
@@ -176,7 +176,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// getEstimatedCostPriceInItemCurrencyValue, and the two are not derived from each other here.
 	/// </summary>
 	public double getEstCostPriceInItemCurInSalesUOMValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_estCostPriceInItemCurInSalesUOMValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_estCostPriceInItemCurInSalesUOMValue, null, true);
 	}
 	
 	public bool hasEstCostPriceInItemCurInSalesUOMValue() {
@@ -188,7 +188,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getEstCostPriceInItemCurInSalesUOMCurrency () {
-		return (string) base.getPrimalMember(TypeCode.String, m_estCostPriceInItemCurInSalesUOMCurrency, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_estCostPriceInItemCurInSalesUOMCurrency, null, true);
 	}
 	
 	public bool hasEstCostPriceInItemCurInSalesUOMCurrency() {
@@ -204,7 +204,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// CurrencyDesc. The matching tag constant follows the same spelling.
 	/// </summary>
 	public string getEstCostPriceInItemCurInSalesUOMCurDesc () {
-		return (string) base.getPrimalMember(TypeCode.String, m_estCostPriceInItemCurInSalesUOMCurDesc, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_estCostPriceInItemCurInSalesUOMCurDesc, null, true);
 	}
 	
 	public bool hasEstCostPriceInItemCurInSalesUOMCurDesc() {
@@ -216,7 +216,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getEstCostPriceInItemCurInSalesUOMUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_estCostPriceInItemCurInSalesUOMUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_estCostPriceInItemCurInSalesUOMUOM, null, true);
 	}
 	
 	public bool hasEstCostPriceInItemCurInSalesUOMUOM() {
@@ -228,7 +228,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getCountryOfOrigin () {
-		return (string) base.getPrimalMember(TypeCode.String, m_countryOfOrigin, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_countryOfOrigin, null, true);
 	}
 	
 	public bool hasCountryOfOrigin() {
@@ -240,7 +240,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getCountryOfOriginDescription () {
-		return (string) base.getPrimalMember(TypeCode.String, m_countryOfOriginDescription, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_countryOfOriginDescription, null, true);
 	}
 	
 	public bool hasCountryOfOriginDescription() {
@@ -256,7 +256,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// string.
 	/// </summary>
 	public string getCoveredByContract () {
-		return (string) base.getPrimalMember(TypeCode.String, m_coveredByContract, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_coveredByContract, null, true);
 	}
 	
 	public bool hasCoveredByContract() {
@@ -272,7 +272,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// carries no scale.
 	/// </summary>
 	public double getDefaultBOMBatchSizeQuantityValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_defaultBOMBatchSizeQuantityValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_defaultBOMBatchSizeQuantityValue, null, true);
 	}
 	
 	public bool hasDefaultBOMBatchSizeQuantityValue() {
@@ -284,7 +284,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDefaultBOMBatchSizeQuantityUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultBOMBatchSizeQuantityUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultBOMBatchSizeQuantityUOM, null, true);
 	}
 	
 	public bool hasDefaultBOMBatchSizeQuantityUOM() {
@@ -300,7 +300,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// quantities around it.
 	/// </summary>
 	public double getDefaultLotSizeMultiplier () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_defaultLotSizeMultiplier, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_defaultLotSizeMultiplier, null, true);
 	}
 	
 	public bool hasDefaultLotSizeMultiplier() {
@@ -317,7 +317,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// null.
 	/// </summary>
 	public double getDefaultMaximumInventoryLevelValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_defaultMaximumInventoryLevelValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_defaultMaximumInventoryLevelValue, null, true);
 	}
 	
 	public bool hasDefaultMaximumInventoryLevelValue() {
@@ -329,7 +329,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDefaultMaximumInventoryLevelUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultMaximumInventoryLevelUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultMaximumInventoryLevelUOM, null, true);
 	}
 	
 	public bool hasDefaultMaximumInventoryLevelUOM() {
@@ -345,7 +345,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// minimum does not exceed the maximum.
 	/// </summary>
 	public double getDefaultMaximumLotSizeValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_defaultMaximumLotSizeValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_defaultMaximumLotSizeValue, null, true);
 	}
 	
 	public bool hasDefaultMaximumLotSizeValue() {
@@ -357,7 +357,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDefaultMaximumLotSizeUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultMaximumLotSizeUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultMaximumLotSizeUOM, null, true);
 	}
 	
 	public bool hasDefaultMaximumLotSizeUOM() {
@@ -369,7 +369,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public double getDefaultMinimumLotSizeValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_defaultMinimumLotSizeValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_defaultMinimumLotSizeValue, null, true);
 	}
 	
 	public bool hasDefaultMinimumLotSizeValue() {
@@ -381,7 +381,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDefaultMinimumLotSizeUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultMinimumLotSizeUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultMinimumLotSizeUOM, null, true);
 	}
 	
 	public bool hasDefaultMinimumLotSizeUOM() {
@@ -397,7 +397,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// happens in the caller.
 	/// </summary>
 	public string getDefaultMinimumOrderInterval () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultMinimumOrderInterval, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultMinimumOrderInterval, null, true);
 	}
 	
 	public bool hasDefaultMinimumOrderInterval() {
@@ -413,7 +413,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// and do not cast it to bool.
 	/// </summary>
 	public string getDefaultOrderingFillToMaximumInventory () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultOrderingFillToMaximumInventory, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultOrderingFillToMaximumInventory, null, true);
 	}
 	
 	public bool hasDefaultOrderingFillToMaximumInventory() {
@@ -429,7 +429,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// carries no scale.
 	/// </summary>
 	public double getDefaultReorderPointValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_defaultReorderPointValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_defaultReorderPointValue, null, true);
 	}
 	
 	public bool hasDefaultReorderPointValue() {
@@ -441,7 +441,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDefaultReorderPointUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultReorderPointUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultReorderPointUOM, null, true);
 	}
 	
 	public bool hasDefaultReorderPointUOM() {
@@ -453,7 +453,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public double getDefaultRoutingBatchSizeQuantityValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_defaultRoutingBatchSizeQuantityValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_defaultRoutingBatchSizeQuantityValue, null, true);
 	}
 	
 	public bool hasDefaultRoutingBatchSizeQuantityValue() {
@@ -465,7 +465,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDefaultRoutingBatchSizeQuantityUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultRoutingBatchSizeQuantityUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultRoutingBatchSizeQuantityUOM, null, true);
 	}
 	
 	public bool hasDefaultRoutingBatchSizeQuantityUOM() {
@@ -481,7 +481,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// sits between the value and the unit accessors.
 	/// </summary>
 	public double getDefaultSafetyStockValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_defaultSafetyStockValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_defaultSafetyStockValue, null, true);
 	}
 	
 	public bool hasDefaultSafetyStockValue() {
@@ -496,7 +496,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// Safety time is text, not a numeric quantity, and it has no unit member of its own.
 	/// </summary>
 	public string getDefaultSafetyTime () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultSafetyTime, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultSafetyTime, null, true);
 	}
 	
 	public bool hasDefaultSafetyTime() {
@@ -508,7 +508,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDefaultSafetyStockUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultSafetyStockUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultSafetyStockUOM, null, true);
 	}
 	
 	public bool hasDefaultSafetyStockUOM() {
@@ -524,7 +524,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// in the description.
 	/// </summary>
 	public string getDefaultWarehouse () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultWarehouse, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultWarehouse, null, true);
 	}
 	
 	public bool hasDefaultWarehouse() {
@@ -536,7 +536,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDefaultWarehouseDescription () {
-		return (string) base.getPrimalMember(TypeCode.String, m_defaultWarehouseDescription, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_defaultWarehouseDescription, null, true);
 	}
 	
 	public bool hasDefaultWarehouseDescription() {
@@ -548,7 +548,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDeliveryType () {
-		return (string) base.getPrimalMember(TypeCode.String, m_deliveryType, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_deliveryType, null, true);
 	}
 	
 	public bool hasDeliveryType() {
@@ -564,7 +564,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// read and written independently.
 	/// </summary>
 	public string getDeliveryTypeShopMaintenance () {
-		return (string) base.getPrimalMember(TypeCode.String, m_deliveryTypeShopMaintenance, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_deliveryTypeShopMaintenance, null, true);
 	}
 	
 	public bool hasDeliveryTypeShopMaintenance() {
@@ -580,7 +580,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// before reading, since the default passed in is null.
 	/// </summary>
 	public double getDepth () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_depth, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_depth, null, true);
 	}
 	
 	public bool hasDepth() {
@@ -596,7 +596,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// scale.
 	/// </summary>
 	public string getDepthUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_depthUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_depthUOM, null, true);
 	}
 	
 	public bool hasDepthUOM() {
@@ -608,7 +608,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDerivedFromItem () {
-		return (string) base.getPrimalMember(TypeCode.String, m_derivedFromItem, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_derivedFromItem, null, true);
 	}
 	
 	public bool hasDerivedFromItem() {
@@ -620,7 +620,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getDescription () {
-		return (string) base.getPrimalMember(TypeCode.String, m_description, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_description, null, true);
 	}
 	
 	public bool hasDescription() {
@@ -632,7 +632,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getEnvironmentalCompliance () {
-		return (string) base.getPrimalMember(TypeCode.String, m_environmentalCompliance, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_environmentalCompliance, null, true);
 	}
 	
 	public bool hasEnvironmentalCompliance() {
@@ -647,7 +647,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// The code is held as a string, and no format or check digit is verified by this accessor.
 	/// </summary>
 	public string getEANCode () {
-		return (string) base.getPrimalMember(TypeCode.String, m_EANCode, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_EANCode, null, true);
 	}
 	
 	public bool hasEANCode() {
@@ -667,7 +667,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// kept apart from the member behind getEstCostPriceInItemCurInSalesUOMValue.
 	/// </summary>
 	public double getEstimatedCostPriceInItemCurrencyValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_estimatedCostPriceInItemCurrencyValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_estimatedCostPriceInItemCurrencyValue, null, true);
 	}
 	
 	public bool hasEstimatedCostPriceInItemCurrencyValue() {
@@ -679,7 +679,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getEstimatedCostPriceInItemCurrencyCurrency () {
-		return (string) base.getPrimalMember(TypeCode.String, m_estimatedCostPriceInItemCurrencyCurrency, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_estimatedCostPriceInItemCurrencyCurrency, null, true);
 	}
 	
 	public bool hasEstimatedCostPriceInItemCurrencyCurrency() {
@@ -691,7 +691,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getEstimatedCostPriceInItemCurrencyCurDesc () {
-		return (string) base.getPrimalMember(TypeCode.String, m_estimatedCostPriceInItemCurrencyCurDesc, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_estimatedCostPriceInItemCurrencyCurDesc, null, true);
 	}
 	
 	public bool hasEstimatedCostPriceInItemCurrencyCurDesc() {
@@ -703,7 +703,7 @@ public partial class ShowResponseItem : BusinessObject
 	}
 	
 	public string getEstimatedCostPriceInItemCurrencyUOM () {
-		return (string) base.getPrimalMember(TypeCode.String, m_estimatedCostPriceInItemCurrencyUOM, (string)null, true);
+		return (string) base.getPrimalMember(TypeCode.String, m_estimatedCostPriceInItemCurrencyUOM, null, true);
 	}
 	
 	public bool hasEstimatedCostPriceInItemCurrencyUOM() {
@@ -719,7 +719,7 @@ public partial class ShowResponseItem : BusinessObject
 	/// reference-currency price is not reachable through these methods.
 	/// </summary>
 	public double getEstimatedCostPriceInRefCurrencyValue () {
-		return (double) base.getPrimalMember(TypeCode.Double, m_estimatedCostPriceInRefCurrencyValue, (string)null, true);
+		return (double) base.getPrimalMember(TypeCode.Double, m_estimatedCostPriceInRefCurrencyValue, null, true);
 	}
 	
 	public bool hasEstimatedCostPriceInRefCurrencyValue() {

@@ -149,7 +149,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// accessor for serviceOtherLineNumber.
     /// Service Other Line Number, unique to the controlling Service Request.
     /// </summary>
-    public int getServiceOtherLineNumber() { return (int)getPrimalMember(TypeCode.Int32, m_serviceOtherLineNumber, (string)null /* no idx */, true /* native */); }
+    public int getServiceOtherLineNumber() { return (int)getPrimalMember(TypeCode.Int32, m_serviceOtherLineNumber, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherLineNumber is set.
@@ -165,7 +165,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for actualUsageFrequency.
     /// </summary>
-    public long getActualUsageFrequency() { return (long)getPrimalMember(TypeCode.Int64, m_actualUsageFrequency, (string)null /* no idx */, true /* native */); }
+    public long getActualUsageFrequency() { return (long)getPrimalMember(TypeCode.Int64, m_actualUsageFrequency, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether actualUsageFrequency is set.
@@ -182,7 +182,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// accessor for otherLineHandlingEngineer.
     /// The engineer that is authorized to handle the Other Line.
     /// </summary>
-    public String getOtherLineHandlingEngineer() { return (String)getPrimalMember(TypeCode.String, m_otherLineHandlingEngineer, (string)null /* no idx */, true /* native */); }
+    public String getOtherLineHandlingEngineer() { return (String)getPrimalMember(TypeCode.String, m_otherLineHandlingEngineer, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether otherLineHandlingEngineer is set.
@@ -198,7 +198,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for travelCostType.
     /// </summary>
-    public String getTravelCostType() { return (String)getPrimalMember(TypeCode.String, m_travelCostType, (string)null /* no idx */, true /* native */); }
+    public String getTravelCostType() { return (String)getPrimalMember(TypeCode.String, m_travelCostType, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether travelCostType is set.
@@ -215,7 +215,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// accessor for toolType.
     /// The type of tool that is used to perform the activity described by the Other Line.
     /// </summary>
-    public String getToolType() { return (String)getPrimalMember(TypeCode.String, m_toolType, (string)null /* no idx */, true /* native */); }
+    public String getToolType() { return (String)getPrimalMember(TypeCode.String, m_toolType, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether toolType is set.
@@ -233,7 +233,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// The serial number of the tool that is used to perform the activity described by
     /// the Other Line.
     /// </summary>
-    public String getToolSerialNumber() { return (String)getPrimalMember(TypeCode.String, m_toolSerialNumber, (string)null /* no idx */, true /* native */); }
+    public String getToolSerialNumber() { return (String)getPrimalMember(TypeCode.String, m_toolSerialNumber, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether toolSerialNumber is set.
@@ -252,7 +252,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// of a service request. The possible states of service other line are on Hold,
     /// and Active.
     /// </summary>
-    public String getServiceOtherLineStatus() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherLineStatus, (string)null /* no idx */, true /* native */); }
+    public String getServiceOtherLineStatus() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherLineStatus, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherLineStatus is set.
@@ -271,7 +271,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// The combination Description and cost component together describe the nature of
     /// the service.
     /// </summary>
-    public String getServiceOtherLineDescription() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherLineDescription, (string)null /* no idx */, true /* native */); }
+    public String getServiceOtherLineDescription() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherLineDescription, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherLineDescription is set.
@@ -290,7 +290,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// The two types available are Time and Material.
     /// use the service other line type to approriately describe the cost of the service.
     /// </summary>
-    public String getServiceOtherLineCostType() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherLineCostType, (string)null /* no idx */, true /* native */); }
+    public String getServiceOtherLineCostType() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherLineCostType, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherLineCostType is set.
@@ -309,7 +309,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// with the cost line type. The combination Cost Type and Cost Component, together
     /// with the Description describe the nature of the service.
     /// </summary>
-    public String getServiceOtherLineCostComponent() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherLineCostComponent, (string)null /* no idx */, true /* native */); }
+    public String getServiceOtherLineCostComponent() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherLineCostComponent, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherLineCostComponent is set.
@@ -325,7 +325,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for serviceOtherEstQuantityInQuanUOMValue.
     /// </summary>
-    public double getServiceOtherEstQuantityInQuanUOMValue() { return (double)getPrimalMember(TypeCode.Double, m_serviceOtherEstQuantityInQuanUOMValue, (string)null /* no idx */, true /* native */); }
+    public double getServiceOtherEstQuantityInQuanUOMValue() { return (double)getPrimalMember(TypeCode.Double, m_serviceOtherEstQuantityInQuanUOMValue, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherEstQuantityInQuanUOMValue is set.
@@ -341,7 +341,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for serviceOtherEstQuantityInQuanUOMUOM.
     /// </summary>
-    public String getServiceOtherEstQuantityInQuanUOMUOM() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherEstQuantityInQuanUOMUOM, (string)null /* no idx */, true /* native */); }
+    public String getServiceOtherEstQuantityInQuanUOMUOM() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherEstQuantityInQuanUOMUOM, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherEstQuantityInQuanUOMUOM is set.
@@ -358,7 +358,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// accessor for serviceOtherCreationTime.
     /// Creation date for this service order other line.
     /// </summary>
-    public System.DateTime getServiceOtherCreationTime() { return (System.DateTime)getPrimalMember(TypeCode.DateTime, m_serviceOtherCreationTime, (string)null /* no idx */, true /* native */); }
+    public System.DateTime getServiceOtherCreationTime() { return (System.DateTime)getPrimalMember(TypeCode.DateTime, m_serviceOtherCreationTime, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherCreationTime is set.
@@ -374,7 +374,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for serviceOtherActualQuantityInQuanUOMValue.
     /// </summary>
-    public double getServiceOtherActualQuantityInQuanUOMValue() { return (double)getPrimalMember(TypeCode.Double, m_serviceOtherActualQuantityInQuanUOMValue, (string)null /* no idx */, true /* native */); }
+    public double getServiceOtherActualQuantityInQuanUOMValue() { return (double)getPrimalMember(TypeCode.Double, m_serviceOtherActualQuantityInQuanUOMValue, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherActualQuantityInQuanUOMValue is set.
@@ -390,7 +390,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for serviceOtherActualQuantityInQuanUOMUOM.
     /// </summary>
-    public String getServiceOtherActualQuantityInQuanUOMUOM() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherActualQuantityInQuanUOMUOM, (string)null /* no idx */, true /* native */); }
+    public String getServiceOtherActualQuantityInQuanUOMUOM() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherActualQuantityInQuanUOMUOM, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherActualQuantityInQuanUOMUOM is set.
@@ -406,7 +406,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for serviceOtherActualCostPriceValue.
     /// </summary>
-    public double getServiceOtherActualCostPriceValue() { return (double)getPrimalMember(TypeCode.Double, m_serviceOtherActualCostPriceValue, (string)null /* no idx */, true /* native */); }
+    public double getServiceOtherActualCostPriceValue() { return (double)getPrimalMember(TypeCode.Double, m_serviceOtherActualCostPriceValue, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherActualCostPriceValue is set.
@@ -422,7 +422,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for serviceOtherActualCostPriceCurrency.
     /// </summary>
-    public String getServiceOtherActualCostPriceCurrency() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherActualCostPriceCurrency, (string)null /* no idx */, true /* native */); }
+    public String getServiceOtherActualCostPriceCurrency() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherActualCostPriceCurrency, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherActualCostPriceCurrency is set.
@@ -440,7 +440,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// Service Other Line Estimated Cost Price is the estimated cost of the service
     /// which should be calculated and made available in this Cost Line.
     /// </summary>
-    public double getServiceOtherEstimatedCostPriceValue() { return (double)getPrimalMember(TypeCode.Double, m_serviceOtherEstimatedCostPriceValue, (string)null /* no idx */, true /* native */); }
+    public double getServiceOtherEstimatedCostPriceValue() { return (double)getPrimalMember(TypeCode.Double, m_serviceOtherEstimatedCostPriceValue, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherEstimatedCostPriceValue is set.
@@ -456,7 +456,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for serviceOtherEstimatedCostPriceCurrency.
     /// </summary>
-    public String getServiceOtherEstimatedCostPriceCurrency() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherEstimatedCostPriceCurrency, (string)null /* no idx */, true /* native */); }
+    public String getServiceOtherEstimatedCostPriceCurrency() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherEstimatedCostPriceCurrency, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherEstimatedCostPriceCurrency is set.
@@ -473,7 +473,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// accessor for toolTypeDescription.
     /// The type of tool that is used to perform the activity described by the Other Line.
     /// </summary>
-    public String getToolTypeDescription() { return (String)getPrimalMember(TypeCode.String, m_toolTypeDescription, (string)null /* no idx */, true /* native */); }
+    public String getToolTypeDescription() { return (String)getPrimalMember(TypeCode.String, m_toolTypeDescription, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether toolTypeDescription is set.
@@ -489,7 +489,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for otherLineInvoiceDate.
     /// </summary>
-    public String getOtherLineInvoiceDate() { return (String)getPrimalMember(TypeCode.String, m_otherLineInvoiceDate, (string)null /* no idx */, true /* native */); }
+    public String getOtherLineInvoiceDate() { return (String)getPrimalMember(TypeCode.String, m_otherLineInvoiceDate, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether otherLineInvoiceDate is set.
@@ -507,7 +507,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// This attribute is used to store the invoice number that was generated for the
     /// Service Request.
     /// </summary>
-    public String getOtherLineInvoiceNumber() { return (String)getPrimalMember(TypeCode.String, m_otherLineInvoiceNumber, (string)null /* no idx */, true /* native */); }
+    public String getOtherLineInvoiceNumber() { return (String)getPrimalMember(TypeCode.String, m_otherLineInvoiceNumber, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether otherLineInvoiceNumber is set.
@@ -523,7 +523,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for otherLineNetInvoiceAmount.
     /// </summary>
-    public double getOtherLineNetInvoiceAmount() { return (double)getPrimalMember(TypeCode.Double, m_otherLineNetInvoiceAmount, (string)null /* no idx */, true /* native */); }
+    public double getOtherLineNetInvoiceAmount() { return (double)getPrimalMember(TypeCode.Double, m_otherLineNetInvoiceAmount, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether otherLineNetInvoiceAmount is set.
@@ -539,7 +539,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for otherLineHandlingEngineerName.
     /// </summary>
-    public String getOtherLineHandlingEngineerName() { return (String)getPrimalMember(TypeCode.String, m_otherLineHandlingEngineerName, (string)null /* no idx */, true /* native */); }
+    public String getOtherLineHandlingEngineerName() { return (String)getPrimalMember(TypeCode.String, m_otherLineHandlingEngineerName, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether otherLineHandlingEngineerName is set.
@@ -555,7 +555,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for serviceOtherActualQtyInQtyUOMUOMDesc.
     /// </summary>
-    public String getServiceOtherActualQtyInQtyUOMUOMDesc() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherActualQtyInQtyUOMUOMDesc, (string)null /* no idx */, true /* native */); }
+    public String getServiceOtherActualQtyInQtyUOMUOMDesc() { return (String)getPrimalMember(TypeCode.String, m_serviceOtherActualQtyInQtyUOMUOMDesc, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether serviceOtherActualQtyInQtyUOMUOMDesc is set.
@@ -571,7 +571,7 @@ public class ShowResponseOtherLine : BusinessObject
     /// <summary>
     /// accessor for otherLineUpdateTime.
     /// </summary>
-    public System.DateTime getOtherLineUpdateTime() { return (System.DateTime)getPrimalMember(TypeCode.DateTime, m_otherLineUpdateTime, (string)null /* no idx */, true /* native */); }
+    public System.DateTime getOtherLineUpdateTime() { return (System.DateTime)getPrimalMember(TypeCode.DateTime, m_otherLineUpdateTime, null /* no idx */, true /* native */); }
 
     /// <summary>
     /// Indicates whether otherLineUpdateTime is set.

@@ -82,7 +82,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
     {
         // Reads slot 0 as a string; the null argument and true flag are passed unchanged to the
         // base, which decides what comes back when the slot was never set.
-        return (string)base.getPrimalMember(TypeCode.String, m_measurementCode, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_measurementCode, null, true);
     }
 
     public bool hasMeasurementCode()
@@ -103,7 +103,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
     {
         // The cast to double assumes the base returns a boxed double for this slot; call the
         // matching has method first if the field may be missing.
-        return (double)base.getPrimalMember(TypeCode.Double, m_dependentNormValueInDependentUOMValue, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_dependentNormValueInDependentUOMValue, null, true);
     }
 
     public bool hasDependentNormValueInDependentUOMValue()
@@ -118,7 +118,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
 
     public double getDependentStartValueInDependentUOMValue()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_dependentStartValueInDependentUOMValue, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_dependentStartValueInDependentUOMValue, null, true);
     }
 
     public bool hasDependentStartValueInDependentUOMValue()
@@ -133,7 +133,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
 
     public string getDependentVariableCode()
     {
-        return (string)base.getPrimalMember(TypeCode.String, m_dependentVariableCode, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_dependentVariableCode, null, true);
     }
 
     public bool hasDependentVariableCode()
@@ -148,7 +148,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
 
     public string getDescription()
     {
-        return (string)base.getPrimalMember(TypeCode.String, m_description, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_description, null, true);
     }
 
     public bool hasDescription()
@@ -165,7 +165,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
     {
         // Kept as a string rather than a bool, so whatever flag text the response carries comes
         // through unchanged.
-        return (string)base.getPrimalMember(TypeCode.String, m_outOfLimitWarning, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_outOfLimitWarning, null, true);
     }
 
     public bool hasOutOfLimitWarning()
@@ -180,7 +180,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
 
     public double getUpperLimitValueInDependentUOMValue()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_upperLimitValueInDependentUOMValue, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_upperLimitValueInDependentUOMValue, null, true);
     }
 
     public bool hasUpperLimitValueInDependentUOMValue()
@@ -196,7 +196,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
     public string getUseTrend()
     {
         // Also a string flag, passed on as received.
-        return (string)base.getPrimalMember(TypeCode.String, m_useTrend, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_useTrend, null, true);
     }
 
     public bool hasUseTrend()
@@ -211,7 +211,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
 
     public string getToolTypeCode()
     {
-        return (string)base.getPrimalMember(TypeCode.String, m_toolTypeCode, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_toolTypeCode, null, true);
     }
 
     public bool hasToolTypeCode()
@@ -226,7 +226,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
 
     public string getFollowUpActivity()
     {
-        return (string)base.getPrimalMember(TypeCode.String, m_followUpActivity, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_followUpActivity, null, true);
     }
 
     public bool hasFollowUpActivity()
@@ -241,7 +241,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
 
     public double getIndependentNormValInIndependentUOMValue()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_independentNormValInIndependentUOMValue, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_independentNormValInIndependentUOMValue, null, true);
     }
 
     public bool hasIndependentNormValInIndependentUOMValue()
@@ -256,7 +256,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
 
     public string getIndependentVariableCode()
     {
-        return (string)base.getPrimalMember(TypeCode.String, m_independentVariableCode, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_independentVariableCode, null, true);
     }
 
     public bool hasIndependentVariableCode()
@@ -271,7 +271,7 @@ public class ShowResponseServiceMeasurementType : BusinessObject
 
     public double getLowerLimitValueInDependentUOMValue()
     {
-        return (double)base.getPrimalMember(TypeCode.Double, m_lowerLimitValueInDependentUOMValue, (string)null, true);
+        return (double)base.getPrimalMember(TypeCode.Double, m_lowerLimitValueInDependentUOMValue, null, true);
     }
 
     public bool hasLowerLimitValueInDependentUOMValue()

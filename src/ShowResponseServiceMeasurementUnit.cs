@@ -40,7 +40,7 @@ public class ShowResponseServiceMeasurementUnit : BusinessObject
 
     public string getMeasurementUnitCode()
     {
-        return (string)base.getPrimalMember(TypeCode.String, m_measurementUnitCode, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_measurementUnitCode, null, true);
     }
 
     public bool hasMeasurementUnitCode()
@@ -55,7 +55,7 @@ public class ShowResponseServiceMeasurementUnit : BusinessObject
 
     public string getDescription()
     {
-        return (string)base.getPrimalMember(TypeCode.String, m_description, (string)null, true);
+        return (string)base.getPrimalMember(TypeCode.String, m_description, null, true);
     }
 
     public bool hasDescription()

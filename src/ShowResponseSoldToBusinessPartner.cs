@@ -229,7 +229,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
         // The string result is a plain reference cast, so a null from getPrimalMember comes back
         // as null rather than throwing. Every string getter below uses this same call shape,
         // differing only in the index.
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerAddress, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerAddress, null, true)));
     }
 
     /// <summary>
@@ -259,7 +259,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToAddressName()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressName, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressName, null, true)));
     }
 
     /// <summary>
@@ -285,7 +285,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToAddressStreetName()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressStreetName, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressStreetName, null, true)));
     }
 
     /// <summary>
@@ -311,7 +311,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToAddressHouseNumber()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressHouseNumber, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressHouseNumber, null, true)));
     }
 
     /// <summary>
@@ -337,7 +337,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToAddressPostalCode()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressPostalCode, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressPostalCode, null, true)));
     }
 
     /// <summary>
@@ -363,7 +363,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToAddressCityDescription()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressCityDescription, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressCityDescription, null, true)));
     }
 
     /// <summary>
@@ -389,7 +389,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToAddressCountry()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressCountry, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressCountry, null, true)));
     }
 
     /// <summary>
@@ -415,7 +415,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToAddressStateOrProvince()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressStateOrProvince, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAddressStateOrProvince, null, true)));
     }
 
     /// <summary>
@@ -441,7 +441,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerContact()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerContact, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerContact, null, true)));
     }
 
     /// <summary>
@@ -467,7 +467,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToContactFamilyName()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToContactFamilyName, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToContactFamilyName, null, true)));
     }
 
     /// <summary>
@@ -493,7 +493,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerArea()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerArea, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerArea, null, true)));
     }
 
     /// <summary>
@@ -519,7 +519,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToAreaDescription()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAreaDescription, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToAreaDescription, null, true)));
     }
 
     /// <summary>
@@ -545,7 +545,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerLanguage()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerLanguage, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerLanguage, null, true)));
     }
 
     /// <summary>
@@ -571,7 +571,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToLanguageDescription()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToLanguageDescription, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToLanguageDescription, null, true)));
     }
 
     /// <summary>
@@ -597,7 +597,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerLineOfBusiness()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerLineOfBusiness, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerLineOfBusiness, null, true)));
     }
 
     /// <summary>
@@ -623,7 +623,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToLineOfBusinessDescription()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToLineOfBusinessDescription, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToLineOfBusinessDescription, null, true)));
     }
 
     /// <summary>
@@ -649,7 +649,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerInternalSalesPerson()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerInternalSalesPerson, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerInternalSalesPerson, null, true)));
     }
 
     /// <summary>
@@ -675,7 +675,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToInternalSalesPersonFamilyName()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToInternalSalesPersonFamilyName, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToInternalSalesPersonFamilyName, null, true)));
     }
 
     /// <summary>
@@ -704,7 +704,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
         // The result is unboxed to sbyte. If getPrimalMember hands back null, this cast throws,
         // whereas the string getters would just return null. Where the value may be absent, check
         // hasSoldToBusinessPartnerPriority first.
-        return ((sbyte)(this.getPrimalMember(System.TypeCode.SByte, m_soldToBusinessPartnerPriority, (string)null, true)));
+        return ((sbyte)(this.getPrimalMember(System.TypeCode.SByte, m_soldToBusinessPartnerPriority, null, true)));
     }
 
     /// <summary>
@@ -732,7 +732,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToPriorityDescription()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToPriorityDescription, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToPriorityDescription, null, true)));
     }
 
     /// <summary>
@@ -758,7 +758,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerStatus()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerStatus, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerStatus, null, true)));
     }
 
     /// <summary>
@@ -784,7 +784,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerTermCode()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerTermCode, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerTermCode, null, true)));
     }
 
     /// <summary>
@@ -810,7 +810,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToTermCodeDescription()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToTermCodeDescription, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToTermCodeDescription, null, true)));
     }
 
     /// <summary>
@@ -836,7 +836,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerType()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerType, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerType, null, true)));
     }
 
     /// <summary>
@@ -862,7 +862,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToTypeDescription()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToTypeDescription, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToTypeDescription, null, true)));
     }
 
     /// <summary>
@@ -888,7 +888,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerCalendar()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerCalendar, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerCalendar, null, true)));
     }
 
     /// <summary>
@@ -914,7 +914,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToCalendarDescription()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToCalendarDescription, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToCalendarDescription, null, true)));
     }
 
     /// <summary>
@@ -940,7 +940,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerPriceList()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerPriceList, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerPriceList, null, true)));
     }
 
     /// <summary>
@@ -966,7 +966,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToPriceListDescription()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToPriceListDescription, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToPriceListDescription, null, true)));
     }
 
     /// <summary>
@@ -992,7 +992,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerForPricing()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerForPricing, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerForPricing, null, true)));
     }
 
     /// <summary>
@@ -1018,7 +1018,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerForPricingDesc()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerForPricingDesc, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerForPricingDesc, null, true)));
     }
 
     /// <summary>
@@ -1044,7 +1044,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerForInvoicing()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerForInvoicing, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerForInvoicing, null, true)));
     }
 
     /// <summary>
@@ -1070,7 +1070,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     /// </summary>
     public string getSoldToBusinessPartnerForInvoicingDesc()
     {
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerForInvoicingDesc, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_soldToBusinessPartnerForInvoicingDesc, null, true)));
     }
 
     /// <summary>
@@ -1097,7 +1097,7 @@ public class ShowResponseSoldToBusinessPartner : OpenWorld.Adapter.Boi.BusinessO
     public string getShipToBP()
     {
         // Same pattern as the other string getters, reading index 33, the last slot.
-        return ((string)(this.getPrimalMember(System.TypeCode.String, m_shipToBP, (string)null, true)));
+        return ((string)(this.getPrimalMember(System.TypeCode.String, m_shipToBP, null, true)));
     }
 
     /// <summary>
